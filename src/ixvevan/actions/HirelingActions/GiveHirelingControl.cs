@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using Canis;
+using Canis.actions;
+using Canis.interfaces;
+using Canis.actions.enums;
+using Canis.actions.serialized;
+using tuber.canis;
+using tuber.canis.actions.GameActions;
+
+namespace ixvevan.actions.HirelingActions
+{
+    public class GiveHirelingControl : tuber.canis.actions.TuberAction
+    {
+
+        public GiveHirelingControl(tuber.canis.entities.TuberHirelingEntity hireling, tuber.canis.TuberMatch tm)
+        {
+            this._hireling = hireling;
+            this.match = tm;
+        }
+        public override IEnumerable<Canis.actions.Action> execute()
+        {
+            // Emits a single child action and then ends the sequence.
+            yield return new AddHirelingPlannedControl(_hireling.id, match);
+            yield break;
+        }
+        protected override SerializedAction MakeSerializedAction(Match match)
+        {
+            // Only the hireling's id is saved; Deserialize rebuilds the action by looking that key
+            // up in the match.
+            return new SerializedGiveHirelingControl(_hireling.id);
+        }
+
+        public static GiveHirelingControl Deserialize(SerializedGiveHirelingControl serialized, Match match)
+        {
+            string hirelingKey = serialized.hirelingKey;
+            TuberMatch tuberMatch = (TuberMatch)match;
+            // The cast assumes every match passed here is a TuberMatch; any other Match type
+            // throws InvalidCastException.
+            tuber.canis.entities.TuberHirelingEntity hirelingFromKey = tuberMatch.getThirelingFromKey(hirelingKey);
+            if (hirelingFromKey == null)
+            {
+                tuber.canis.log.Log.Error("Could not find hireling with key " + hirelingKey);
+                // A missing key yields null rather than throwing, so callers must check for null
+                // before using the action.
+                return null;
+            }
+            return new GiveHirelingControl(hirelingFromKey, tuberMatch);
+        }
+
+        public tuber.canis.entities.TuberHirelingEntity _hireling { get; set; }
+    }
+}

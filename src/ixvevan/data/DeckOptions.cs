@@ -1,0 +1,11 @@
+namespace ixvevan.data;
+
+/// <summary>
+/// Deck choice; Invalid is the last member.
+/// </summary>
+public enum DeckOptions
+{
+    Standard,
+    ExilesAndPartisans,
+    Invalid
+}

@@ -1,0 +1,10 @@
+namespace ixvevan.data;
+
+/// <summary>
+/// Two hoard kinds.
+/// </summary>
+public enum HoardTypes
+{
+    Command,
+    Prowess
+}

@@ -1,0 +1,13 @@
+namespace ixvevan.data;
+
+/// <summary>
+/// Map layout; Invalid is last.
+/// </summary>
+public enum MapLayout
+{
+    Fall,
+    Winter,
+    Lake,
+    Mountain,
+    Invalid
+}

@@ -1,0 +1,10 @@
+namespace ixvevan.data;
+
+/// <summary>
+/// Two outcast levels.
+/// </summary>
+public enum OutcastTypes
+{
+    Outcast,
+    Hated
+}

@@ -1,0 +1,12 @@
+namespace ixvevan.data;
+
+/// <summary>
+/// Relic kinds; Invalid is last.
+/// </summary>
+public enum RelicTypes
+{
+    Figure,
+    Tablet,
+    Jewelry,
+    Invalid
+}

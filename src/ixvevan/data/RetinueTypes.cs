@@ -1,0 +1,12 @@
+namespace ixvevan.data
+{
+    /// <summary>
+    /// Retinue column kinds.
+    /// </summary>
+    public enum RetinueTypes
+    {
+        Move,
+        BattleDelve,
+        MoveOrRecover,
+    }
+}

@@ -1,0 +1,10 @@
+namespace ixvevan.data;
+
+/// <summary>
+/// Item statuses.
+/// </summary>
+public enum Statuses
+{
+    Damaged,
+    Exhausted
+}

@@ -1,0 +1,8 @@
+namespace tuber.canis.abilities.UndergroundDuchyAbilities;
+
+/// <summary>
+/// Empty body, so every behaviour of this ability comes from TuberAbilityStateMachine.
+/// </summary>
+public class DuchyMayorAbility : TuberAbilityStateMachine
+{
+}

@@ -1,0 +1,25 @@
+using Canis;
+using Canis.actions;
+using Soldedex.context;
+using Canis.entities;
+using Il2CppSystem.Collections.Generic;
+
+namespace tuber.canis.actions.CostActions
+{
+    public partial class VagabondPositionHasRuin : CostAction
+    {
+        public VagabondPositionHasRuin(Match m) : base(m) { }
+        public override bool CanBePaid(Context context)
+        {
+            // Paid when any board entity satisfies IsRuin; an empty entity list means the cost
+            // cannot be paid.
+            return base.board.entities.Exists(IsRuin);
+        }
+
+        public override IEnumerable<Action> execute()
+        {
+            // Returns null, so callers must treat a null result as no follow-up actions.
+            return null;
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using Canis.actions;
+using Canis.actions.serialized;
+using Canis.entities;
+using Canis.entities.ai;
+using Canis.settings;
+using Canis.utils.localization;
+using Canis.utils.loggers;
+using ixvevan.data;
+using tuber.canis.entities;
+using tuber.canis.utils.PromptOption;
+
+using Il2CppSystem.Collections.Generic;
+using tuber.canis.entities.PlayableClasses;
+
+namespace tuber.canis.actions.EyrieDynastiesActions;
+
+/// <summary>
+/// Sub-states run from resolving the current decree through turmoil, with a separate value for
+/// backing out.
+/// </summary>
+public class EyrieDynastiesDaylightRunDecree : TuberAction {
+
+    public static readonly int ResolveCurrentDecreeSubState = 0;
+
+    public static readonly int PostResolveCurrentDecreeSubState = 1;
+
+    public static readonly int WillTurmoilSubState = 2;
+
+    public static readonly int SetTurmoilSubState = 3;
+
+    public static readonly int BackoutRunDecree = 4;
+
+    public EyrieDynastiesPlayer player;
+
+    public int currentSubState = 0;
+
+    public bool CompletedDecree { get; private set; } = false;
+
+    /// <summary>
+    /// The match argument is not stored; only the acting player is kept.
+    /// </summary>
+    public EyrieDynastiesDaylightRunDecree(EyrieDynastiesPlayer player, TuberMatch tm)
+    {
+        this.player = player;
+    }
+
+    /// <summary>
+    /// Returning child actions are ignored, so this action keeps no result from them.
+    /// </summary>
+    public override void HandleReturningAction(Action returningAction) { }
+    
+    protected override SerializedAction MakeSerializedAction(Canis.Match match) {
+        return new SerializedEyrieDynastiesDaylightRunDecree(player, this, match);
+    }
+    
+    /// <summary>
+    /// Rebuilds the action from its saved form so a synced or resumed match continues at the same
+    /// sub-step; each saved field must be copied back here, or that part of the state resets to its
+    /// default.
+    /// </summary>
+    public new static EyrieDynastiesDaylightRunDecree Deserialize(Canis.Match match, SerializedEyrieDynastiesDaylightRunDecree serialized) {
+        EyrieDynastiesPlayer player = Canis.entities.Player.Deserialize<EyrieDynastiesPlayer>(match,serialized.player);
+        EyrieDynastiesDaylightRunDecree action = new EyrieDynastiesDaylightRunDecree(player, match as TuberMatch);
+        action.ActionDuration = serialized.ActionDuration;
+        action.Target = match.GetEntityByID(serialized.Target);
+        // The restored sub-state must be one of the five constants above, which run from 0 to 4.
+        action.currentSubState = serialized.currentSubState;
+        action.CompletedDecree = serialized.CompletedDecree;
+        action.ambiguousParent = serialized.ambiguousParent;
+        return action;
+    }
+}

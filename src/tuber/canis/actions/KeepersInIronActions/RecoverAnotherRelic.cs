@@ -1,0 +1,19 @@
+using Canis;
+using Canis.actions;
+using Canis.entities;
+
+namespace tuber.canis.actions.KeepersInIronActions;
+
+public class RecoverAnotherRelic : Action
+{
+    public Entity _retinueCard;
+    public bool _exhaustOnSkip;
+
+    /// <summary>
+    /// Returning null by default means skipping produces no follow-up action.
+    /// </summary>
+    public virtual Action OnSkip(Match match)
+    {
+        return null;
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using tuber.canis.entities;
+using Canis;
+using Canis.entities;
+using Canis.entities.zones;
+using Canis.actions;
+using Canis.actions.serialized;
+using tuber.canis.Match;
+using tuber.canis.events.serialized;
+
+namespace tuber.canis.actions.LizardCultActions;
+
+public class MoveToReveal : Action
+{
+    public TuberPlayArea _revealArea;
+    public Entity SelectedTarget;
+
+    public MoveToReveal(TuberPlayArea revealArea, Canis.Match m)
+    {
+        _revealArea = revealArea;
+    }
+    
+    public override IEnumerable<Action> execute() {
+        var targetZone = _revealArea;
+        // The iterator runs lazily, so the selection is offered only when the caller enumerates
+        // execute().
+        yield return new SelectAction(this, targetZone);
+    }
+
+    protected override SerializedAction MakeSerializedAction(Canis.Match match)
+    {
+        // The match's serializer must be a TuberSerializer, or this cast throws
+        // InvalidCastException.
+        var serializedZone = ((TuberSerializer)match.Serializer).Reference(_revealArea);
+
+        return new MakeSelectionSpec(this, Faction, serializedZone);
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using Canis;
+using Canis.actions;
+using Canis.actions.serialized;
+using analytics;
+using Il2CppSystem.Collections.Generic;
+using tuber.canis.entities;
+using tuber.canis.serialized;
+
+namespace tuber.canis.actions.LordOfTheHundredsActions
+{
+    public class LootingChoiceAction : Canis.actions.Action
+    {
+        public bool LootingChoice { get; private set; }
+
+        private TuberPlayerEntity player;
+
+        public LootingChoiceAction(Match m, TuberPlayerEntity player)
+        {
+            // Every new action starts with the choice false, and only this class can change it
+            // through the private setter.
+            LootingChoice = false;
+            this.player = player;
+        }
+
+        protected override SerializedAction MakeSerializedAction(Match match)
+        {
+            // Only the choice goes into the stored record; the player is not saved with it.
+            return new SerializedLootingChoiceAction(LootingChoice);
+        }
+
+        /// <summary>
+        /// The rebuilt action has no player set.
+        /// </summary>
+        public static LootingChoiceAction Deserialize(Match match, SerializedLootingChoiceAction serialized)
+        {
+            return new LootingChoiceAction(match, null);
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using Canis;
+using Canis.actions.serialized;
+using ixvevan.data;
+using tuber_lordofthehundreds;
+
+namespace tuber.canis.actions.LordOfTheHundredsActions;
+
+/// <summary>
+/// Stored form of a resolve move; GenAction rebuilds the move from the sub-step and ability kept
+/// here, and the match argument is not read.
+/// </summary>
+[System.Serializable]
+public class SerializedLordOfTheHundredsResolveAction : SerializedAction
+{
+    public int CurrentSubState;
+    public AbilityTypes AbilityType;
+
+    public override Canis.actions.Action GenAction(Canis.Match match)
+    {
+        ResolveAction resolveAction = new ResolveAction(this.CurrentSubState, this.AbilityType);
+        
+        return resolveAction;
+    }
+}
+
+[System.Serializable]
+public class SerializedSkipLordOfTheHundredsResolveAction : SerializedAction
+{
+    public override Canis.actions.Action GenAction(Canis.Match match)
+    {
+        // Carries no fields, so every skip record rebuilds the same move.
+        return new SkipResolveAction();
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using tuber.canis.entities.PlayableClasses;
+using Canis;
+using Canis.actions;
+using Canis.actions.alerts;
+using Canis.actions.cards.cprops;
+using Canis.actions.cards;
+using Canis.actions.serialized;
+using Canis.actions.undo;
+using Canis.cards.cprops;
+using Canis.cards;
+using Canis.entities.PlayableClasses;
+using Canis.entities;
+using Canis.enums;
+using Canis.processes;
+using Canis.processes.flow;
+using Utils;
+using tuber.canis.entities.PlayableClasses.duchies;
+
+namespace tuber.canis.actions.UndergroundDuchyActions
+{
+public class SkipDuchySwayMinisterAction : Canis.actions.Action
+{
+	public override SerializedAction MakeSerializedAction(Match match)
+	{
+		return new SerializedAction(Global.serialVersionUID, ActionType.SKIP_SWAY_MIN, this.udp.UUID.ToString(), this.createUndo);
+	}
+
+	public SkipDuchySwayMinisterAction(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public UndergroundDuchyPlayer udp;
+
+	public bool createUndo;
+}
+}

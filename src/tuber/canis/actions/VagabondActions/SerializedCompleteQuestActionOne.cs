@@ -1,0 +1,37 @@
+using System;
+using Canis.db;
+using Canis.actions.serialized;
+using Canis.Networking;
+using Canis.quest;
+using Canis.utils.ids;
+using Il2CppSystem.Runtime.InteropServices;
+
+using Action = Canis.actions.Action;
+namespace tuber.canis.actions.VagabondActions
+{
+    /// <summary>
+    /// Stored form of a quest-completion move; each GenAction call builds a fresh live action, so
+    /// one stored move can be replayed into several matches.
+    /// </summary>
+    [Serializable]
+    public class SerializedCompleteQuestActionOne :SerializedAction
+    {
+        
+        public EntityID Player;
+
+        public EntityID Quest;
+        public bool isImprovise;
+
+        public override Canis.actions.Action GenAction(Canis.Match match)
+        {
+            return new CompleteQuestActionOne
+            {
+                Id = match.NextId(),
+                Actor = Player,
+                Common = {StartTime = match.Time},
+                Quest = Quest,
+                isImprovise = isImprovise
+            };
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using tuber.canis.actions.WoodlandAllianceState;
+using tuber.canis.actions.auto_gen;
+using Canis.json;
+using Canis;
+using Canis.actions.Done;
+using Canis.actions.windows;
+using Canis.actions;
+using Canis.parsers;
+using Canis.location;
+using Canis.utils.ids;
+using Canis.last_city;
+
+namespace tuber.canis.actions.WoodlandAllianceActions {
+	/// <summary>
+	/// An action that starts an instance of the WoodlandAllianceAction
+	/// </summary>
+    [Serializable]
+	public class SerializedOutrage : Canis.actions.serialized.SerializedAction
+	{
+        public EntityID PlayerID;
+        public EntityID NodeID;
+        /// <summary>
+        /// Marks a save taken mid-step, so the rebuilt action continues rather than starting fresh.
+        /// </summary>
+        public bool IsResume;
+        public int SubState;
+
+        /// <summary>
+        /// Rebuilds the live action from the stored fields; the order passed is player, node,
+        /// sub-state, then resume flag, which differs from the field order here.
+        /// </summary>
+        public override Canis.actions.Action GenAction(Canis.Match match)
+        {
+            return new OutrageAction(match, PlayerID, NodeID, SubState, IsResume);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using Canis.utils.ids;
+using Il2CppInterop.Runtime.Injection;
+using tuber.canis.Matches.CardMatches;
+using tuber.canis.Cards;
+
+namespace tuber.canis.archetypes.CardArchetypes
+{
+    /// <summary>
+    /// Archetype type registered before first use through its static constructor.
+    /// </summary>
+    public class TravelGearFox : TuberArchetype
+    {
+        static TravelGearFox()
+        {
+            Il2CppInterop.Runtime.Injection.ClassInjector.RegisterTypeInIl2Cpp<TravelGearFox>();
+        }
+
+        public TravelGearFox(System.IntPtr pointer) : base(pointer) { }
+
+        public TravelGearFox() : base(System.IntPtr.Zero)
+        {
+            // Ensures the injected constructor exists so the next call can construct the native
+            // object.
+            _ = ClassInjector.DerivedConstructorPointer<TravelGearFox>();
+
+            ClassInjector.DerivedConstructorBody(this);
+        }
+
+
+        static private new ArchetypeID _archID = new("TravelGearFox");
+        /// <summary>
+        /// Defaults to the class name; the setter lets other code assign a different identifier.
+        /// </summary>
+        public static new ArchetypeID archID { get { return _archID; } set { _archID = value; } }
+    }
+}
