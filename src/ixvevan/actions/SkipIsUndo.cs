@@ -324,7 +324,7 @@ namespace ixvevan.actions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42298, XrefRangeEnd = 42304, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;

@@ -34,7 +34,7 @@ namespace ixvevan.actions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40846, XrefRangeEnd = 40851, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // The call's only purpose is its null check on this; the result is discarded. It makes
             // a disposed or collected wrapper throw before any native call.

@@ -65,7 +65,7 @@ namespace tuber.canis
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 229606, XrefRangeEnd = 229612, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+            public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The call is resolved through the object's virtual table, so a native subclass

@@ -78,7 +78,7 @@ public partial class TuberMatch : Match
             this.player = player;
         }
 
-        public override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // The turn change is not applied here; it goes into a new MatchEntity action that is
             // returned for later execution.

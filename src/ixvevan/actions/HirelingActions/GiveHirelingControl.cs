@@ -24,7 +24,7 @@ namespace ixvevan.actions.HirelingActions
             yield return new AddHirelingPlannedControl(_hireling.id, match);
             yield break;
         }
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             // Only the hireling's id is saved; Deserialize rebuilds the action by looking that key
             // up in the match.

@@ -170,7 +170,7 @@ public class PlaceWarriorsAmongClearings : TuberAction
         action = returningAction;
     }
 
-    protected override SerializedAction MakeSerializedAction(Canis.Match match)
+    public override SerializedAction MakeSerializedAction(Canis.Match match)
     {
         // Stays null when the source is not an Entity or has no IUUIDComponent.
         var sourceUuid = (_warriorSource as Entity)?.TryGetComponent<IUUIDComponent>(out var sc) ?? false

@@ -315,7 +315,7 @@ public class MoveIntoConflict : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 56572, XrefRangeEnd = 56578, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* arguments = null;

@@ -36,7 +36,7 @@ namespace tuber.canis.actions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202041, XrefRangeEnd = 202047, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // This fails early when the wrapper no longer points at a native object, before any
             // method lookup is done.

@@ -225,7 +225,7 @@ namespace tuber.canis.actions
 		/// This returns an enumerable of follow-up actions. The work is done by ExecuteIterator as
 		/// the caller moves through the sequence, not when this method is called.
 		/// </summary>
-		public override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+		public override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 		{
 			return FromPointer<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>(InvokeVirtual(NativeMethodInfoPtr_execute, this));
 		}

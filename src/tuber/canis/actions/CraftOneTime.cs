@@ -43,7 +43,7 @@ public class CraftOneTime : TuberAction
 
     [CanBeNull] public Entity vfxLocatorEntity { get; set; }
 
-    public override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override System.Collections.Generic.IEnumerable<Action> execute()
     {
         var actions = new Il2CppSystem.Collections.Generic.List<Action>();
         AudioManager.PlaySound("FoilCards/CardStamp/CardStamp_04");

@@ -142,7 +142,7 @@ public class CraftPersistent : TuberAction
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 205295, XrefRangeEnd = 205301, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+    public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         // Called only for its check that this wrapper still holds a native pointer; the result is
         // discarded.

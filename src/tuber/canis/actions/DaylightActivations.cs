@@ -139,7 +139,7 @@ public partial class DaylightActivations : Canis.actions.Action
     {
     }
 
-    protected override SerializedAction MakeSerializedAction(Match match)
+    public override SerializedAction MakeSerializedAction(Match match)
     {
         return new SerializedDaylightActivations((tm as TuberMatch)!);
     }

@@ -129,7 +129,7 @@ namespace tuber.canis.actions
 
             }
         }
-        protected override Canis.actions.serialized.SerializedAction MakeSerializedAction(Canis.Match match)
+        public override Canis.actions.serialized.SerializedAction MakeSerializedAction(Canis.Match match)
         {
             return new SerializedDaylightChoicePhase(this, match);
         }

@@ -173,7 +173,7 @@ namespace tuber.canis.actions
             yield return this.NextAction();
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             SerializedAction ret = new SerializedAction
             {

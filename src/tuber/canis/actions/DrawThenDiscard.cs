@@ -78,7 +78,7 @@ namespace tuber.canis.actions
             }
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             return new ChooseCardMCAction
             {

@@ -68,7 +68,7 @@ namespace tuber.canis.actions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207851, XrefRangeEnd = 207856, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
         {
             IntPtr exception;
             // The method is resolved against this object's runtime class before invoking, so an

@@ -638,7 +638,7 @@ public class HirelingControlPhase : Canis.actions.Action
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 209109, XrefRangeEnd = 209115, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+    public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         nint num = default(nint);

@@ -31,7 +31,7 @@ namespace tuber.canis.actions
         /// Only the piece id and undo node id are saved; ReturnClearing is not part of the
         /// serialized form.
         /// </summary>
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             // With no undo node recorded, an empty id is written rather than null.
             return new PlacePieceAtTargetAction {

@@ -53,7 +53,7 @@ namespace tuber.canis.actions
 		/// <summary>
 		/// The serialized form is built from the match alone.
 		/// </summary>
-		protected override Canis.actions.serialized.SerializedAction MakeSerializedAction(Match match) =>
+		public override Canis.actions.serialized.SerializedAction MakeSerializedAction(Match match) =>
 			new PostRemoveAbilityTriggersSerializedAction(match);
 	}
 }

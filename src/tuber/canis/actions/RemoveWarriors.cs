@@ -89,7 +89,7 @@ public class RemoveWarriors : TuberAction
         }
     }
 
-    protected override SerializedAction MakeSerializedAction(Match match)
+    public override SerializedAction MakeSerializedAction(Match match)
     {
         return new SerializedRemoveWarriors(match, this);
     }

@@ -419,7 +419,7 @@ namespace tuber.data.challenges
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 54020, XrefRangeEnd = 54026, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+			public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
 			{
 				// Throws on a null wrapper before anything is invoked.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

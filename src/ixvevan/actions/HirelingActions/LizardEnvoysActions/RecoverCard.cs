@@ -44,7 +44,7 @@ namespace ixvevan.actions.HirelingActions.LizardEnvoysActions
         private UndoNode<TuberMatch> _undoNode;
         private string _gameLogKey;
 
-        public override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+        public override System.Collections.Generic.IEnumerable<Action> execute()
         {
             // The group opens before the sub-actions are built, so their log entries nest under
             // the "recovered" line; EndGroup closes it once the combined sequence is obtained.
@@ -113,7 +113,7 @@ namespace ixvevan.actions.HirelingActions.LizardEnvoysActions
             }
             return new GameLog(_gameLogKey, System.Array.Empty<object>());
         }
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             SerializedAction ret = base.MakeSerializedAction(match);
             // Only the entity ids of the cards still in the choice list are saved, wrapped as a

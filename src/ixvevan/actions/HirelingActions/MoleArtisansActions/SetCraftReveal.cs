@@ -32,7 +32,7 @@ public class SetCraftReveal : Action
         _player = player;
     }
     
-    public override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override System.Collections.Generic.IEnumerable<Action> execute()
     {
         return new Il2CppSystem.Collections.Generic.List<Action>().Cast<Il2CppSystem.Collections.Generic.IEnumerable<Action>>();
     }

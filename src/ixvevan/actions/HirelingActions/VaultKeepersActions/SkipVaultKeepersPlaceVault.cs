@@ -24,7 +24,7 @@ namespace ixvevan.actions.HirelingActions.VaultKeepersActions
       yield return new WaitForMapDisplay();
     }
 
-    protected override SerializedAction MakeSerializedAction(Match match)
+    public override SerializedAction MakeSerializedAction(Match match)
     {
       // The skip has no choices to save, so the stored record stays empty.
       return new SerializedAction();

@@ -76,7 +76,7 @@ namespace lib.canis.ixvevan.actions
                 yield return UndoSystem.lastAction;
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match) 
+        public override SerializedAction MakeSerializedAction(Match match) 
         {
             var action = new GamePlaceWarrior(0);
 

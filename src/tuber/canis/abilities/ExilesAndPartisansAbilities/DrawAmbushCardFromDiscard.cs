@@ -86,7 +86,7 @@ namespace tuber.canis.abilities.ExilesAndPartisansAbilities
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352576, XrefRangeEnd = 352582, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

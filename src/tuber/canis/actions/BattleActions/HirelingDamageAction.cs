@@ -351,7 +351,7 @@ public class HirelingDamageAction : TuberAction
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285196, XrefRangeEnd = 285202, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr* ptr = null;

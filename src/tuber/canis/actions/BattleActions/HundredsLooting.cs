@@ -61,7 +61,7 @@ namespace tuber.canis.actions.BattleActions
             yield return null;
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             LordOfTheHundredsLootingPhaseData lootingAction = new LordOfTheHundredsLootingPhaseData();
             // Three gold entries and one hundred-sided roll, four choices in this order.

@@ -213,7 +213,7 @@ namespace tuber.canis.actions.BattleActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285902, XrefRangeEnd = 285908, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The virtual slot is looked up on the actual native object, so an override in a

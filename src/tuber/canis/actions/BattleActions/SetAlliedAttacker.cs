@@ -27,7 +27,7 @@ namespace tuber.canis.actions.BattleActions {
             base.execute();
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match) {
+        public override SerializedAction MakeSerializedAction(Match match) {
             return new SerializedSetAlliedAttacker();
         }
 

@@ -57,7 +57,7 @@ namespace tuber.canis.actions.BattleActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 283514, XrefRangeEnd = 283520, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // Called for its null check alone: it throws if this wrapper is null, before any
             // native call is attempted.

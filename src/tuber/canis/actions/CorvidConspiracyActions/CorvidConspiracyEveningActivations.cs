@@ -86,7 +86,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
         {
         }
 
-        protected override SerializedAction MakeSerializedAction(Canis.Match match)
+        public override SerializedAction MakeSerializedAction(Canis.Match match)
         {
             this.Passed = true;
             return new SerializedCorvidConspiracyEveningActivations() { };

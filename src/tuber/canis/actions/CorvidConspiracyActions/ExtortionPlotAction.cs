@@ -48,7 +48,7 @@ public class ExtortionPlotAction : ActivatePlotAction {
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 271636, XrefRangeEnd = 271642, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		// The result is discarded. The call still throws if this wrapper has no native object,
 		// before any native call is made.

@@ -76,7 +76,7 @@ public unsafe class RaidPlotAction : Action {
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 272476, XrefRangeEnd = 272482, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute() {
+    public override System.Collections.Generic.IEnumerable<Action> execute() {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num;
         IntPtr* param = null;

@@ -84,7 +84,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 272904, XrefRangeEnd = 272910, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // Fails on the managed side if this wrapper has no native object, before any native
             // call is made.

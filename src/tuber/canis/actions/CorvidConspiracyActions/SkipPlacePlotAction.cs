@@ -27,7 +27,7 @@ public class SkipPlacePlotAction : Canis.actions.Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 272264, XrefRangeEnd = 272270, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The method is resolved through the object's virtual table, so a native subclass override

@@ -56,7 +56,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 273541, XrefRangeEnd = 273547, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;

@@ -69,7 +69,7 @@ namespace tuber.canis.actions.CostActions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 268549, XrefRangeEnd = 268554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

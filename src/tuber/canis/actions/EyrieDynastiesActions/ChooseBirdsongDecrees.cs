@@ -107,7 +107,7 @@ public class ChooseBirdsongDecrees : TuberAction
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 263579, XrefRangeEnd = 263585, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

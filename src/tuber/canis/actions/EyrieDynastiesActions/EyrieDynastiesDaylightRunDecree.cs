@@ -49,7 +49,7 @@ public class EyrieDynastiesDaylightRunDecree : TuberAction {
     /// </summary>
     public override void HandleReturningAction(Action returningAction) { }
     
-    protected override SerializedAction MakeSerializedAction(Canis.Match match) {
+    public override SerializedAction MakeSerializedAction(Canis.Match match) {
         return new SerializedEyrieDynastiesDaylightRunDecree(player, this, match);
     }
     

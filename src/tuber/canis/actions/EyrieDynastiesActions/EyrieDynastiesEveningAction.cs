@@ -297,7 +297,7 @@ namespace tuber.canis.actions.EyrieDynastiesActions
         public override void HandleReturningAction(Canis.actions.Action returningAction)
         { }
 
-        protected override SerializedAction MakeSerializedAction(Canis.Match match) => new SerializedEyrieDynastiesEveningAction(this);
+        public override SerializedAction MakeSerializedAction(Canis.Match match) => new SerializedEyrieDynastiesEveningAction(this);
 
         public static EyrieDynastiesEveningAction Deserialize(Canis.Match match, SerializedEyrieDynastiesEveningAction serialized) =>
             new EyrieDynastiesEveningAction(match);

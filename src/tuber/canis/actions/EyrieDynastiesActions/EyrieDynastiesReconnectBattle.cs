@@ -175,7 +175,7 @@ namespace tuber.canis.actions.EyrieDynastiesActions
         {
         }
 
-        protected override Canis.actions.serialized.SerializedAction MakeSerializedAction(Match match)
+        public override Canis.actions.serialized.SerializedAction MakeSerializedAction(Match match)
         {
             return null;
         }

@@ -390,7 +390,7 @@ namespace tuber.canis.actions.EyrieDynastiesActions
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 267262, XrefRangeEnd = 267268, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

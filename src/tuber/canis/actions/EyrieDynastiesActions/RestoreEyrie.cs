@@ -54,7 +54,7 @@ namespace tuber.canis.actions.EyrieDynastiesActions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 267440, XrefRangeEnd = 267446, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2;

@@ -26,7 +26,7 @@ namespace tuber.canis.actions.EyrieDynastiesActions {
 		/// Returns null, so choosing this skip leaves no serialized record of the turn for saving
 		/// or replay.
 		/// </summary>
-		protected override SerializedAction MakeSerializedAction(Canis.Match match){
+		public override SerializedAction MakeSerializedAction(Canis.Match match){
 			return null;
 		}
 	}

@@ -47,7 +47,7 @@ namespace tuber.canis.actions.EyrieDynastiesActions
     {
     }
 
-    protected override SerializedAction MakeSerializedAction(Match match)
+    public override SerializedAction MakeSerializedAction(Match match)
     {
       return null;
     }

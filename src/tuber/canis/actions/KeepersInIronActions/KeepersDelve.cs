@@ -128,7 +128,7 @@ public class KeepersDelve : TuberAction
 
     [Attributes.CallerCount(0)]
     [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 258198, XrefRangeEnd = 258204)]
-    public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+    public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is looked up on the object's runtime class, so a native subclass override is

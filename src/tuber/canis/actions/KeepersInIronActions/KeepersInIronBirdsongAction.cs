@@ -282,7 +282,7 @@ public class KeepersInIronBirdsongAction : TuberAction
         }
     }
 
-    protected override SerializedAction MakeSerializedAction(Canis.Match match)
+    public override SerializedAction MakeSerializedAction(Canis.Match match)
     {
         TuberAction tuberAction = this;
         // These arguments are passed in the order the SerializedKeepersInIronBirdsongAction

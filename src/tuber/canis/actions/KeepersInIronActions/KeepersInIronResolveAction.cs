@@ -129,7 +129,7 @@ namespace tuber.canis.actions.KeepersInIronActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 261265, XrefRangeEnd = 261271, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // Same early check on this as in ChosenEntity.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -10,7 +10,7 @@ namespace tuber.canis.actions.KeepersInIronActions
     public class SkipChooseRetinueAction : Action
     {
         public SkipChooseRetinueAction(Canis.Match m) : base(m) { }
-        public override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+        public override System.Collections.Generic.IEnumerable<Action> execute()
         {
             // A current event that is not a UIEvent, or has any other selector, yields no actions.
             if(m.curEvt is UIEvent evt)

@@ -26,7 +26,7 @@ public class SkipPlaceWaystationAction: Action
         yield return action;
     }
 
-    protected override SerializedAction MakeSerializedAction(Match match)
+    public override SerializedAction MakeSerializedAction(Match match)
     {
         // Nothing is stored, since rebuilding needs only the match supplied to GenAction.
         var serializedAction = new SerializedSkipPlaceWaystationAction();

@@ -30,7 +30,7 @@ namespace tuber.canis.actions.LizardCultActions
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 255756, XrefRangeEnd = 255761, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             System.IntPtr* __args = stackalloc System.IntPtr[0];
             // The method is looked up on the runtime object rather than called through the stored

@@ -49,7 +49,7 @@ namespace tuber.canis.actions.LizardCultActions
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 257844, XrefRangeEnd = 257849, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(0)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
 		{
 			IntPtr self = Pointer;
 			IntPtr exception;

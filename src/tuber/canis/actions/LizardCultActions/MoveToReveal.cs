@@ -27,7 +27,7 @@ public class MoveToReveal : Action
         yield return new SelectAction(this, targetZone);
     }
 
-    protected override SerializedAction MakeSerializedAction(Canis.Match match)
+    public override SerializedAction MakeSerializedAction(Canis.Match match)
     {
         // The match's serializer must be a TuberSerializer, or this cast throws
         // InvalidCastException.

@@ -68,7 +68,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 273895, XrefRangeEnd = 273901, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // Throws if this wrapper no longer points at a native object. It runs before any
             // native call is made.

@@ -57,7 +57,7 @@ public class HundredsInciteAction : global::Canis.actions.Action
 		return null;
 	}
 
-	protected override SerializedAction MakeSerializedAction(Match match)
+	public override SerializedAction MakeSerializedAction(Match match)
 	{
 		// Only the clearing's location is stored, so replay has to find the clearing from it.
 		return new SerializedHundredsInciteAction(this, this.clearing.location);

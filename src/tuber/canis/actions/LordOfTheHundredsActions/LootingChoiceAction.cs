@@ -23,7 +23,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
             this.player = player;
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             // Only the choice goes into the stored record; the player is not saved with it.
             return new SerializedLootingChoiceAction(LootingChoice);

@@ -156,7 +156,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 276036, XrefRangeEnd = 276042, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;

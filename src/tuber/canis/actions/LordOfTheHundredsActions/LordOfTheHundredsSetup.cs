@@ -471,7 +471,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
         /*
         Personal serialization for the lob
         */
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             // The player id is the only extra data saved. The restoring constructor needs it to
             // find the player again through getPlayer.

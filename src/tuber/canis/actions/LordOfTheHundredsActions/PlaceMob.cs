@@ -63,7 +63,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
 			}
 		}
 
-		protected override SerializedAction MakeSerializedAction(Match match)
+		public override SerializedAction MakeSerializedAction(Match match)
 		{
 			return CreateActionLogAddNotification(match, "<log>" + player.name + " places a mob</log>",
 				"actions." + player.name.ToLower() + ".summon");

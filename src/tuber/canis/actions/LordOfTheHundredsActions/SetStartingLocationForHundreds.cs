@@ -107,7 +107,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
             yield return null;
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             return null;
         }

@@ -30,7 +30,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
 
         public Build buildAction;
 
-        public override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             Utils.LogInfo($"executing ChooseBuilding");
             foreach (var type in types.GetSpan())

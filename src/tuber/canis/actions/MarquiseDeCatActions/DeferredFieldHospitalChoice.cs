@@ -33,6 +33,6 @@ public class DeferredFieldHospitalChoice : Action
         yield return fieldHospitalAct;
     }
 
-    protected override Canis.actions.serialized.SerializedAction MakeSerializedAction(Match match)
+    public override Canis.actions.serialized.SerializedAction MakeSerializedAction(Match match)
     => new SerializedAttackAction(match);
 }

@@ -253,7 +253,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
             };
 
         }
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             return new FieldHospitalResolutionSerialized(match, this);
         }

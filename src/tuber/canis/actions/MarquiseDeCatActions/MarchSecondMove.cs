@@ -20,7 +20,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
 			this.firstMoveUndoNode = firstMoveUndoNode;
 		}
 
-		protected override SerializedAction MakeSerializedAction(Match match)
+		public override SerializedAction MakeSerializedAction(Match match)
 		{
 			return new SerializedMarchSecondMove(match, this);
 		}

@@ -108,7 +108,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 251524, XrefRangeEnd = 251530, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // Called only for its null check: it throws before any native call if this wrapper no
             // longer points at a live object.

@@ -128,7 +128,7 @@ public class MarquiseDeCatSelectStartingBuilding : Action
         return;
     }
 
-    protected override SerializedAction MakeSerializedAction(Match match)
+    public override SerializedAction MakeSerializedAction(Match match)
     {
         return new SerializedMarquiseDeCatSelectStartingBuilding(this, match);
     }

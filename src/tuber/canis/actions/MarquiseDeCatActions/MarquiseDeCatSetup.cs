@@ -467,7 +467,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
         /// <summary>
         /// This action produces no serialized form.
         /// </summary>
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             return null;
         }

@@ -88,7 +88,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions {
 			}
 		}
 		
-		protected override SerializedAction MakeSerializedAction(Match match) { 
+		public override SerializedAction MakeSerializedAction(Match match) { 
 			return new SerializedMarquisePlaceStartingBuilding(match as TuberMatch, player as TuberPlayer, buildingToPlace.asTuberPiece(), clearing.asTuberBoardNode(), transitionTurnNum); 
 		}
 		

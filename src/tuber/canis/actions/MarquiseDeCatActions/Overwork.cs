@@ -92,7 +92,7 @@ public class Overwork : TuberAction {
         return base.OnSkip(match);
     }
 
-    protected override SerializedAction MakeSerializedAction(Canis.Match match) {
+    public override SerializedAction MakeSerializedAction(Canis.Match match) {
         return base.MakeSerializedAction(match);
     }
 }

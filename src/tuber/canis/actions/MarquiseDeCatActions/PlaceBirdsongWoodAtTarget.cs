@@ -268,7 +268,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
             yield break;
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             return null;
         }

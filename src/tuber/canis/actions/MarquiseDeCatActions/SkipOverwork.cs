@@ -28,7 +28,7 @@ public class SkipOverwork : Canis.actions.Action
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 252718, XrefRangeEnd = 252723)]
     [CallerCount(0)]
-    public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+    public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Resolves the override from the object's own runtime class, so a subclass's execute runs

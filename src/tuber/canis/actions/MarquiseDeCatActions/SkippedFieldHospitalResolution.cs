@@ -92,7 +92,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 250215, XrefRangeEnd = 250221)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // The method is resolved against the object's actual native class, not this wrapper's
             // type, so a native override is the code that runs. A native exception comes back

@@ -24,7 +24,7 @@ namespace tuber.canis.actions.MechanicalMarquiseActions
         /// <summary>
         /// Only tm is copied into the command; nothing else from the action is serialized.
         /// </summary>
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             // The command gets this action's own tm field, not the match argument, so the
             // serialized move always refers to the match the action was built with.

@@ -140,7 +140,7 @@ public class ResolveBuyRiverfolkServices : Action
     }
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 245050, XrefRangeEnd = 245056, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         nint obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);

@@ -56,7 +56,7 @@ public class ReturnFunds : Canis.actions.Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 244630, XrefRangeEnd = 244635, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+    public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr value;

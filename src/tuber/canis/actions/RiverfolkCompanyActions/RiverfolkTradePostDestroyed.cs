@@ -124,7 +124,7 @@ public class RiverfolkTradePostDestroyed : Action
         // Intentionally empty.
     }
 
-    protected override SerializedAction MakeSerializedAction(Match match)
+    public override SerializedAction MakeSerializedAction(Match match)
     {
         return new SerializedRiverfolkTradePostDestroyed(
             subState,

@@ -181,7 +181,7 @@ public unsafe class DuchyChooseBuildingAction : Action {
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 238259, XrefRangeEnd = 238265, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+        public override System.Collections.Generic.IEnumerable<Action> execute()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Resolves the method through the object's own vtable rather than calling the cached

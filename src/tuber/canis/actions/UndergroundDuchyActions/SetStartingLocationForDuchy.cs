@@ -32,7 +32,7 @@ public class SetStartingLocationForDuchy : TuberAction
 	/// <summary>
 	/// The match is cast to TuberMatch; a match of another type is passed on as null.
 	/// </summary>
-	protected override SerializedAction MakeSerializedAction(global::Canis.Match match)
+	public override SerializedAction MakeSerializedAction(global::Canis.Match match)
 	{
 		return new SSetStartingLocationForDuchy(match as TuberMatch);
 	}

@@ -70,7 +70,7 @@ namespace tuber.canis.actions.UndergroundDuchyActions
             }
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             // The serialized form carries no fields, so player and turn number are not stored in
             // it.

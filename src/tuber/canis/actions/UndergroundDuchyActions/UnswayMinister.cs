@@ -60,7 +60,7 @@ namespace tuber.canis.actions.UndergroundDuchyActions
         }
 
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             return null;
         }

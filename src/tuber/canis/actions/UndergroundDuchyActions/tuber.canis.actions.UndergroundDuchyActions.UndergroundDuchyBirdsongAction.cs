@@ -44,7 +44,7 @@ namespace tuber.canis.actions.UndergroundDuchyActions {
             return;
         }
 
-        protected override Canis.actions.serialized.SerializedAction MakeSerializedAction(Canis.Match match) {
+        public override Canis.actions.serialized.SerializedAction MakeSerializedAction(Canis.Match match) {
             return new SerializedUndergroundDuchyBirdsongAction(this, match);
         }
 

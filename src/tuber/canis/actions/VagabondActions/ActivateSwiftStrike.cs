@@ -105,7 +105,7 @@ namespace tuber.canis.actions.VagabondActions
             }
         }
 
-        protected override SerializedAction MakeSerializedAction(Canis.Match match)
+        public override SerializedAction MakeSerializedAction(Canis.Match match)
         {
             // Carries no state; selectionComplete is not saved and is false again after
             // Deserialize.

@@ -48,7 +48,7 @@ namespace tuber.canis.actions.VagabondActions
     /// <summary>
     /// Returns null, so this action produces no serialized form.
     /// </summary>
-    protected override SerializedAction MakeSerializedAction(Canis.Match match)
+    public override SerializedAction MakeSerializedAction(Canis.Match match)
     {
       return null;
     }

@@ -80,7 +80,7 @@ public class CompleteQuestActionTwo : Action {
 		}
 	}
 
-	protected override SerializedAction MakeSerializedAction(Match match) {
+	public override SerializedAction MakeSerializedAction(Match match) {
 		// VPGiven carries the raw quest value; the receiver applies the same full or half rule
 		// from isImprovise.
 		var arguments = new CompleteQuestSerialized() {

@@ -163,7 +163,7 @@ namespace tuber.canis.actions.VagabondActions
             }
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             // Only IDs are saved, so parentUndoNode, dominanceCard and vagabondPlayer must all be
             // set before saving.

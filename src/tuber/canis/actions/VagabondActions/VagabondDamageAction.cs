@@ -48,7 +48,7 @@ public class VagabondDamageAction : TuberAction
         StudioActionHandler.sh.addLogItem( $"TEST VAGABOTS  returned: {returningAction.description}" );
     }
 
-    protected override SerializedAction MakeSerializedAction(Match match)
+    public override SerializedAction MakeSerializedAction(Match match)
     {
         // Only the trigger event, damage amount and battle node are written out; vagabond and
         // source are not.

@@ -220,7 +220,7 @@ public class VagabondDamageActionSelections : Action
     {
     }
 
-    protected override SerializedAction MakeSerializedAction(Match match)
+    public override SerializedAction MakeSerializedAction(Match match)
     {
         // subState is saved so that a restored step resumes at the same stage.
         return new VagabondDamageActionSelectionsSerialized(entsToRemove.ConvertAll(e => e.getID()), amtToRemove,

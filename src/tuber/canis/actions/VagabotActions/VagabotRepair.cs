@@ -21,7 +21,7 @@ namespace tuber.canis.actions.VagabotActions
 
         }
 
-        public override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+        public override System.Collections.Generic.IEnumerable<Action> execute()
         {
             var tm = Helpers.SendMatchDataForClient(this.m, 100, shouldJson: true, getItemAdded: false);
             if (this.player.activeItem is not null)

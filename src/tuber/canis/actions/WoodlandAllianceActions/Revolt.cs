@@ -80,7 +80,7 @@ namespace tuber.canis.actions.WoodlandAllianceActions
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 223742, XrefRangeEnd = 223748, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+		public override System.Collections.Generic.IEnumerable<Action> execute()
 		{
 			unsafe
 			{

@@ -75,7 +75,7 @@ public class WoodlandAllianceEveningAction : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 225658L, XrefRangeEnd = 225664L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		// This call only checks that the wrapper still points at a native object and throws if it
 		// does not; its result is not used.

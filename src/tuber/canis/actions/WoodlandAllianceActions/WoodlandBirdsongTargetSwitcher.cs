@@ -138,7 +138,7 @@ namespace tuber.canis.actions.WoodlandAllianceActions
             return this;
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             SerializedCardCaller call = (SerializedCardCaller)MakeSimpleSerializedAction(match);
 

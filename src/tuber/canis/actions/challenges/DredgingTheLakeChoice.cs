@@ -57,7 +57,7 @@ public class DredgingTheLakeChoice : Action {
 	/// <summary>
 	/// Returns null, so this step produces no serialized form.
 	/// </summary>
-	protected override SerializedAction MakeSerializedAction(Match match) {
+	public override SerializedAction MakeSerializedAction(Match match) {
         return null;
 	}
 

@@ -48,7 +48,7 @@ public class CancelBuyingRiverfolkService : TuberAction
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 246145, XrefRangeEnd = 246151, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		// This call only checks that the wrapper still points at a native object; it throws before
 		// any native call is attempted if not.

@@ -31,7 +31,7 @@ namespace tuber.canis.actions.VagabondActions.AidActions
 
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             SaveJSONBeforeAction save = new();
 

@@ -97,7 +97,7 @@ namespace tuber.canis.actions.VagabondActions.AidActions
         {
         }
 
-        protected override SerializedAction MakeSerializedAction(Match match)
+        public override SerializedAction MakeSerializedAction(Match match)
         {
             // This action has no serialized form.
             return null;

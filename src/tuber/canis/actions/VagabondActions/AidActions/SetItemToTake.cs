@@ -34,7 +34,7 @@ public class SetItemToTake : Action
 
     [CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237519, XrefRangeEnd = 237525, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
 	{
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** intPtr = null;

@@ -28,7 +28,7 @@ namespace tuber.canis.actions.VagabondActions.AidActions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237577, XrefRangeEnd = 237583, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 		{
 			IntPtr exception;
 			// Resolves the virtual slot on the actual native object, so a subclass override of
