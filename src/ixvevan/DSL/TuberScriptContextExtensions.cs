@@ -12,6 +12,14 @@ namespace ixvevan.DSL;
 /// </summary>
 public static class TuberScriptContextExtensions
 {
+    static TuberScriptContextExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.DSL", "TuberScriptContextExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_CurrentTurnPlayer_Public_Static_TuberPlayerEntity_ScriptContext_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CurrentTurnPlayer", "TuberPlayerEntity", "ScriptContext");
+        NativeMethodInfoPtr_SelectingPlayer_Public_Static_TuberPlayerEntity_ScriptContext_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SelectingPlayer", "TuberPlayerEntity", "ScriptContext");
+    }
+
     private static readonly nint NativeMethodInfoPtr_CurrentTurnPlayer_Public_Static_TuberPlayerEntity_ScriptContext_0;
     private static readonly nint NativeMethodInfoPtr_SelectingPlayer_Public_Static_TuberPlayerEntity_ScriptContext_0;
 

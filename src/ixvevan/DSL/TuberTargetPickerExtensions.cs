@@ -13,6 +13,15 @@ namespace ixvevan.DSL
     /// </summary>
     public static class TuberTargetPickerExtensions
     {
+        static TuberTargetPickerExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.DSL", "TuberTargetPickerExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_WithCancel_Public_Static_SelectedTargetBuilder_SelectedTargetBuilder_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithCancel", "SelectedTargetBuilder", "SelectedTargetBuilder", "Entity");
+            NativeMethodInfoPtr_WithEvaluator_Public_Static_SelectedTargetBuilder_SelectedTargetBuilder_TSelectionEvaluator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithEvaluator", "SelectedTargetBuilder", "SelectedTargetBuilder", "TSelectionEvaluator");
+            NativeMethodInfoPtr_WithSkip_Public_Static_SelectedTargetBuilder_SelectedTargetBuilder_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithSkip", "SelectedTargetBuilder", "SelectedTargetBuilder", "Entity");
+        }
+
         private static readonly nint NativeMethodInfoPtr_WithSkip_Public_Static_SelectedTargetBuilder_SelectedTargetBuilder_Entity_0;
         private static readonly nint NativeMethodInfoPtr_WithCancel_Public_Static_SelectedTargetBuilder_SelectedTargetBuilder_Entity_0;
         private static readonly nint NativeMethodInfoPtr_WithEvaluator_Public_Static_SelectedTargetBuilder_SelectedTargetBuilder_TSelectionEvaluator_0;

@@ -13,6 +13,25 @@ namespace ixvevan.actions {
     {
         public sealed partial class _ChallengeResolution_d__30 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr__catchFishAct_5__7;
+            private static readonly IntPtr NativeFieldInfoPtr__catchFishInfo_5__8;
+            private static readonly IntPtr NativeFieldInfoPtr__dest_5__3;
+            private static readonly IntPtr NativeFieldInfoPtr__fishingPlayer_5__6;
+            private static readonly IntPtr NativeFieldInfoPtr__openEggsAct_5__4;
+            private static readonly IntPtr NativeFieldInfoPtr__openEggsInfo_5__5;
+
+            static _ChallengeResolution_d__30()
+            {
+                Il2CppClassPointerStore<MovePiecesStateMachine._ChallengeResolution_d__30>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "<ChallengeResolution>d__30");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MovePiecesStateMachine._ChallengeResolution_d__30>.NativeClassPtr);
+                NativeFieldInfoPtr__catchFishAct_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._ChallengeResolution_d__30>.NativeClassPtr, "<catchFishAct>5__7");
+                NativeFieldInfoPtr__catchFishInfo_5__8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._ChallengeResolution_d__30>.NativeClassPtr, "<catchFishInfo>5__8");
+                NativeFieldInfoPtr__dest_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._ChallengeResolution_d__30>.NativeClassPtr, "<dest>5__3");
+                NativeFieldInfoPtr__fishingPlayer_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._ChallengeResolution_d__30>.NativeClassPtr, "<fishingPlayer>5__6");
+                NativeFieldInfoPtr__openEggsAct_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._ChallengeResolution_d__30>.NativeClassPtr, "<openEggsAct>5__4");
+                NativeFieldInfoPtr__openEggsInfo_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._ChallengeResolution_d__30>.NativeClassPtr, "<openEggsInfo>5__5");
+            }
+
             /// <summary>
             /// Exposes the saved working values of the routine that settles the challenge on the
             /// landing space. Each reference property follows the same read and write rules as the

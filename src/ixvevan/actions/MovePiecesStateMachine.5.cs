@@ -39,6 +39,19 @@ namespace ixvevan.actions
 
 		public sealed partial class _ChooseDestination_d__25 : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr___2__current;
+			private static readonly nint NativeFieldInfoPtr___4__this;
+			private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+			static _ChooseDestination_d__25()
+			{
+				Il2CppClassPointerStore<MovePiecesStateMachine._ChooseDestination_d__25>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "<ChooseDestination>d__25");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MovePiecesStateMachine._ChooseDestination_d__25>.NativeClassPtr);
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._ChooseDestination_d__25>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._ChooseDestination_d__25>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._ChooseDestination_d__25>.NativeClassPtr, "<>l__initialThreadId");
+			}
+
 			public unsafe Canis.actions.Action __2__current
 			{
 				get

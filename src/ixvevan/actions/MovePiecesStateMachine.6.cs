@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using tuber.canis.entities;
-using tuber.canis.game;
 using ixvevan.data;
 using Action = Canis.actions.Action;
 using Object = Il2CppSystem.Object;
@@ -55,9 +54,63 @@ public partial class MovePiecesStateMachine : TuberStateMachineAction<MovePieces
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
     }
 
+    public sealed class __c__DisplayClass28_0 : global::Il2CppSystem.Object
+    {
+        static __c__DisplayClass28_0()
+        {
+            Il2CppClassPointerStore<MovePiecesStateMachine.__c__DisplayClass28_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "<>c__DisplayClass28_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MovePiecesStateMachine.__c__DisplayClass28_0>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass28_0(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
     public sealed partial class _FinalizeMove_d__28
         : global::Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr___7__wrap6;
+        private static readonly IntPtr NativeFieldInfoPtr___8__1;
+        private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+        private static readonly IntPtr NativeFieldInfoPtr__accountId_5__4;
+        private static readonly IntPtr NativeFieldInfoPtr__ferryPawn_5__6;
+        private static readonly IntPtr NativeFieldInfoPtr__finalMoveInfo_5__2;
+        private static readonly IntPtr NativeFieldInfoPtr__origin_5__3;
+        private static readonly IntPtr NativeFieldInfoPtr__tunnelPlayer_5__5;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+
+        static _FinalizeMove_d__28()
+        {
+            Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "<FinalizeMove>d__28");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr___7__wrap6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, "<>7__wrap6");
+            NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, "<>8__1");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr__accountId_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, "<accountId>5__4");
+            NativeFieldInfoPtr__ferryPawn_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, "<ferryPawn>5__6");
+            NativeFieldInfoPtr__finalMoveInfo_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, "<finalMoveInfo>5__2");
+            NativeFieldInfoPtr__origin_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, "<origin>5__3");
+            NativeFieldInfoPtr__tunnelPlayer_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, "<tunnelPlayer>5__5");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine._FinalizeMove_d__28>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+        }
+
         /// <summary>
         /// Runs the native finally block of the move step. It is separate from Dispose and reset,
         /// so calling it directly runs the cleanup without touching the state number.

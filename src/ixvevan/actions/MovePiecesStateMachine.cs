@@ -6,12 +6,88 @@ using Il2CppInterop.Runtime.Runtime;
 using tuber.canis;
 using tuber.canis.entities;
 using tuber.canis.gameLogs;
-using tuber.canis.serialization.entities;
 
 namespace ixvevan.actions
 {
     public partial class MovePiecesStateMachine : TuberStateMachineAction<MovePiecesState>
     {
+        private static readonly IntPtr NativeFieldInfoPtr_GameLogs;
+        private static readonly IntPtr NativeFieldInfoPtr__additionalEntities;
+        private static readonly IntPtr NativeFieldInfoPtr__bonusBoots;
+        private static readonly IntPtr NativeFieldInfoPtr__forced;
+        private static readonly IntPtr NativeFieldInfoPtr__maxToMoveOverride;
+        private static readonly IntPtr NativeFieldInfoPtr__minToMoveOverride;
+        private static readonly IntPtr NativeFieldInfoPtr__moveDestinationPrompt;
+        private static readonly IntPtr NativeFieldInfoPtr__moveNumberPrompt;
+        private static readonly IntPtr NativeFieldInfoPtr__preselectedDestination;
+        private static readonly IntPtr NativeFieldInfoPtr__selectingPlayer;
+        private static readonly IntPtr NativeFieldInfoPtr__source;
+        private static readonly IntPtr NativeFieldInfoPtr__successAction;
+        private static readonly IntPtr NativeFieldInfoPtr__suppressGameLogs;
+        private static readonly IntPtr NativeFieldInfoPtr__undoNode;
+        private static readonly IntPtr NativeMethodInfoPtr_ChallengeResolution_Private_IEnumerable_1_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CheckAllyOutrage_Private_IEnumerable_1_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CheckOutrage_Private_IEnumerable_1_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Static_MovePiecesStateMachine_Match_SerializedMovePiecesStateMachine_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MakeSerializedStateMachineAction_Protected_Virtual_SerializedTuberStateMachineAction_1_MovePiecesState_Match_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnCancelled_Protected_Virtual_IEnumerable_1_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnCompleted_Protected_Virtual_IEnumerable_1_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSkip_Public_Virtual_Final_New_Action_Match_0;
+
+        static MovePiecesStateMachine()
+        {
+            Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.actions", "MovePiecesStateMachine");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr);
+            NativeFieldInfoPtr_GameLogs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "GameLogs");
+            NativeFieldInfoPtr__additionalEntities = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_additionalEntities");
+            NativeFieldInfoPtr__bonusBoots = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_bonusBoots");
+            NativeFieldInfoPtr__forced = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_forced");
+            NativeFieldInfoPtr__maxToMoveOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_maxToMoveOverride");
+            NativeFieldInfoPtr__minToMoveOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_minToMoveOverride");
+            NativeFieldInfoPtr__moveDestinationPrompt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_moveDestinationPrompt");
+            NativeFieldInfoPtr__moveNumberPrompt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_moveNumberPrompt");
+            NativeFieldInfoPtr__preselectedDestination = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_preselectedDestination");
+            NativeFieldInfoPtr__selectingPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_selectingPlayer");
+            NativeFieldInfoPtr__source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_source");
+            NativeFieldInfoPtr__successAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_successAction");
+            NativeFieldInfoPtr__suppressGameLogs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_suppressGameLogs");
+            NativeFieldInfoPtr__undoNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, "_undoNode");
+            NativeMethodInfoPtr_ChallengeResolution_Private_IEnumerable_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, false, "ChallengeResolution", "System.Collections.Generic.IEnumerable<Canis.actions.Action>");
+            NativeMethodInfoPtr_CheckAllyOutrage_Private_IEnumerable_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, false, "CheckAllyOutrage", "System.Collections.Generic.IEnumerable<Canis.actions.Action>");
+            NativeMethodInfoPtr_CheckOutrage_Private_IEnumerable_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, false, "CheckOutrage", "System.Collections.Generic.IEnumerable<Canis.actions.Action>");
+            NativeMethodInfoPtr_Deserialize_Public_Static_MovePiecesStateMachine_Match_SerializedMovePiecesStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, false, "Deserialize", "ixvevan.actions.MovePiecesStateMachine", "Canis.Match", "ixvevan.actions.SerializedMovePiecesStateMachine");
+            NativeMethodInfoPtr_MakeSerializedStateMachineAction_Protected_Virtual_SerializedTuberStateMachineAction_1_MovePiecesState_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, false, "MakeSerializedStateMachineAction", "ixvevan.actions.SerializedTuberStateMachineAction<ixvevan.actions.MovePiecesState>", "Canis.Match");
+            NativeMethodInfoPtr_OnCancelled_Protected_Virtual_IEnumerable_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, false, "OnCancelled", "System.Collections.Generic.IEnumerable<Canis.actions.Action>");
+            NativeMethodInfoPtr_OnCompleted_Protected_Virtual_IEnumerable_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, false, "OnCompleted", "System.Collections.Generic.IEnumerable<Canis.actions.Action>");
+            NativeMethodInfoPtr_OnSkip_Public_Virtual_Final_New_Action_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, false, "OnSkip", "Canis.actions.Action", "Canis.Match");
+            NativeMethodInfoPtr_BehaviorForState_Protected_Virtual_Func_1_IEnumerable_1_Action_MovePiecesState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, false, "BehaviorForState", "System.Func<System.Collections.Generic.IEnumerable<Canis.actions.Action>>", "ixvevan.actions.MovePiecesState");
+            NativeMethodInfoPtr_DetermineNextState_Protected_Virtual_Nullable_1_MovePiecesState_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MovePiecesStateMachine>.NativeClassPtr, false, "DetermineNextState", "System.Nullable<ixvevan.actions.MovePiecesState>", "Canis.actions.Action");
+        }
+
+        private static readonly nint NativeMethodInfoPtr_BehaviorForState_Protected_Virtual_Func_1_IEnumerable_1_Action_MovePiecesState_0;
+        private static readonly nint NativeMethodInfoPtr_DetermineNextState_Protected_Virtual_Nullable_1_MovePiecesState_Action_0;
+
+        public override unsafe System.Func<System.Collections.Generic.IEnumerable<Canis.actions.Action>> BehaviorForState(MovePiecesState state)
+        {
+            nint* ptr = stackalloc nint[1];
+            *ptr = (nint)(&state);
+            nint exception;
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BehaviorForState_Protected_Virtual_Func_1_IEnumerable_1_Action_MovePiecesState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>> behavior = result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>>(result);
+            return behavior == null ? null : () => behavior.Invoke();
+        }
+
+        public override unsafe Il2CppSystem.Nullable<MovePiecesState> DetermineNextState(Canis.actions.Action returningAction)
+        {
+            nint* ptr = stackalloc nint[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(returningAction);
+            nint exception;
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DetermineNextState_Protected_Virtual_Nullable_1_MovePiecesState_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return new Il2CppSystem.Nullable<MovePiecesState>(result);
+        }
+
         /// <summary>
         /// This wraps an existing native object given by its pointer. Constructing it does not
         /// create a new game step.
@@ -302,7 +378,7 @@ namespace ixvevan.actions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40710, XrefRangeEnd = 40716, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> OnCancelled()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> OnCancelled()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -317,7 +393,7 @@ namespace ixvevan.actions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40716, XrefRangeEnd = 40722, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> OnCompleted()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> OnCompleted()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;

@@ -7,6 +7,7 @@ using Canis.actions;
 using Canis.entities;
 using Canis.utils.ids;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Action = Canis.actions.Action;
 
 namespace ixvevan.actions
 {
@@ -109,6 +110,17 @@ namespace ixvevan.actions
 			return new Il2CppSystem.Nullable<RecoverWarriorsResolutionState>(result);
 		}
 
+		public override unsafe System.Func<System.Collections.Generic.IEnumerable<Canis.actions.Action>> BehaviorForState(RecoverWarriorsResolutionState state)
+		{
+			nint* ptr = stackalloc nint[1];
+			*ptr = (nint)(&state);
+			nint exception;
+			nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BehaviorForState_Protected_Virtual_Func_1_IEnumerable_1_Action_RecoverWarriorsResolutionState_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+			Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>> behavior = result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>>(result);
+			return behavior == null ? null : () => behavior.Invoke();
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(3)]
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 41813, RefRangeEnd = 41816, XrefRangeStart = 41809, XrefRangeEnd = 41813, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe RecoverWarriorsInfo GetNextInfo() {
@@ -170,7 +182,7 @@ namespace ixvevan.actions
 
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41835, XrefRangeEnd = 41841, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> OnCompleted() {
+		public override unsafe System.Collections.Generic.IEnumerable<Action> OnCompleted() {
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// OnCompleted is virtual, so it is looked up on the runtime type before it is invoked.
 			nint method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCompleted_Protected_Virtual_IEnumerable_1_Action_0);

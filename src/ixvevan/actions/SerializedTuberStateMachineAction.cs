@@ -10,7 +10,7 @@ namespace ixvevan.actions
     /// Managed proxy for a native generic class; each closed T gets its own static pointers,
     /// resolved once in the static constructor below.
     /// </summary>
-    public class SerializedTuberStateMachineAction<T> : Canis.actions.serialized.SerializedAction where T : Enum, new()
+    public class SerializedTuberStateMachineAction<T> : Canis.actions.serialized.SerializedAction where T : struct, Enum
     {
         private static readonly System.IntPtr NativeFieldInfoPtr_CurrentState;
 

@@ -17,6 +17,15 @@ namespace ixvevan.actions;
 /// </summary>
 public static class TuberActionDecorators
 {
+    static TuberActionDecorators()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.actions", "TuberActionDecorators");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_OrUndo_Public_Static_Action_Action_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OrUndo", "Canis.actions.Action", "Canis.actions.Action");
+        NativeMethodInfoPtr_TargetingList_Public_Static_Action_Action_IEnumerable_1_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TargetingList", "Canis.actions.Action", "Canis.actions.Action", "System.Collections.Generic.IEnumerable<Entity>");
+        NativeMethodInfoPtr_TargetingList_Public_Static_Action_Action_Il2CppReferenceArray_1_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TargetingList", "Canis.actions.Action", "Canis.actions.Action", "Il2CppReferenceArray<Entity>");
+    }
+
 
     [CallerCount(12)]
     [CachedScanResults(RefRangeStart = 42320, RefRangeEnd = 42332, XrefRangeStart = 42308, XrefRangeEnd = 42320, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -23,6 +23,9 @@ public abstract class TuberStateMachineAction<T> : TuberAction where T : struct,
     public TuberStateMachineAction(Nullable<T> startingState, TuberMatch tm) : base(tm) {
         CurrentState = startingState;
     }
+
+    public TuberStateMachineAction(IntPtr pointer) : base(pointer) {
+    }
     
     public override IEnumerable<Action> execute() {
         while (CurrentState.HasValue) {
@@ -34,7 +37,7 @@ public abstract class TuberStateMachineAction<T> : TuberAction where T : struct,
             // Runs only after the whole behaviour sequence has been yielded, so lastAction holds
             // whatever was last handed back through HandleReturningAction; it is never cleared, so
             // a state that returns nothing sees an earlier result.
-            CurrentState = DetermineNextState(lastAction);
+            CurrentState = DetermineNextState(lastAction) is { HasValue: true } next ? next.Value : null;
         }
     }
 
@@ -68,7 +71,7 @@ public abstract class TuberStateMachineAction<T> : TuberAction where T : struct,
         lastAction = returningAction;
     }
 
-    public abstract Nullable<T> DetermineNextState(Action returningAction);
+    public abstract Il2CppSystem.Nullable<T> DetermineNextState(Action returningAction);
 
     public override SerializedAction MakeSerializedAction(Match match) {
         return MakeSerializedStateMachineAction(match);

@@ -21,6 +21,21 @@ namespace ixvevan.data
     /// </summary>
     public static class EnumExtensions
     {
+        static EnumExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data", "EnumExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_BaseSuits = IL2CPP.GetIl2CppField(classPtr, "BaseSuits");
+            NativeMethodInfoPtr_GenSuitChoices_Public_Static_TargetPicker_1_Int32_TuberPlayerEntity_Func_2_Suits_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GenSuitChoices", "TargetPicker<System.Int32>", "TuberPlayerEntity", "Func<Suits, System.Boolean>");
+            NativeMethodInfoPtr_GetSuitCounts_Public_Static_Dictionary_2_Suits_Int32_IEnumerable_1_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetSuitCounts", "System.Collections.Generic.Dictionary<Suits, System.Int32>", "System.Collections.Generic.IEnumerable<Entity>");
+            NativeMethodInfoPtr_GetSuitCounts_Public_Static_Dictionary_2_Suits_Int32_IEnumerable_1_Suits_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetSuitCounts", "System.Collections.Generic.Dictionary<Suits, System.Int32>", "System.Collections.Generic.IEnumerable<Suits>");
+            NativeMethodInfoPtr_IsEqualOrWild_Public_Static_Boolean_Suits_Suits_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsEqualOrWild", "System.Boolean", "Suits", "Suits");
+            NativeMethodInfoPtr_IsSatisfiedBy_Public_Static_Boolean_Dictionary_2_Suits_Int32_Dictionary_2_Suits_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsSatisfiedBy", "System.Boolean", "System.Collections.Generic.Dictionary<Suits, System.Int32>", "System.Collections.Generic.Dictionary<Suits, System.Int32>");
+            NativeMethodInfoPtr_IsSatisfiedBy_Public_Static_Boolean_Dictionary_2_Suits_Int32_List_1_Suits_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsSatisfiedBy", "System.Boolean", "System.Collections.Generic.Dictionary<Suits, System.Int32>", "System.Collections.Generic.List<Suits>");
+            NativeMethodInfoPtr_IsVagabondFaction_Public_Static_Boolean_Factions_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsVagabondFaction", "System.Boolean", "Factions");
+            NativeMethodInfoPtr_NumSatisfiedBy_Public_Static_Int32_Dictionary_2_Suits_Int32_List_1_Suits_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "NumSatisfiedBy", "System.Int32", "System.Collections.Generic.Dictionary<Suits, System.Int32>", "System.Collections.Generic.List<Suits>");
+        }
+
         /// <summary>
         /// Handle to the native static field behind BaseSuits; read and written through the
         /// runtime, never dereferenced directly.
@@ -203,6 +218,38 @@ namespace ixvevan.data
         [ObfuscatedName("ixvevan.data.EnumExtensions+<>c")]
         public sealed class __c : Il2CppSystem.Object
         {
+            static __c()
+            {
+                Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data", "EnumExtensions"), "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__2_0");
+                NativeFieldInfoPtr___9__2_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__2_1");
+                NativeFieldInfoPtr___9__2_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__2_2");
+                NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__3_0");
+                NativeFieldInfoPtr___9__3_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__3_1");
+                NativeFieldInfoPtr___9__3_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__3_2");
+                NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__4_0");
+                NativeFieldInfoPtr___9__4_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__4_1");
+                NativeFieldInfoPtr___9__4_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__4_2");
+                NativeFieldInfoPtr___9__5_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__5_0");
+                NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__6_0");
+                NativeFieldInfoPtr___9__6_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, "<>9__6_1");
+                NativeMethodInfoPtr__GetSuitCounts_b__2_0_Internal_Suits_Suits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<GetSuitCounts>b__2_0", "Suits", "Suits");
+                NativeMethodInfoPtr__GetSuitCounts_b__2_1_Internal_Suits_IGrouping_2_Suits_Suits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<GetSuitCounts>b__2_1", "Suits", "IGrouping<Suits, Suits>");
+                NativeMethodInfoPtr__GetSuitCounts_b__2_2_Internal_Int32_IGrouping_2_Suits_Suits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<GetSuitCounts>b__2_2", "System.Int32", "IGrouping<Suits, Suits>");
+                NativeMethodInfoPtr__GetSuitCounts_b__3_0_Internal_Suits_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<GetSuitCounts>b__3_0", "Suits", "Entity");
+                NativeMethodInfoPtr__GetSuitCounts_b__3_1_Internal_Suits_IGrouping_2_Suits_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<GetSuitCounts>b__3_1", "Suits", "IGrouping<Suits, Entity>");
+                NativeMethodInfoPtr__GetSuitCounts_b__3_2_Internal_Int32_IGrouping_2_Suits_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<GetSuitCounts>b__3_2", "System.Int32", "IGrouping<Suits, Entity>");
+                NativeMethodInfoPtr__IsSatisfiedBy_b__5_0_Internal_Int32_KeyValuePair_2_Suits_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<IsSatisfiedBy>b__5_0", "System.Int32", "KeyValuePair<Suits, System.Int32>");
+                NativeMethodInfoPtr__IsSatisfiedBy_b__6_0_Internal_IEnumerable_1_Suits_KeyValuePair_2_Suits_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<IsSatisfiedBy>b__6_0", "System.Collections.Generic.IEnumerable<Suits>", "KeyValuePair<Suits, System.Int32>");
+                NativeMethodInfoPtr__IsSatisfiedBy_b__6_1_Internal_Int32_KeyValuePair_2_Suits_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<IsSatisfiedBy>b__6_1", "System.Int32", "KeyValuePair<Suits, System.Int32>");
+                NativeMethodInfoPtr__NumSatisfiedBy_b__4_0_Internal_Boolean_Suits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<NumSatisfiedBy>b__4_0", "System.Boolean", "Suits");
+                NativeMethodInfoPtr__NumSatisfiedBy_b__4_1_Internal_Int32_KeyValuePair_2_Suits_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<NumSatisfiedBy>b__4_1", "System.Int32", "KeyValuePair<Suits, System.Int32>");
+                NativeMethodInfoPtr__NumSatisfiedBy_b__4_2_Internal_Int32_KeyValuePair_2_Suits_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, "<NumSatisfiedBy>b__4_2", "System.Int32", "KeyValuePair<Suits, System.Int32>");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumExtensions.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
+
             private static readonly nint NativeFieldInfoPtr___9;
 
             private static readonly nint NativeFieldInfoPtr___9__2_0;

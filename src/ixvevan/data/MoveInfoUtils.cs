@@ -11,6 +11,14 @@ namespace ixvevan.data;
 /// </summary>
 public static class MoveInfoUtils
 {
+    static MoveInfoUtils()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data", "MoveInfoUtils");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_AddMoveInfoToUndoNode_Public_Static_IEnumerable_1_Action_MoveInfo_UndoNode_1_TuberMatch_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddMoveInfoToUndoNode", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "MoveInfo", "UndoNode<TuberMatch>");
+        NativeMethodInfoPtr_WasUndoableMove_Public_Static_Boolean_MoveInfo_IHasBoardPieces_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WasUndoableMove", "System.Boolean", "MoveInfo", "IHasBoardPieces");
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 37331, RefRangeEnd = 37332, XrefRangeStart = 37285, XrefRangeEnd = 37331, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe System.Boolean WasUndoableMove(this MoveInfo successfulMoveInfo, tuber.canis.entities.IHasBoardPieces player)
@@ -55,6 +63,18 @@ public static class MoveInfoUtils
     [Il2CppInterop.Common.Attributes.ObfuscatedName("ixvevan.data.MoveInfoUtils+<>c")]
     public sealed class __c : Il2CppSystem.Object
     {
+        static __c()
+        {
+            Il2CppClassPointerStore<MoveInfoUtils.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data", "MoveInfoUtils"), "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MoveInfoUtils.__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveInfoUtils.__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveInfoUtils.__c>.NativeClassPtr, "<>9__0_0");
+            NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveInfoUtils.__c>.NativeClassPtr, "<>9__0_1");
+            NativeMethodInfoPtr__WasUndoableMove_b__0_0_Internal_Boolean_Factions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MoveInfoUtils.__c>.NativeClassPtr, false, "<WasUndoableMove>b__0_0", "System.Boolean", "Factions");
+            NativeMethodInfoPtr__WasUndoableMove_b__0_1_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MoveInfoUtils.__c>.NativeClassPtr, false, "<WasUndoableMove>b__0_1", "System.Boolean", "Entity");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MoveInfoUtils.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         public static unsafe __c __9
         {
             get
@@ -147,6 +167,27 @@ public static class MoveInfoUtils
     [Il2CppInterop.Common.Attributes.ObfuscatedName("ixvevan.data.MoveInfoUtils+<AddMoveInfoToUndoNode>d__1")]
     public sealed class _AddMoveInfoToUndoNode_d__1 : Il2CppSystem.Object
     {
+        static _AddMoveInfoToUndoNode_d__1()
+        {
+            Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data", "MoveInfoUtils"), "<AddMoveInfoToUndoNode>d__1");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___3__successfulMoveInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, "<>3__successfulMoveInfo");
+            NativeFieldInfoPtr___3__undoNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, "<>3__undoNode");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_successfulMoveInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, "successfulMoveInfo");
+            NativeFieldInfoPtr_undoNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, "undoNode");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MoveInfoUtils._AddMoveInfoToUndoNode_d__1>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+        }
+
         /// <summary>
         /// Value-type fields are read and written through a raw pointer. No write barrier is needed
         /// because they hold no references.

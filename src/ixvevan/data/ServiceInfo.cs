@@ -43,7 +43,7 @@ namespace ixvevan.data
         /// MemberwiseClone is shallow, so the copy shares the same WarriorsToSpend and
         /// ItemsToExhaust lists; changing a list through one record changes it in the other.
         /// </summary>
-        public ServiceInfo Copy() => this.MemberwiseClone().Cast<ServiceInfo>();
+        public ServiceInfo Copy() => (ServiceInfo)this.MemberwiseClone();
 
         public Il2CppReferenceArray<Entity> GetWarriorsToSpend(
           Canis.Match match)

@@ -3,7 +3,6 @@ using Il2CppSystem.Collections.Generic;
 using Canis.entities;
 using tuber.canis;
 using Canis;
-using entities;
 using Canis.data;
 
 namespace ixvevan.entities
@@ -13,7 +12,7 @@ namespace ixvevan.entities
     /// </summary>
     public class UndoDeferRecoverWarriors: BrariTecdoAction
     {
-        public override IEnumerable<Canis.actions.Action> RunAction(
+        public override System.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(
             UndoNode<TuberMatch> node
         )
         {

@@ -14,6 +14,54 @@ namespace ixvevan.text;
 
 public static class LocalizableTextExtensions
 {
+    static LocalizableTextExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.text", "LocalizableTextExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_GetBuildingString_Private_Static_String_BuildingTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetBuildingString", "System.String", "BuildingTypes");
+        NativeMethodInfoPtr_GetLandmarkString_Private_Static_String_Landmarks_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetLandmarkString", "System.String", "Landmarks");
+        NativeMethodInfoPtr_WithAmt2_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithAmt2", "LocalizableTextVariables", "LocalizableTextVariables", "System.Int32");
+        NativeMethodInfoPtr_WithAmt3_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithAmt3", "LocalizableTextVariables", "LocalizableTextVariables", "System.Int32");
+        NativeMethodInfoPtr_WithAmt_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithAmt", "LocalizableTextVariables", "LocalizableTextVariables", "System.Int32");
+        NativeMethodInfoPtr_WithBoots_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithBoots", "LocalizableTextVariables", "LocalizableTextVariables", "System.Int32");
+        NativeMethodInfoPtr_WithBuildingName_Public_Static_LocalizableTextVariables_LocalizableTextVariables_BuildingTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithBuildingName", "LocalizableTextVariables", "LocalizableTextVariables", "BuildingTypes");
+        NativeMethodInfoPtr_WithBuildingName_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithBuildingName", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithBurrowSuit_Public_Static_LocalizableTextVariables_LocalizableTextVariables_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithBurrowSuit", "LocalizableTextVariables", "LocalizableTextVariables");
+        NativeMethodInfoPtr_WithCardName_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithCardName", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithCardNames_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Il2CppReferenceArray_1_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithCardNames", "LocalizableTextVariables", "LocalizableTextVariables", "Il2CppReferenceArray<Entity>");
+        NativeMethodInfoPtr_WithCard_Public_Static_TuberGameLog_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithCard", "TuberGameLog", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithDecreeName_Public_Static_LocalizableTextVariables_LocalizableTextVariables_String_DecreeTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithDecreeName", "LocalizableTextVariables", "LocalizableTextVariables", "System.String", "DecreeTypes");
+        NativeMethodInfoPtr_WithFaction2_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithFaction2", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithFaction3_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithFaction3", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithFaction_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithFaction", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithFaction_Public_Static_LocalizableTextVariables_LocalizableTextVariables_TuberMatch_Factions_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithFaction", "LocalizableTextVariables", "LocalizableTextVariables", "TuberMatch", "Factions");
+        NativeMethodInfoPtr_WithHeaderType_Public_Static_TuberGameLog_LocalizableTextVariables_LogHeaders_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithHeaderType", "TuberGameLog", "LocalizableTextVariables", "LogHeaders");
+        NativeMethodInfoPtr_WithHireling_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithHireling", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithHoardType_Public_Static_LocalizableTextVariables_LocalizableTextVariables_HoardTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithHoardType", "LocalizableTextVariables", "LocalizableTextVariables", "HoardTypes");
+        NativeMethodInfoPtr_WithItem2_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem2", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithItem2_Public_Static_LocalizableTextVariables_LocalizableTextVariables_ItemTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem2", "LocalizableTextVariables", "LocalizableTextVariables", "ItemTypes");
+        NativeMethodInfoPtr_WithItem2_Public_Static_LocalizableTextVariables_LocalizableTextVariables_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem2", "LocalizableTextVariables", "LocalizableTextVariables", "System.String");
+        NativeMethodInfoPtr_WithItemList_Public_Static_LocalizableTextVariables_LocalizableTextVariables_List_1_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItemList", "LocalizableTextVariables", "LocalizableTextVariables", "System.Collections.Generic.List<Entity>");
+        NativeMethodInfoPtr_WithItem_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithItem_Public_Static_LocalizableTextVariables_LocalizableTextVariables_ItemTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem", "LocalizableTextVariables", "LocalizableTextVariables", "ItemTypes");
+        NativeMethodInfoPtr_WithLandmarkName_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Landmarks_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithLandmarkName", "LocalizableTextVariables", "LocalizableTextVariables", "Landmarks");
+        NativeMethodInfoPtr_WithName_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithName", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithPieceList_Public_Static_LocalizableTextVariables_LocalizableTextVariables_List_1_TuberEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPieceList", "LocalizableTextVariables", "LocalizableTextVariables", "System.Collections.Generic.List<TuberEntity>");
+        NativeMethodInfoPtr_WithPiece_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPiece", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithPlotToken_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPlotToken", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithPlotToken_Public_Static_LocalizableTextVariables_LocalizableTextVariables_PlotTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPlotToken", "LocalizableTextVariables", "LocalizableTextVariables", "PlotTypes");
+        NativeMethodInfoPtr_WithRelicType_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithRelicType", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithRelicType_Public_Static_LocalizableTextVariables_LocalizableTextVariables_RelicTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithRelicType", "LocalizableTextVariables", "LocalizableTextVariables", "RelicTypes");
+        NativeMethodInfoPtr_WithRetinueType_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithRetinueType", "LocalizableTextVariables", "LocalizableTextVariables", "Entity", "System.String");
+        NativeMethodInfoPtr_WithRetinueType_Public_Static_LocalizableTextVariables_LocalizableTextVariables_RetinueTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithRetinueType", "LocalizableTextVariables", "LocalizableTextVariables", "RetinueTypes");
+        NativeMethodInfoPtr_WithSuit2_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Suits_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithSuit2", "LocalizableTextVariables", "LocalizableTextVariables", "Suits");
+        NativeMethodInfoPtr_WithSuit_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithSuit", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithSuit_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Suits_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithSuit", "LocalizableTextVariables", "LocalizableTextVariables", "Suits");
+        NativeMethodInfoPtr_WithSuits_Public_Static_LocalizableTextVariables_LocalizableTextVariables_IEnumerable_1_Suits_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithSuits", "LocalizableTextVariables", "LocalizableTextVariables", "System.Collections.Generic.IEnumerable<Suits>");
+        NativeMethodInfoPtr_WithVagabondFactionAndCharacterSeparate_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithVagabondFactionAndCharacterSeparate", "LocalizableTextVariables", "LocalizableTextVariables", "Entity");
+        NativeMethodInfoPtr_WithZoom_Public_Static_TuberGameLog_LocalizableTextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithZoom", "TuberGameLog", "LocalizableTextVariables", "Entity");
+    }
+
     private static readonly nint NativeMethodInfoPtr_WithFaction_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0;
     private static readonly nint NativeMethodInfoPtr_WithFaction_Public_Static_LocalizableTextVariables_LocalizableTextVariables_TuberMatch_Factions_0;
     private static readonly nint NativeMethodInfoPtr_WithFaction2_Public_Static_LocalizableTextVariables_LocalizableTextVariables_Entity_0;

@@ -23,6 +23,53 @@ namespace ixvevan.text;
 /// </summary>
 public static class StringExtensions
 {
+    static StringExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.text", "StringExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_GetBuildingString_Private_Static_String_BuildingTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetBuildingString", "System.String", "BuildingTypes");
+        NativeMethodInfoPtr_WithAmt2_Public_Static_LocalizableTextVariables_String_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithAmt2", "LocalizableTextVariables", "System.String", "System.Int32");
+        NativeMethodInfoPtr_WithAmt3_Public_Static_LocalizableTextVariables_String_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithAmt3", "LocalizableTextVariables", "System.String", "System.Int32");
+        NativeMethodInfoPtr_WithAmt_Public_Static_LocalizableTextVariables_String_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithAmt", "LocalizableTextVariables", "System.String", "System.Int32");
+        NativeMethodInfoPtr_WithBoots_Public_Static_LocalizableTextVariables_String_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithBoots", "LocalizableTextVariables", "System.String", "System.Int32");
+        NativeMethodInfoPtr_WithBuildingName_Public_Static_LocalizableTextVariables_String_BuildingTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithBuildingName", "LocalizableTextVariables", "System.String", "BuildingTypes");
+        NativeMethodInfoPtr_WithBuildingName_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithBuildingName", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithBurrowSuit_Public_Static_LocalizableTextVariables_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithBurrowSuit", "LocalizableTextVariables", "System.String");
+        NativeMethodInfoPtr_WithCardName_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithCardName", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithCardNames_Public_Static_LocalizableTextVariables_String_Il2CppReferenceArray_1_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithCardNames", "LocalizableTextVariables", "System.String", "Il2CppReferenceArray<Entity>");
+        NativeMethodInfoPtr_WithCard_Public_Static_TuberGameLog_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithCard", "TuberGameLog", "System.String", "Entity");
+        NativeMethodInfoPtr_WithControllerFaction_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithControllerFaction", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithDecreeName_Public_Static_LocalizableTextVariables_String_String_DecreeTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithDecreeName", "LocalizableTextVariables", "System.String", "System.String", "DecreeTypes");
+        NativeMethodInfoPtr_WithFaction2_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithFaction2", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithFaction3_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithFaction3", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithFaction_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithFaction", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithFaction_Public_Static_LocalizableTextVariables_String_TuberMatch_Factions_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithFaction", "LocalizableTextVariables", "System.String", "TuberMatch", "Factions");
+        NativeMethodInfoPtr_WithHeaderType_Public_Static_TuberGameLog_String_LogHeaders_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithHeaderType", "TuberGameLog", "System.String", "LogHeaders");
+        NativeMethodInfoPtr_WithHireling_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithHireling", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithHoardType_Public_Static_LocalizableTextVariables_String_HoardTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithHoardType", "LocalizableTextVariables", "System.String", "HoardTypes");
+        NativeMethodInfoPtr_WithItem2_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem2", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithItem2_Public_Static_LocalizableTextVariables_String_ItemTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem2", "LocalizableTextVariables", "System.String", "ItemTypes");
+        NativeMethodInfoPtr_WithItem2_Public_Static_LocalizableTextVariables_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem2", "LocalizableTextVariables", "System.String", "System.String");
+        NativeMethodInfoPtr_WithItemList_Public_Static_LocalizableTextVariables_String_List_1_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItemList", "LocalizableTextVariables", "System.String", "System.Collections.Generic.List<Entity>");
+        NativeMethodInfoPtr_WithItem_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithItem_Public_Static_LocalizableTextVariables_String_ItemTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem", "LocalizableTextVariables", "System.String", "ItemTypes");
+        NativeMethodInfoPtr_WithName_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithName", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithPieceList_Public_Static_LocalizableTextVariables_String_List_1_TuberEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPieceList", "LocalizableTextVariables", "System.String", "System.Collections.Generic.List<TuberEntity>");
+        NativeMethodInfoPtr_WithPiece_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPiece", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithPlotToken_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPlotToken", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithPlotToken_Public_Static_LocalizableTextVariables_String_PlotTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPlotToken", "LocalizableTextVariables", "System.String", "PlotTypes");
+        NativeMethodInfoPtr_WithRelicType_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithRelicType", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithRelicType_Public_Static_LocalizableTextVariables_String_RelicTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithRelicType", "LocalizableTextVariables", "System.String", "RelicTypes");
+        NativeMethodInfoPtr_WithRetinueType_Public_Static_LocalizableTextVariables_String_Entity_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithRetinueType", "LocalizableTextVariables", "System.String", "Entity", "System.String");
+        NativeMethodInfoPtr_WithRetinueType_Public_Static_LocalizableTextVariables_String_RetinueTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithRetinueType", "LocalizableTextVariables", "System.String", "RetinueTypes");
+        NativeMethodInfoPtr_WithSuit2_Public_Static_LocalizableTextVariables_String_Suits_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithSuit2", "LocalizableTextVariables", "System.String", "Suits");
+        NativeMethodInfoPtr_WithSuit_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithSuit", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithSuit_Public_Static_LocalizableTextVariables_String_Suits_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithSuit", "LocalizableTextVariables", "System.String", "Suits");
+        NativeMethodInfoPtr_WithSuits_Public_Static_LocalizableTextVariables_String_IEnumerable_1_Suits_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithSuits", "LocalizableTextVariables", "System.String", "System.Collections.Generic.IEnumerable<Suits>");
+        NativeMethodInfoPtr_WithVagabondFactionAndCharacterSeparate_Public_Static_LocalizableTextVariables_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithVagabondFactionAndCharacterSeparate", "LocalizableTextVariables", "System.String", "Entity");
+        NativeMethodInfoPtr_WithZoom_Public_Static_TuberGameLog_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithZoom", "TuberGameLog", "System.String", "Entity");
+    }
+
     /// <summary>
     /// Each field holds the native method handle that one wrapper passes to il2cpp_runtime_invoke.
     /// A wrapper must use the field whose name matches its own parameter list, because the native

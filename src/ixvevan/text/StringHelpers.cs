@@ -2,7 +2,6 @@ using Canis.data;
 using Canis.devlab.core;
 using Canis.entities;
 using Canis.subsystems.boardGame;
-using DwdJson;
 using System;
 using System.Text;
 using ixvevan.data;

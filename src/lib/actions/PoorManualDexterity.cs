@@ -4,6 +4,7 @@ using Canis.actions;
 using Canis.enums;
 using Canis.entities;
 using System.Collections.Generic;
+using Action = Canis.actions.Action;
 
 namespace lib.actions{
     public class PoorManualDexterity : Action{

@@ -2,7 +2,6 @@ using Il2CppInterop.Common.Attributes;
 using System;
 namespace tuber.ai
 {
-	[Serializable]
 	public partial class AIConstantsRef : Il2CppSystem.Object
 	{
 		/// <summary>

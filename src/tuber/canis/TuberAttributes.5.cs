@@ -15,7 +15,7 @@ namespace tuber.canis
     /// Never instantiated; it only holds static definitions. Object resolves to Il2CppSystem.Object
     /// because no System namespace is imported, so the type sits on the Il2Cpp side.
     /// </summary>
-    public abstract class TuberAttributes : Object
+    public abstract partial class TuberAttributes : Il2CppSystem.Object
     {
         //Basic
         public static AttributeDefinition<Nullable<bool>> CompletedScenarioTasks { get; set; }

@@ -18,7 +18,7 @@ namespace tuber.canis;
 /// managed side never caches a copy. The class is abstract and holds only statics, so its members
 /// are reached through the type and never through an instance.
 /// </summary>
-public abstract class TuberAttributes : Il2CppSystem.Object
+public abstract partial class TuberAttributes : Il2CppSystem.Object
 {
 	/// <summary>
 	/// The handle identifies the native static field behind ConspiraciesThisTurn. Each of these
@@ -78,8 +78,6 @@ public abstract class TuberAttributes : Il2CppSystem.Object
 	private static readonly IntPtr NativeFieldInfoPtr_IsSwayedMinister;
 
 	private static readonly IntPtr NativeFieldInfoPtr_MinisterType;
-
-	public unsafe static AttributeDefinition<Il2CppSystem.Nullable<RiverfolkService>> RiverfolkService { get; set; }
 
 	/// <summary>
 	/// The nullable int lets an entry report "no value yet" separately from a count of zero.

@@ -14,6 +14,23 @@ namespace tuber.canis
     {
         public sealed partial class _GameSpecificUndoBehavior_d__145 : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_undoPlayer;
+            private static readonly IntPtr NativeFieldInfoPtr___3__undoPlayer;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr__phase_5__2;
+            private static readonly IntPtr NativeFieldInfoPtr___7__wrap2;
+
+            static _GameSpecificUndoBehavior_d__145()
+            {
+                Il2CppClassPointerStore<_GameSpecificUndoBehavior_d__145>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberMatch>.NativeClassPtr, "<GameSpecificUndoBehavior>d__145");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GameSpecificUndoBehavior_d__145>.NativeClassPtr);
+                NativeFieldInfoPtr_undoPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GameSpecificUndoBehavior_d__145>.NativeClassPtr, "undoPlayer");
+                NativeFieldInfoPtr___3__undoPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GameSpecificUndoBehavior_d__145>.NativeClassPtr, "<>3__undoPlayer");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GameSpecificUndoBehavior_d__145>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr__phase_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GameSpecificUndoBehavior_d__145>.NativeClassPtr, "<phase>5__2");
+                NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GameSpecificUndoBehavior_d__145>.NativeClassPtr, "<>7__wrap2");
+            }
+
             /// <summary>
             /// Holds a reference to a player entity, so reads go through the object pool and writes
             /// go through the write barrier.

@@ -1,9 +1,7 @@
-using Al.Analytics;
 using Canis;
 using Canis.Canis.match;
 using Canis.comms;
 using Canis.states;
-using DwdJson;
 using JsonFx.Json;
 using Networking;
 using Networking.messages;
@@ -15,7 +13,6 @@ using Utils;
 using Canis.entities;
 using Canis.src.comms.match;
 using Canis.actions;
-using Attributes;
 using Canis.src.scripts.abilities;
 using Networking.selection;
 using System.Runtime.CompilerServices;
@@ -395,6 +392,15 @@ namespace tuber.canis
         private sealed class MethodInfoStoreGeneric_GetHireling_Public_T_0<T>
         {
             internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetHireling_Public_T_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<TuberMatch>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+            Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
+
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetPlayerOfType_Public_T_0<T>
+        {
+            internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetPlayerOfType_Public_T_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<TuberMatch>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
             {
             Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
             }))));

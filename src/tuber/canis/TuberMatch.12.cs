@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -8,12 +7,10 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Newtonsoft.Json;
 using UnityEngine;
-using tuber.canis.requests;
 using Action = System.Action;
 using Enum = System.Enum;
 using DateTime = System.DateTime;
 using IntPtr = System.IntPtr;
-using Void = System.Void;
 using Exception = System.Exception;
 
 namespace tuber.canis

@@ -16,7 +16,6 @@ using Canis.messages;
 using Canis.stats;
 using Canis.utils.assertion;
 using Canis.utils.ids;
-using DwdJson;
 using JsonFx.Data;
 using JsonFx.Logging;
 using Networking.selection.messages;
@@ -24,10 +23,8 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using tuber.canis.actions;
-using tuber.canis.attachments;
 using tuber.canis.entities;
 using tuber.canis.messages;
-using tuber.canis.utils;
 
 namespace tuber.canis
 {

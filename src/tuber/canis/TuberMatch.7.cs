@@ -22,6 +22,65 @@ public partial class TuberMatch : Match
 {
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__Start_b__65_1_Internal_ValueTuple_3_PlayerEntity_Boolean_String_PlayerEntity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__SetupMatch_b__69_0_Internal_IEnumerable_1_Entity_TuberBoardNode_0;
+		private static readonly IntPtr NativeMethodInfoPtr__SetupMatch_b__69_1_Internal_IEnumerable_1_Entity_TuberPlayerEntity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__SetupMatch_b__69_3_Internal_ValueTuple_2_TuberPlayerEntity_IEnumerable_1_String_TuberPlayerEntity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__SetupMatch_b__69_4_Internal_String_PendingSelection_0;
+		private static readonly IntPtr NativeMethodInfoPtr__GetHirelingForFaction_b__77_0_Internal_IEnumerable_1_TuberHirelingEntity_TuberPlayerEntity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__GetHumanPlayer_b__83_0_Internal_Boolean_TuberPlayerEntity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__GetHumanPlayer_b__83_3_Internal_Boolean_TuberPlayerEntity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__logAnalyticsGameStart_b__91_0_Internal_PlayerType_TuberPlayerEntity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__logAnalyticsGameStart_b__91_1_Internal_Boolean_TuberPlayerEntity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__logAnalyticsGameStart_b__91_2_Internal_Boolean_TuberPlayerEntity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__logAnalyticsGameStart_b__91_3_Internal_Int32_TuberPlayerEntity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__logGameOverAnalytics_b__92_0_Internal_Boolean_GameResultsEntry_0;
+		private static readonly IntPtr NativeMethodInfoPtr__logGameOverAnalytics_b__92_2_Internal_Boolean_GameResultsEntry_0;
+		private static readonly IntPtr NativeMethodInfoPtr__logGameOverAnalytics_b__92_3_Internal_AccountID_GameResultsEntry_0;
+		private static readonly IntPtr NativeMethodInfoPtr__logGameOverAnalytics_b__92_4_Internal_PlayerScore_GameResultsEntry_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ClearDisplayActionsOnSave_b__96_0_Internal_Boolean_KeyValuePair_2_PlayerEntity_List_1_PendingSelection_0;
+		private static readonly IntPtr NativeMethodInfoPtr__getGameResults_b__100_0_Internal_GameResultsEntry_TuberPlayerEntity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__CleanupAndSendGameResults_b__102_0_Internal_Boolean_TuberPlayerEntity_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__106_12;
+		private static readonly IntPtr NativeFieldInfoPtr___9__106_13;
+		private static readonly IntPtr NativeFieldInfoPtr___9__125_1;
+		private static readonly IntPtr NativeFieldInfoPtr___9__125_3;
+		private static readonly IntPtr NativeFieldInfoPtr___9__145_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__163_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__170_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberMatch>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeMethodInfoPtr__Start_b__65_1_Internal_ValueTuple_3_PlayerEntity_Boolean_String_PlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Start>b__65_1", "System.ValueTuple<Canis.entities.PlayerEntity,System.Boolean,System.String>", "Canis.entities.PlayerEntity");
+			NativeMethodInfoPtr__SetupMatch_b__69_0_Internal_IEnumerable_1_Entity_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetupMatch>b__69_0", "System.Collections.Generic.IEnumerable<Canis.entities.Entity>", "tuber.canis.entities.TuberBoardNode");
+			NativeMethodInfoPtr__SetupMatch_b__69_1_Internal_IEnumerable_1_Entity_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetupMatch>b__69_1", "System.Collections.Generic.IEnumerable<Canis.entities.Entity>", "tuber.canis.entities.TuberPlayerEntity");
+			NativeMethodInfoPtr__SetupMatch_b__69_3_Internal_ValueTuple_2_TuberPlayerEntity_IEnumerable_1_String_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetupMatch>b__69_3", "System.ValueTuple<tuber.canis.entities.TuberPlayerEntity,System.Collections.Generic.IEnumerable<System.String>>", "tuber.canis.entities.TuberPlayerEntity");
+			NativeMethodInfoPtr__SetupMatch_b__69_4_Internal_String_PendingSelection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetupMatch>b__69_4", "System.String", "PendingSelection");
+			NativeMethodInfoPtr__GetHirelingForFaction_b__77_0_Internal_IEnumerable_1_TuberHirelingEntity_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetHirelingForFaction>b__77_0", "System.Collections.Generic.IEnumerable<tuber.canis.entities.TuberHirelingEntity>", "tuber.canis.entities.TuberPlayerEntity");
+			NativeMethodInfoPtr__GetHumanPlayer_b__83_0_Internal_Boolean_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetHumanPlayer>b__83_0", "System.Boolean", "tuber.canis.entities.TuberPlayerEntity");
+			NativeMethodInfoPtr__GetHumanPlayer_b__83_3_Internal_Boolean_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetHumanPlayer>b__83_3", "System.Boolean", "tuber.canis.entities.TuberPlayerEntity");
+			NativeMethodInfoPtr__logAnalyticsGameStart_b__91_0_Internal_PlayerType_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<logAnalyticsGameStart>b__91_0", "PlayerType", "tuber.canis.entities.TuberPlayerEntity");
+			NativeMethodInfoPtr__logAnalyticsGameStart_b__91_1_Internal_Boolean_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<logAnalyticsGameStart>b__91_1", "System.Boolean", "tuber.canis.entities.TuberPlayerEntity");
+			NativeMethodInfoPtr__logAnalyticsGameStart_b__91_2_Internal_Boolean_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<logAnalyticsGameStart>b__91_2", "System.Boolean", "tuber.canis.entities.TuberPlayerEntity");
+			NativeMethodInfoPtr__logAnalyticsGameStart_b__91_3_Internal_Int32_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<logAnalyticsGameStart>b__91_3", "System.Int32", "tuber.canis.entities.TuberPlayerEntity");
+			NativeMethodInfoPtr__logGameOverAnalytics_b__92_0_Internal_Boolean_GameResultsEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<logGameOverAnalytics>b__92_0", "System.Boolean", "tuber.canis.messages.GameResultsEntry");
+			NativeMethodInfoPtr__logGameOverAnalytics_b__92_2_Internal_Boolean_GameResultsEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<logGameOverAnalytics>b__92_2", "System.Boolean", "tuber.canis.messages.GameResultsEntry");
+			NativeMethodInfoPtr__logGameOverAnalytics_b__92_3_Internal_AccountID_GameResultsEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<logGameOverAnalytics>b__92_3", "Canis.utils.ids.AccountID", "tuber.canis.messages.GameResultsEntry");
+			NativeMethodInfoPtr__logGameOverAnalytics_b__92_4_Internal_PlayerScore_GameResultsEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<logGameOverAnalytics>b__92_4", "tuber.data.PlayerScore", "tuber.canis.messages.GameResultsEntry");
+			NativeMethodInfoPtr__ClearDisplayActionsOnSave_b__96_0_Internal_Boolean_KeyValuePair_2_PlayerEntity_List_1_PendingSelection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ClearDisplayActionsOnSave>b__96_0", "System.Boolean", "KeyValuePair<Canis.entities.PlayerEntity,System.Collections.Generic.List<PendingSelection>>");
+			NativeMethodInfoPtr__getGameResults_b__100_0_Internal_GameResultsEntry_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<getGameResults>b__100_0", "tuber.canis.messages.GameResultsEntry", "tuber.canis.entities.TuberPlayerEntity");
+			NativeMethodInfoPtr__CleanupAndSendGameResults_b__102_0_Internal_Boolean_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CleanupAndSendGameResults>b__102_0", "System.Boolean", "tuber.canis.entities.TuberPlayerEntity");
+			NativeFieldInfoPtr___9__106_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__106_12");
+			NativeFieldInfoPtr___9__106_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__106_13");
+			NativeFieldInfoPtr___9__125_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__125_1");
+			NativeFieldInfoPtr___9__125_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__125_3");
+			NativeFieldInfoPtr___9__145_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__145_0");
+			NativeFieldInfoPtr___9__163_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__163_0");
+			NativeFieldInfoPtr___9__170_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__170_0");
+		}
+
 		/// <summary>
 		/// Each wrapper in this class follows one shape: check the instance, pack the single
 		/// argument into a one-slot native array, invoke the cached method pointer, rethrow any

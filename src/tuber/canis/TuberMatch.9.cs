@@ -10,6 +10,25 @@ namespace tuber.canis {
     public partial class TuberMatch : Canis.Match {
         [ObfuscatedName("tuber.canis.TuberMatch+<ClearDisplayActionsOnSave>d__96")]
         public sealed partial class _ClearDisplayActionsOnSave_d__96 : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_allPendingSelections;
+            private static readonly IntPtr NativeFieldInfoPtr___3__allPendingSelections;
+            private static readonly IntPtr NativeFieldInfoPtr_lastRespondingPlayer;
+            private static readonly IntPtr NativeFieldInfoPtr___3__lastRespondingPlayer;
+            private static readonly IntPtr NativeFieldInfoPtr___7__wrap1;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_entities_PlayerEntity__get_Current_Private_Virtual_Final_New_get_PlayerEntity_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_entities_PlayerEntity__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_PlayerEntity_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
             /// <summary>
             /// Runs once per closed type, before any member below is used. Every call and field
             /// access depends on the pointers stored here, so nothing may move ahead of this setup.

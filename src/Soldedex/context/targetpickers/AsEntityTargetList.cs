@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Canis.actions;
 using Canis.actions.responseparsers;
-using Soldedex.context.instructs;
 using Canis.entities;
 using Canis.entities.ai;
 using Il2CppSystem.Collections.Generic;

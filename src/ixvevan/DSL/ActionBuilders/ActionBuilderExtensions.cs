@@ -19,6 +19,13 @@ namespace ixvevan.DSL.ActionBuilders;
 /// </summary>
 public static class ActionBuilderExtensions
 {
+    static ActionBuilderExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.DSL.ActionBuilders", "ActionBuilderExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_TargetingList_Public_Static_ActionBuilder_ActionBuilder_QuantifiedFromPhrase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TargetingList", "ActionBuilder", "ActionBuilder", "QuantifiedFromPhrase");
+    }
+
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 34185, XrefRangeEnd = 34192, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -40,7 +40,7 @@ public class AddDefenderDamageModBuilder : ActionBuilder
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 34194, XrefRangeEnd = 34211, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override actions.Action Build(ScriptContext context)
+    public override Canis.actions.Action Build(ScriptContext context)
     {
         unsafe
         {
@@ -55,7 +55,7 @@ public class AddDefenderDamageModBuilder : ActionBuilder
             // read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = num;
-            return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<actions.Action>(intPtr) : null;
+            return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Canis.actions.Action>(intPtr) : null;
         }
     }
 

@@ -55,7 +55,7 @@ public class BattleUsingBuilder : ActionBuilder
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 34212, XrefRangeEnd = 34225, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override actions.Action Build(ScriptContext context)
+    public override Canis.actions.Action Build(ScriptContext context)
     {
         unsafe
         {
@@ -67,7 +67,7 @@ public class BattleUsingBuilder : ActionBuilder
             IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Action_ScriptContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = num;
-            return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<actions.Action>(intPtr) : null;
+            return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Canis.actions.Action>(intPtr) : null;
         }
     }
 

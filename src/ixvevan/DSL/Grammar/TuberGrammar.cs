@@ -60,7 +60,7 @@ namespace ixvevan.DSL.Grammar
 
         [CallerCount(3)]
         [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 33805, RefRangeEnd = 33808, XrefRangeStart = 33793, XrefRangeEnd = 33805)]
-        public unsafe static global::ixvevan.ixvevan.DSL.ActionBuilders.TuberAddGameLogBuilder AddGameLog(string gameLogKey)
+        public unsafe static global::ixvevan.DSL.ActionBuilders.TuberAddGameLogBuilder AddGameLog(string gameLogKey)
         {
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
@@ -74,7 +74,7 @@ namespace ixvevan.DSL.Grammar
             IntPtr intPtr2 = intPtr;
             // A zero result maps to null; otherwise the pool returns a managed wrapper for the
             // native builder object.
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::ixvevan.ixvevan.DSL.ActionBuilders.TuberAddGameLogBuilder>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::ixvevan.DSL.ActionBuilders.TuberAddGameLogBuilder>(intPtr2);
         }
 
         [CallerCount(20)]

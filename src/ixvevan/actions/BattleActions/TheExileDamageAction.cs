@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Canis.actions;
-using Canis.@abstract;
 using Canis.entities;
 using tuber.canis;
 using tuber.canis.actions;
@@ -9,6 +8,7 @@ using tuber.canis.actions.BattleActions;
 using tuber.canis.entities;
 using tuber.canis.entities.HirelingClasses;
 using Utils;
+using Action = Canis.actions.Action;
 
 namespace ixvevan.actions.BattleActions
 {

@@ -6,7 +6,6 @@ using Canis.interfaces;
 using Canis.actions.enums;
 using Canis.actions.serialized;
 using tuber.canis;
-using tuber.canis.actions.GameActions;
 
 namespace ixvevan.actions.HirelingActions
 {

@@ -138,7 +138,7 @@ public class PlaceWarriorInEachClearing : TuberStateMachineAction<PlaceWarriorIn
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44659, XrefRangeEnd = 44665, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> OnCompleted()
+    public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> OnCompleted()
     {
         // The method is looked up on the object's runtime class before it is invoked, so a
         // subclass override on the native side is the one that runs. Invoking the stored method
@@ -163,6 +163,17 @@ public class PlaceWarriorInEachClearing : TuberStateMachineAction<PlaceWarriorIn
         // "no next state" reaches the caller as an empty Nullable value, not as a null reference,
         // so callers must test HasValue and never compare the result to null.
         return new Il2CppSystem.Nullable<PlaceWarriorInEachClearingState>(intPtr);
+    }
+
+    public override unsafe System.Func<System.Collections.Generic.IEnumerable<Canis.actions.Action>> BehaviorForState(PlaceWarriorInEachClearingState state)
+    {
+        nint* ptr = stackalloc nint[1];
+        *ptr = (nint)(&state);
+        nint exception;
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BehaviorForState_Protected_Virtual_Func_1_IEnumerable_1_Action_PlaceWarriorInEachClearingState_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>> behavior = result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>>(result);
+        return behavior == null ? null : () => behavior.Invoke();
     }
 
     [CallerCount(0)]

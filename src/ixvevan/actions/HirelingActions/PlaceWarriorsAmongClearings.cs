@@ -10,8 +10,6 @@ using Canis.entities.filter;
 using Canis.utils.ids;
 using tuber.canis;
 using tuber.canis.actions;
-using tuber.canis.api;
-using tuber.canis.components;
 using tuber.canis.entities;
 
 namespace ixvevan.actions.HirelingActions;

@@ -5,6 +5,7 @@ using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Action = Canis.actions.Action;
 
 namespace ixvevan.actions.HirelingActions;
 

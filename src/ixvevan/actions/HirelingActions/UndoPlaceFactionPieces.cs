@@ -553,7 +553,7 @@ namespace ixvevan.actions.HirelingActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 45358, XrefRangeEnd = 45364, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
+        public unsafe override System.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
         {
             // This call only checks that the wrapper still points at a native object; it throws
             // before any argument is built if it does not.

@@ -19,7 +19,7 @@ using Il2CppInterop.Runtime.Injection;
 /// below goes through to the native object this wrapper points at. The wrapper holds no game state
 /// of its own.
 /// </summary>
-public class SimpleLandmarkSetup : tuber.canis.TuberStateMachineAction<SimpleLandmarkSetupSubstates> {
+public abstract class SimpleLandmarkSetup : TuberStateMachineAction<SimpleLandmarkSetupSubstates> {
 	/// <summary>
 	/// Wraps a native object that already exists. The native constructor does not run again, so the
 	/// state and pieces it already has are kept as they are.
@@ -127,6 +127,17 @@ public class SimpleLandmarkSetup : tuber.canis.TuberStateMachineAction<SimpleLan
 		return new Il2CppSystem.Nullable<SimpleLandmarkSetupSubstates>(intPtr3);
 	}
 
+	public override unsafe System.Func<System.Collections.Generic.IEnumerable<Canis.actions.Action>> BehaviorForState(SimpleLandmarkSetupSubstates state)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&state);
+		nint exception;
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BehaviorForState_Protected_Virtual_Func_1_IEnumerable_1_Action_SimpleLandmarkSetupSubstates_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+		Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>> behavior = result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>>(result);
+		return behavior == null ? null : () => behavior.Invoke();
+	}
+
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42673, XrefRangeEnd = 42679, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> ChoosePlacement()
@@ -157,7 +168,7 @@ public class SimpleLandmarkSetup : tuber.canis.TuberStateMachineAction<SimpleLan
 
 	[Il2CppInterop.Common.Attributes.CallerCount(2)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 42697, RefRangeEnd = 42699, XrefRangeStart = 42691, XrefRangeEnd = 42697, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> OnCompleted()
+	public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> OnCompleted()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr intPtr;

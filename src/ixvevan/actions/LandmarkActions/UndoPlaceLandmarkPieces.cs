@@ -8,6 +8,7 @@ using tuber.canis;
 using tuber.match.actions;
 using tuber.match.actions.undo;
 using ixvevan.data;
+using Action = Canis.actions.Action;
 
 namespace ixvevan.actions.LandmarkActions;
 
@@ -70,7 +71,7 @@ public partial class UndoPlaceLandmarkPieces : BrariTecdoAction
     /// The returned sequence of actions comes from the native game code, and this wrapper adds no
     /// logic of its own.
     /// </summary>
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
+    public override unsafe System.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
     {
         // Throws before any native call if this wrapper has no native object behind it.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

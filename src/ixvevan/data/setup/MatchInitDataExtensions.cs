@@ -17,6 +17,14 @@ namespace ixvevan.data.setup
     /// </summary>
     public static class MatchInitDataExtensions
     {
+        static MatchInitDataExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data.setup", "MatchInitDataExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_GetConfiguredDeck_Public_Static_List_1_ArchetypeID_TuberMatchInitData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetConfiguredDeck", "System.Collections.Generic.List<ArchetypeID>", "TuberMatchInitData");
+            NativeMethodInfoPtr_GetDeck_Private_Static_List_1_ArchetypeID_TuberMatchInitData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetDeck", "System.Collections.Generic.List<ArchetypeID>", "TuberMatchInitData");
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [CachedScanResults(RefRangeStart = 37754, RefRangeEnd = 37755, XrefRangeStart = 37738, XrefRangeEnd = 37754, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static List<ArchetypeID> GetDeck(this tuber.canis.TuberMatchInitData tmid)
@@ -75,6 +83,15 @@ namespace ixvevan.data.setup
 		[ObfuscatedName("ixvevan.data.setup.MatchInitDataExtensions+<>c__DisplayClass1_0")]
 		public sealed class __c__DisplayClass1_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass1_0()
+			{
+				Il2CppClassPointerStore<MatchInitDataExtensions.__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data.setup", "MatchInitDataExtensions"), "<>c__DisplayClass1_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MatchInitDataExtensions.__c__DisplayClass1_0>.NativeClassPtr);
+				NativeFieldInfoPtr_tmid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MatchInitDataExtensions.__c__DisplayClass1_0>.NativeClassPtr, "tmid");
+				NativeMethodInfoPtr__GetConfiguredDeck_b__0_Internal_Boolean_ArchetypeID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MatchInitDataExtensions.__c__DisplayClass1_0>.NativeClassPtr, false, "<GetConfiguredDeck>b__0", "System.Boolean", "ArchetypeID");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MatchInitDataExtensions.__c__DisplayClass1_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			}
+
 			// Properties
 			public unsafe tuber.canis.TuberMatchInitData tmid
 			{

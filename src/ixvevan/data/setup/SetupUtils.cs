@@ -18,6 +18,21 @@ namespace ixvevan.data.setup;
 /// </summary>
 public static class SetupUtils
 {
+	static SetupUtils()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data.setup", "SetupUtils");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_CreateHirelings_Public_Static_Void_TuberMatch_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateHirelings", "System.Void", "TuberMatch");
+		NativeMethodInfoPtr_CreateLandmarks_Public_Static_Void_TuberMatch_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateLandmarks", "System.Void", "TuberMatch");
+		NativeMethodInfoPtr_GetAdsetDraftFactions_Public_Static_List_1_AdvancedSetupFactionOption_TuberMatchInitData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAdsetDraftFactions", "System.Collections.Generic.List<AdvancedSetupFactionOption>", "TuberMatchInitData");
+		NativeMethodInfoPtr_GetCreatorProducts_Public_Static_List_1_TuberProducts_TuberMatchInitData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetCreatorProducts", "System.Collections.Generic.List<TuberProducts>", "TuberMatchInitData");
+		NativeMethodInfoPtr_IsValidDraftSet_Private_Static_Boolean_List_1_Factions_TuberMatchInitData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsValidDraftSet", "System.Boolean", "System.Collections.Generic.List<Factions>", "TuberMatchInitData");
+		NativeMethodInfoPtr_IsValidLandmark_Private_Static_Boolean_TuberMatchInitData_Landmarks_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsValidLandmark", "System.Boolean", "TuberMatchInitData", "Landmarks");
+		NativeMethodInfoPtr_addRandomHirelings_Private_Static_Void_TuberMatchInitData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "addRandomHirelings", "System.Void", "TuberMatchInitData");
+		NativeMethodInfoPtr_addRandomLandmarks_Private_Static_Void_TuberMatchInitData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "addRandomLandmarks", "System.Void", "TuberMatchInitData");
+		NativeMethodInfoPtr_setHirelingsSide_Private_Static_Void_TuberMatchInitData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "setHirelingsSide", "System.Void", "TuberMatchInitData");
+	}
+
     /// <summary>
     /// Method-info handles are read-only and filled in by the interop layer before use; a zero
     /// handle would make every invoke below fail.
@@ -191,6 +206,19 @@ public static class SetupUtils
 	[ObfuscatedName("ixvevan.data.setup.SetupUtils+<>O")]
     public abstract class __O : Il2CppSystem.Object
     {
+        static __O()
+        {
+            Il2CppClassPointerStore<SetupUtils.__O>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data.setup", "SetupUtils"), "<>O");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetupUtils.__O>.NativeClassPtr);
+            NativeFieldInfoPtr__0___LandmarksRequiringProduct = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__O>.NativeClassPtr, "<0>__LandmarksRequiringProduct");
+            NativeFieldInfoPtr__1___FactionsRequiringProduct = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__O>.NativeClassPtr, "<1>__FactionsRequiringProduct");
+            NativeFieldInfoPtr__2___MutuallyExclusiveFactions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__O>.NativeClassPtr, "<2>__MutuallyExclusiveFactions");
+            NativeFieldInfoPtr__3___IsInsurgentFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__O>.NativeClassPtr, "<3>__IsInsurgentFaction");
+            NativeFieldInfoPtr__4___IsMilitantFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__O>.NativeClassPtr, "<4>__IsMilitantFaction");
+            NativeFieldInfoPtr__5___IsInsurgentFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__O>.NativeClassPtr, "<5>__IsInsurgentFaction");
+            NativeFieldInfoPtr__6___VagabondCharactersRequiringProduct = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__O>.NativeClassPtr, "<6>__VagabondCharactersRequiringProduct");
+        }
+
         public __O(IntPtr pointer) : base(pointer)
         {
         }
@@ -398,6 +426,38 @@ public static class SetupUtils
     [ObfuscatedName("ixvevan.data.setup.SetupUtils+<>c")]
     public sealed class __c : Il2CppSystem.Object
     {
+        static __c()
+        {
+            Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data.setup", "SetupUtils"), "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__4_0");
+            NativeFieldInfoPtr___9__4_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__4_1");
+            NativeFieldInfoPtr___9__4_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__4_3");
+            NativeFieldInfoPtr___9__5_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__5_0");
+            NativeFieldInfoPtr___9__5_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__5_1");
+            NativeFieldInfoPtr___9__8_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__8_0");
+            NativeFieldInfoPtr___9__8_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__8_1");
+            NativeFieldInfoPtr___9__8_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__8_2");
+            NativeFieldInfoPtr___9__8_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__8_4");
+            NativeFieldInfoPtr___9__8_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__8_5");
+            NativeFieldInfoPtr___9__8_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__8_7");
+            NativeFieldInfoPtr___9__8_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, "<>9__8_8");
+            NativeMethodInfoPtr__GetAdsetDraftFactions_b__8_0_Internal_Boolean_TuberPlayerMatchInitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<GetAdsetDraftFactions>b__8_0", "System.Boolean", "TuberPlayerMatchInitData");
+            NativeMethodInfoPtr__GetAdsetDraftFactions_b__8_1_Internal_IEnumerable_1_Factions_TuberPlayerMatchInitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<GetAdsetDraftFactions>b__8_1", "System.Collections.Generic.IEnumerable<Factions>", "TuberPlayerMatchInitData");
+            NativeMethodInfoPtr__GetAdsetDraftFactions_b__8_2_Internal_IEnumerable_1_Factions_HirelingMatchInitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<GetAdsetDraftFactions>b__8_2", "System.Collections.Generic.IEnumerable<Factions>", "HirelingMatchInitData");
+            NativeMethodInfoPtr__GetAdsetDraftFactions_b__8_4_Internal_AdvancedSetupFactionOption_Factions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<GetAdsetDraftFactions>b__8_4", "AdvancedSetupFactionOption", "Factions");
+            NativeMethodInfoPtr__GetAdsetDraftFactions_b__8_5_Internal_Boolean_TuberPlayerMatchInitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<GetAdsetDraftFactions>b__8_5", "System.Boolean", "TuberPlayerMatchInitData");
+            NativeMethodInfoPtr__GetAdsetDraftFactions_b__8_7_Internal_Boolean_AdvancedSetupFactionOption_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<GetAdsetDraftFactions>b__8_7", "System.Boolean", "AdvancedSetupFactionOption");
+            NativeMethodInfoPtr__GetAdsetDraftFactions_b__8_8_Internal_Boolean_TuberPlayerMatchInitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<GetAdsetDraftFactions>b__8_8", "System.Boolean", "TuberPlayerMatchInitData");
+            NativeMethodInfoPtr__addRandomHirelings_b__4_0_Internal_IEnumerable_1_Factions_TuberPlayerMatchInitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<addRandomHirelings>b__4_0", "System.Collections.Generic.IEnumerable<Factions>", "TuberPlayerMatchInitData");
+            NativeMethodInfoPtr__addRandomHirelings_b__4_1_Internal_Factions_HirelingMatchInitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<addRandomHirelings>b__4_1", "Factions", "HirelingMatchInitData");
+            NativeMethodInfoPtr__addRandomHirelings_b__4_3_Internal_HirelingMatchInitData_Factions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<addRandomHirelings>b__4_3", "HirelingMatchInitData", "Factions");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__setHirelingsSide_b__5_0_Internal_Boolean_HirelingMatchInitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<setHirelingsSide>b__5_0", "System.Boolean", "HirelingMatchInitData");
+            NativeMethodInfoPtr__setHirelingsSide_b__5_1_Internal_Boolean_HirelingMatchInitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr, false, "<setHirelingsSide>b__5_1", "System.Boolean", "HirelingMatchInitData");
+        }
+
         [CallerCount(3212)]
         [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetupUtils.__c>.NativeClassPtr))
@@ -969,6 +1029,15 @@ public static class SetupUtils
     [ObfuscatedName("ixvevan.data.setup.SetupUtils+<>c__DisplayClass1_0")]
     public sealed class __c__DisplayClass1_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass1_0()
+        {
+            Il2CppClassPointerStore<SetupUtils.__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data.setup", "SetupUtils"), "<>c__DisplayClass1_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass1_0>.NativeClassPtr);
+            NativeFieldInfoPtr_tmid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass1_0>.NativeClassPtr, "tmid");
+            NativeMethodInfoPtr__addRandomLandmarks_b__0_Internal_Boolean_Landmarks_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass1_0>.NativeClassPtr, false, "<addRandomLandmarks>b__0", "System.Boolean", "Landmarks");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass1_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         [CallerCount(3212)]
         [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass1_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass1_0>.NativeClassPtr))
@@ -1029,6 +1098,15 @@ public static class SetupUtils
     [ObfuscatedName("ixvevan.data.setup.SetupUtils+<>c__DisplayClass4_0")]
     public sealed class __c__DisplayClass4_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass4_0()
+        {
+            Il2CppClassPointerStore<SetupUtils.__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data.setup", "SetupUtils"), "<>c__DisplayClass4_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass4_0>.NativeClassPtr);
+            NativeFieldInfoPtr_passedInAndReservedFactions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass4_0>.NativeClassPtr, "passedInAndReservedFactions");
+            NativeMethodInfoPtr__addRandomHirelings_b__2_Internal_Boolean_Factions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass4_0>.NativeClassPtr, false, "<addRandomHirelings>b__2", "System.Boolean", "Factions");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         [CallerCount(3212)]
         [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass4_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass4_0>.NativeClassPtr))
@@ -1081,6 +1159,15 @@ public static class SetupUtils
     [ObfuscatedName("ixvevan.data.setup.SetupUtils+<>c__DisplayClass6_0")]
     public sealed class __c__DisplayClass6_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass6_0()
+        {
+            Il2CppClassPointerStore<SetupUtils.__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data.setup", "SetupUtils"), "<>c__DisplayClass6_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass6_0>.NativeClassPtr);
+            NativeFieldInfoPtr_creatorID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass6_0>.NativeClassPtr, "creatorID");
+            NativeMethodInfoPtr__GetCreatorProducts_b__0_Internal_Boolean_TuberPlayerMatchInitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass6_0>.NativeClassPtr, false, "<GetCreatorProducts>b__0", "System.Boolean", "TuberPlayerMatchInitData");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass6_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         [CallerCount(3212)]
         [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass6_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass6_0>.NativeClassPtr))
@@ -1140,6 +1227,18 @@ public static class SetupUtils
     [ObfuscatedName("ixvevan.data.setup.SetupUtils+<>c__DisplayClass8_0")]
     public sealed class __c__DisplayClass8_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass8_0()
+        {
+            Il2CppClassPointerStore<SetupUtils.__c__DisplayClass8_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data.setup", "SetupUtils"), "<>c__DisplayClass8_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass8_0>.NativeClassPtr);
+            NativeFieldInfoPtr_bannedFactions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass8_0>.NativeClassPtr, "bannedFactions");
+            NativeFieldInfoPtr_passedInAndReservedFactions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass8_0>.NativeClassPtr, "passedInAndReservedFactions");
+            NativeFieldInfoPtr_vp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass8_0>.NativeClassPtr, "vp");
+            NativeMethodInfoPtr__GetAdsetDraftFactions_b__3_Internal_Boolean_Factions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass8_0>.NativeClassPtr, false, "<GetAdsetDraftFactions>b__3", "System.Boolean", "Factions");
+            NativeMethodInfoPtr__GetAdsetDraftFactions_b__6_Internal_Boolean_VagabondCharacters_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass8_0>.NativeClassPtr, false, "<GetAdsetDraftFactions>b__6", "System.Boolean", "VagabondCharacters");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass8_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         [CallerCount(3212)]
         [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass8_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetupUtils.__c__DisplayClass8_0>.NativeClassPtr))

@@ -8,7 +8,6 @@ using Canis.entities;
 using Canis.events;
 using Canis.utils;
 using Canis.utils.ids;
-using lib.events.VagabondEvents;
 using ixvevan.data;
 using UnityEngine;
 using Action = Canis.actions.Action;

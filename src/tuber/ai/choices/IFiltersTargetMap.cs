@@ -6,7 +6,6 @@ using Networking.selection.messages.error;
 using Networking.selection.targetinformation;
 using tuber.canis.abilities;
 using tuber.canis.entities;
-using tuber.canis.entities.types;
 
 namespace tuber.ai.choices;
 

@@ -8,7 +8,6 @@ using tuber.canis.abilities;
 using tuber.canis.entities;
 using tuber.canis.entities.ai;
 using tuber.canis;
-using tuber.canis.boards;
 using Canis.entities.ai;
 using Canis;
 using Networking.selection.messages.outgoing;

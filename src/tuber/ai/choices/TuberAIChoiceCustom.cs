@@ -16,7 +16,6 @@ using Networking.selection.messages.outgoing;
 using tuber.canis.abilities;
 using tuber.canis.entities;
 using tuber.canis.entities.ai;
-using tuber.canis.entities.types;
 
 namespace tuber.ai.choices;
 

@@ -11,17 +11,12 @@ using Il2CppSystem.Linq;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.CompilerServices;
 using ixvevan.data;
-using tuber.Utils;
-using Canis.console;
 using Canis;
 using Canis.utils;
 using Canis.utils.ids;
 using tuber.canis.entities;
 using tuber.canis.entities.ai;
 using tuber.canis.entities.PlayableClasses;
-using Network.utils;
-using Network.manager;
-using Network.GameControllers;
 
 namespace tuber.canis.abilities;
 

@@ -2,18 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Canis;
-using Canis.grid;
-using Canis.pathfinder;
 using Canis.entities;
 using Canis.actions;
-using Canis.fsm;
-using Canis.fsm.states;
 using tuber.canis.actions;
-using tuber.canis.boards;
-using tuber.canis.boards.regions;
 using tuber.canis.entities;
-using tuber.canis.pathfinder.paths;
-using tuber.canis.platform;
 
 namespace tuber.canis.abilities;
 

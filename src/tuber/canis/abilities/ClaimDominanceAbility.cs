@@ -14,6 +14,7 @@ using tuber.canis.actions;
 using tuber.canis.entities;
 using tuber.canis.extensions;
 using ixvevan.data;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities
 {

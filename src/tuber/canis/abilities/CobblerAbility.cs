@@ -1,6 +1,5 @@
 using ixvevan.data;
 using JsonFx;
-using tuber.canis.app;
 using Utils;
 using Canis.messages;
 using Networking;
@@ -15,20 +14,15 @@ using JsonFx.Json;
 using tuber.canis.gameLogs;
 using Canis.entities;
 using Canis.entities.ai;
-using Canis.entities.players;
-using Canis.entities.components;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Networking.selection.targetinformation;
 using Soldedex.context;
 using Canis.utils;
-using Canis.exceptions;
 using tuber.canis.abilities;
-using Canis.utils.stats;
-using Canis.entities.cards;
-using tuber.canis.state;
 using Networking.selection;
 using tuber.canis.actions;
 using Canis.actions;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities {
     public class CobblerAbility : TuberAbilityStateMachine {

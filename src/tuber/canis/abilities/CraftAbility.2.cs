@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.actions;
 using tuber.canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities;
 

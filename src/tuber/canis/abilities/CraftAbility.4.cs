@@ -13,6 +13,31 @@ public partial class CraftAbility : TuberAbilityStateMachine
 
 public sealed partial class _CraftCard_d__16 : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+    private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+    private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+    private static readonly IntPtr NativeFieldInfoPtr__target_5__2;
+
+    private static readonly IntPtr NativeFieldInfoPtr__undoNode_5__3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_match;
+
+    static _CraftCard_d__16()
+    {
+        Il2CppClassPointerStore<_CraftCard_d__16>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CraftAbility>.NativeClassPtr, "<CraftCard>d__16");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CraftCard_d__16>.NativeClassPtr);
+        NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CraftCard_d__16>.NativeClassPtr, "<>3__match");
+        NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CraftCard_d__16>.NativeClassPtr, "<>3__stateData");
+        NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CraftCard_d__16>.NativeClassPtr, "<>4__this");
+        NativeFieldInfoPtr__target_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CraftCard_d__16>.NativeClassPtr, "<target>5__2");
+        NativeFieldInfoPtr__undoNode_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CraftCard_d__16>.NativeClassPtr, "<undoNode>5__3");
+        NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CraftCard_d__16>.NativeClassPtr, "match");
+    }
+
+
 
     /// <summary>
     /// Reads and writes the native routine's captured stateData argument directly in native memory.

@@ -12,6 +12,34 @@ namespace tuber.canis.abilities
 
         public sealed partial class _WarnForUnusableCraftedCardReturn_d__17 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+            private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr__target_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr__undoNode_5__3;
+
+            private static readonly IntPtr NativeFieldInfoPtr_match;
+
+            private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+            static _WarnForUnusableCraftedCardReturn_d__17()
+            {
+                Il2CppClassPointerStore<_WarnForUnusableCraftedCardReturn_d__17>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CraftAbility>.NativeClassPtr, "<WarnForUnusableCraftedCardReturn>d__17");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WarnForUnusableCraftedCardReturn_d__17>.NativeClassPtr);
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForUnusableCraftedCardReturn_d__17>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForUnusableCraftedCardReturn_d__17>.NativeClassPtr, "<>3__stateData");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForUnusableCraftedCardReturn_d__17>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr__target_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForUnusableCraftedCardReturn_d__17>.NativeClassPtr, "<target>5__2");
+                NativeFieldInfoPtr__undoNode_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForUnusableCraftedCardReturn_d__17>.NativeClassPtr, "<undoNode>5__3");
+                NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForUnusableCraftedCardReturn_d__17>.NativeClassPtr, "match");
+                NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForUnusableCraftedCardReturn_d__17>.NativeClassPtr, "stateData");
+            }
+
+
             /// <summary>
             /// Native state of the warning routine; every property below reads or writes a field at
             /// the offset IL2CPP reports for it, so no layout is hard-coded here.

@@ -19,7 +19,6 @@ namespace tuber.canis.abilities
     public partial class ExposureAbility : TuberAbilityStateMachine
     {
     
-        [Serializable]
         [ObfuscatedName("tuber.canis.abilities.ExposureAbility+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {

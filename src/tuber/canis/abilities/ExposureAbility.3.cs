@@ -1,6 +1,7 @@
 using Canis.actions;
 using Soldedex.context;
 using tuber.canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities
 {

@@ -3,15 +3,12 @@ using Canis;
 using Canis.actions;
 using Canis.attributes;
 using Canis.entities;
-using Canis.entities.cards;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using tuber.canis.actions;
-using tuber.canis.core;
 using tuber.canis.entities;
-using tuber.canis.entities.cards;
 using tuber.canis.entities.PlayableClasses;
 namespace tuber.canis.abilities
 {
@@ -19,6 +16,40 @@ namespace tuber.canis.abilities
     {
         public sealed partial class _ExposureFailure_d__20 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+            private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+            private static readonly IntPtr NativeFieldInfoPtr__chosenClearing_5__4;
+
+            private static readonly IntPtr NativeFieldInfoPtr__chosenPlot_5__5;
+
+            private static readonly IntPtr NativeFieldInfoPtr__cp_5__3;
+
+            private static readonly IntPtr NativeFieldInfoPtr__player_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr__revealedCard_5__6;
+
+            private static readonly IntPtr NativeFieldInfoPtr__sequence_5__7;
+
+            private static readonly IntPtr NativeFieldInfoPtr_match;
+
+            static _ExposureFailure_d__20()
+            {
+                Il2CppClassPointerStore<_ExposureFailure_d__20>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ExposureAbility>.NativeClassPtr, "<ExposureFailure>d__20");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ExposureFailure_d__20>.NativeClassPtr);
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ExposureFailure_d__20>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ExposureFailure_d__20>.NativeClassPtr, "<>3__stateData");
+                NativeFieldInfoPtr__chosenClearing_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ExposureFailure_d__20>.NativeClassPtr, "<chosenClearing>5__4");
+                NativeFieldInfoPtr__chosenPlot_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ExposureFailure_d__20>.NativeClassPtr, "<chosenPlot>5__5");
+                NativeFieldInfoPtr__cp_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ExposureFailure_d__20>.NativeClassPtr, "<cp>5__3");
+                NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ExposureFailure_d__20>.NativeClassPtr, "<player>5__2");
+                NativeFieldInfoPtr__revealedCard_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ExposureFailure_d__20>.NativeClassPtr, "<revealedCard>5__6");
+                NativeFieldInfoPtr__sequence_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ExposureFailure_d__20>.NativeClassPtr, "<sequence>5__7");
+                NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ExposureFailure_d__20>.NativeClassPtr, "match");
+            }
+
+
             /// <summary>
             /// Holds the stateData argument as first passed in, kept apart from the working copy so
             /// that a fresh enumerator can be seeded from it. The getter returns null when the

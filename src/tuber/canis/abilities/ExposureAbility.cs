@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Networking.selection.targetinformation;
 using tuber.canis.actions;
 using tuber.canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities
 {
@@ -38,6 +39,16 @@ namespace tuber.canis.abilities
 		private static readonly nint NativeMethodInfoPtr_ExposureFailure;
 		private static readonly nint NativeMethodInfoPtr_Undo;
 		private static readonly nint NativeMethodInfoPtr_Evaluate;
+
+		private static readonly nint NativeMethodInfoPtr_CancelExposure_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+		private static readonly nint NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0;
+
+		private static readonly nint NativeMethodInfoPtr_ExposureFailure_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+		private static readonly nint NativeMethodInfoPtr_ExposureSuccessful_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+		private static readonly nint NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0;
 
 		static ExposureAbility()
 		{
@@ -75,6 +86,11 @@ namespace tuber.canis.abilities
 			NativeMethodInfoPtr_ExposureFailure = IL2CPP.GetIl2CppMethodByToken(classPointer, 100682697);
 			NativeMethodInfoPtr_Undo = IL2CPP.GetIl2CppMethodByToken(classPointer, 100682698);
 			NativeMethodInfoPtr_Evaluate = IL2CPP.GetIl2CppMethodByToken(classPointer, 100682699);
+			NativeMethodInfoPtr_CancelExposure_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExposureAbility>.NativeClassPtr, false, "CancelExposure", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+			NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExposureAbility>.NativeClassPtr, false, "Evaluate", "Canis.entities.ai.AIChoice", "Canis.entities.ai.AIChoiceContext");
+			NativeMethodInfoPtr_ExposureFailure_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExposureAbility>.NativeClassPtr, false, "ExposureFailure", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+			NativeMethodInfoPtr_ExposureSuccessful_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExposureAbility>.NativeClassPtr, false, "ExposureSuccessful", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+			NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExposureAbility>.NativeClassPtr, false, "Undo", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "Canis.entities.UndoNode<tuber.canis.TuberMatch>", "Canis.Match", "Soldedex.context.Context");
 		}
 
 		/// <summary>

@@ -144,6 +144,19 @@ namespace tuber.canis.abilities
 
 		public sealed partial class __c__DisplayClass17_0 : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr___9__6;
+
+			private static readonly nint NativeFieldInfoPtr_closedPathMarker;
+
+			static __c__DisplayClass17_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TrailblazingAbility>.NativeClassPtr, "<>c__DisplayClass17_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr);
+				NativeFieldInfoPtr___9__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, "<>9__6");
+				NativeFieldInfoPtr_closedPathMarker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, "closedPathMarker");
+			}
+
+
 			public unsafe TuberBoardPath closedPathMarker
 			{
 				get

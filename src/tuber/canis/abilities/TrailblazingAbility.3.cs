@@ -401,5 +401,43 @@ namespace tuber.canis.abilities
                 return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
             }
         }
+        public sealed class __c__DisplayClass16_0 : Il2CppSystem.Object
+        {
+            static __c__DisplayClass16_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TrailblazingAbility>.NativeClassPtr, "<>c__DisplayClass16_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr);
+            }
+
+            public __c__DisplayClass16_0(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
+        public sealed class __c__DisplayClass16_1 : Il2CppSystem.Object
+        {
+            static __c__DisplayClass16_1()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass16_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TrailblazingAbility>.NativeClassPtr, "<>c__DisplayClass16_1");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass16_1>.NativeClassPtr);
+            }
+
+            public __c__DisplayClass16_1(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
+        public sealed class __c__DisplayClass16_2 : Il2CppSystem.Object
+        {
+            static __c__DisplayClass16_2()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass16_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TrailblazingAbility>.NativeClassPtr, "<>c__DisplayClass16_2");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass16_2>.NativeClassPtr);
+            }
+
+            public __c__DisplayClass16_2(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace tuber.canis.abilities;
 
-public class TuberAbilityFactory : EntityFactory<AbilityID, AbilityDefinition>
+public partial class TuberAbilityFactory : EntityFactory<AbilityID, AbilityDefinition>
 {
     private static readonly IntPtr ConstructorMethodInfo;
     private static readonly IntPtr InitializeEntitiesMethodInfo;

@@ -14,6 +14,58 @@ public partial class TuberAbilityFactory : EntityFactory<AbilityID, AbilityDefin
 {
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_269_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_270_Internal_AbilityDefinition_Match_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_271_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_272_Internal_AbilityDefinition_Match_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_273_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_274_Internal_AbilityDefinition_Match_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_275_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_276_Internal_AbilityDefinition_Match_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_277_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_278_Internal_AbilityDefinition_Match_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_279_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_280_Internal_AbilityDefinition_Match_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_281_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_282_Internal_AbilityDefinition_Match_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__initializeEntities_b__1_283_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberAbilityFactory>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeMethodInfoPtr__initializeEntities_b__1_269_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_269", "Canis.entities.AbilityDefinition", "Canis.messages.SerializedEntity", "Canis.Match", "Canis.entities.Entity");
+			NativeMethodInfoPtr__initializeEntities_b__1_270_Internal_AbilityDefinition_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_270", "Canis.entities.AbilityDefinition", "Canis.Match");
+			NativeMethodInfoPtr__initializeEntities_b__1_271_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_271", "Canis.entities.AbilityDefinition", "Canis.messages.SerializedEntity", "Canis.Match", "Canis.entities.Entity");
+			NativeMethodInfoPtr__initializeEntities_b__1_272_Internal_AbilityDefinition_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_272", "Canis.entities.AbilityDefinition", "Canis.Match");
+			NativeMethodInfoPtr__initializeEntities_b__1_273_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_273", "Canis.entities.AbilityDefinition", "Canis.messages.SerializedEntity", "Canis.Match", "Canis.entities.Entity");
+			NativeMethodInfoPtr__initializeEntities_b__1_274_Internal_AbilityDefinition_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_274", "Canis.entities.AbilityDefinition", "Canis.Match");
+			NativeMethodInfoPtr__initializeEntities_b__1_275_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_275", "Canis.entities.AbilityDefinition", "Canis.messages.SerializedEntity", "Canis.Match", "Canis.entities.Entity");
+			NativeMethodInfoPtr__initializeEntities_b__1_276_Internal_AbilityDefinition_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_276", "Canis.entities.AbilityDefinition", "Canis.Match");
+			NativeMethodInfoPtr__initializeEntities_b__1_277_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_277", "Canis.entities.AbilityDefinition", "Canis.messages.SerializedEntity", "Canis.Match", "Canis.entities.Entity");
+			NativeMethodInfoPtr__initializeEntities_b__1_278_Internal_AbilityDefinition_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_278", "Canis.entities.AbilityDefinition", "Canis.Match");
+			NativeMethodInfoPtr__initializeEntities_b__1_279_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_279", "Canis.entities.AbilityDefinition", "Canis.messages.SerializedEntity", "Canis.Match", "Canis.entities.Entity");
+			NativeMethodInfoPtr__initializeEntities_b__1_280_Internal_AbilityDefinition_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_280", "Canis.entities.AbilityDefinition", "Canis.Match");
+			NativeMethodInfoPtr__initializeEntities_b__1_281_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_281", "Canis.entities.AbilityDefinition", "Canis.messages.SerializedEntity", "Canis.Match", "Canis.entities.Entity");
+			NativeMethodInfoPtr__initializeEntities_b__1_282_Internal_AbilityDefinition_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_282", "Canis.entities.AbilityDefinition", "Canis.Match");
+			NativeMethodInfoPtr__initializeEntities_b__1_283_Internal_AbilityDefinition_SerializedEntity_Match_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<initializeEntities>b__1_283", "Canis.entities.AbilityDefinition", "Canis.messages.SerializedEntity", "Canis.Match", "Canis.entities.Entity");
+		}
+
+
 		/// <summary>
 		/// This builds one ability definition from saved entity data, the match and the owning
 		/// entity, and returns null when the runtime yields none.

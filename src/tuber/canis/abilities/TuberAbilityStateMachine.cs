@@ -32,6 +32,8 @@ namespace tuber.canis.abilities{
 
         }
 
+        public TuberAbilityStateMachine(IntPtr pointer):base(pointer){ }
+
         public Canis.actions.Action RunStateMachine(ResolutionStateData stateData, Match match, Context context){
             Canis.actions.Action returnAction = null;
             List<Canis.actions.Action> returnList = null;

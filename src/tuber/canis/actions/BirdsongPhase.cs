@@ -7,9 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using tuber.canis.actions.serialized;
 using tuber.canis.entities;
-using tuber.canis.phases;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions;
@@ -41,7 +39,7 @@ public class BirdsongPhase : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 201867, XrefRangeEnd = 201873, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override IEnumerable<Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		// Throws at once if this wrapper has no native object, before any native call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

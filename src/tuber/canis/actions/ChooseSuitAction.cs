@@ -81,7 +81,7 @@ public class ChooseSuitAction : global::Canis.actions.Action
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202090, XrefRangeEnd = 202096, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
     {
         global::System.IntPtr exception;
         // The method is resolved against the object's runtime class before the call, so an

@@ -41,7 +41,7 @@ namespace tuber.canis.actions {
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202233, XrefRangeEnd = 202239, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe IEnumerable<Action> execute() {
+        public override unsafe System.Collections.Generic.IEnumerable<Action> execute() {
             // This call throws if the wrapper has no native object behind it, so a wrapper that
             // has been released fails before any native call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using ixvevan.data;
-using tuber.canis.actions.serialized;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using tuber.canis.log;
@@ -396,12 +395,12 @@ namespace tuber.canis.actions
 
 			public Suits SuitOfEntity(Entity e)
 			{
-				return Unbox<Suits>(InvokeOn(NativeMethodInfoPtr_SuitOfEntity, this, e));
+				return Craft.Unbox<Suits>(InvokeOn(NativeMethodInfoPtr_SuitOfEntity, this, e));
 			}
 
 			public bool ExecuteEntityMatches(Entity a)
 			{
-				return Unbox<bool>(InvokeOn(NativeMethodInfoPtr_ExecuteEntityMatches, this, a));
+				return Craft.Unbox<bool>(InvokeOn(NativeMethodInfoPtr_ExecuteEntityMatches, this, a));
 			}
 
 			public EntityID IdOfEntity(Entity a)
@@ -411,7 +410,7 @@ namespace tuber.canis.actions
 
 			public bool ExecuteSecondEntityMatches(Entity e)
 			{
-				return Unbox<bool>(InvokeOn(NativeMethodInfoPtr_ExecuteSecondEntityMatches, this, e));
+				return Craft.Unbox<bool>(InvokeOn(NativeMethodInfoPtr_ExecuteSecondEntityMatches, this, e));
 			}
 
 			public EntityID SecondIdOfEntity(Entity a)
@@ -421,12 +420,12 @@ namespace tuber.canis.actions
 
 			public bool ExhaustEntityMatches(Entity e)
 			{
-				return Unbox<bool>(InvokeOn(NativeMethodInfoPtr_ExhaustEntityMatches, this, e));
+				return Craft.Unbox<bool>(InvokeOn(NativeMethodInfoPtr_ExhaustEntityMatches, this, e));
 			}
 
 			public int CountOfPlayable(TuberPlayable a)
 			{
-				return Unbox<int>(InvokeOn(NativeMethodInfoPtr_CountOfPlayable, this, a));
+				return Craft.Unbox<int>(InvokeOn(NativeMethodInfoPtr_CountOfPlayable, this, a));
 			}
 
 			/// <summary>
@@ -524,7 +523,7 @@ namespace tuber.canis.actions
 
 			public bool MatchesCardItem(TuberItem item)
 			{
-				return Unbox<bool>(InvokeOn(NativeMethodInfoPtr_MatchesCardItem, this, item));
+				return Craft.Unbox<bool>(InvokeOn(NativeMethodInfoPtr_MatchesCardItem, this, item));
 			}
 
 			/// <summary>
@@ -580,7 +579,7 @@ namespace tuber.canis.actions
 
 			public bool IsTargetAllowed(Entity target)
 			{
-				return Unbox<bool>(InvokeOn(NativeMethodInfoPtr_IsTargetAllowed, this, target));
+				return Craft.Unbox<bool>(InvokeOn(NativeMethodInfoPtr_IsTargetAllowed, this, target));
 			}
 
 			public TuberMatch tm
@@ -645,7 +644,7 @@ namespace tuber.canis.actions
 
 			public bool IsHandCardUsable(TuberPlayable handCard)
 			{
-				return Unbox<bool>(InvokeOn(NativeMethodInfoPtr_IsHandCardUsable, this, handCard));
+				return Craft.Unbox<bool>(InvokeOn(NativeMethodInfoPtr_IsHandCardUsable, this, handCard));
 			}
 
 			/// <summary>
@@ -704,7 +703,7 @@ namespace tuber.canis.actions
 
 			public bool TargetPaysCost(Entity target)
 			{
-				return Unbox<bool>(InvokeOn(NativeMethodInfoPtr_TargetPaysCost, this, target));
+				return Craft.Unbox<bool>(InvokeOn(NativeMethodInfoPtr_TargetPaysCost, this, target));
 			}
 
 			/// <summary>
@@ -758,7 +757,7 @@ namespace tuber.canis.actions
 
 			public bool TargetPaysOuterCost(Entity target)
 			{
-				return Unbox<bool>(InvokeOn(NativeMethodInfoPtr_TargetPaysOuterCost, this, target));
+				return Craft.Unbox<bool>(InvokeOn(NativeMethodInfoPtr_TargetPaysOuterCost, this, target));
 			}
 
 			public Suits cost
@@ -805,7 +804,7 @@ namespace tuber.canis.actions
 
 			public bool MatchesCardItem(TuberItem item)
 			{
-				return Unbox<bool>(InvokeOn(NativeMethodInfoPtr_MatchesCardItem, this, item));
+				return Craft.Unbox<bool>(InvokeOn(NativeMethodInfoPtr_MatchesCardItem, this, item));
 			}
 
 			public Il2CppStructArray<ItemTypes> cardItems
@@ -846,7 +845,7 @@ namespace tuber.canis.actions
 
 			public bool IsCard(Entity a)
 			{
-				return Unbox<bool>(InvokeOn(NativeMethodInfoPtr_IsCard, this, a));
+				return Craft.Unbox<bool>(InvokeOn(NativeMethodInfoPtr_IsCard, this, a));
 			}
 
 			public Entity card
@@ -941,7 +940,7 @@ namespace tuber.canis.actions
 			/// </summary>
 			public bool MoveNext()
 			{
-				return Unbox<bool>(InvokeOn(NativeMethodInfoPtr_MoveNext, this));
+				return Craft.Unbox<bool>(InvokeOn(NativeMethodInfoPtr_MoveNext, this));
 			}
 
 			/// <summary>

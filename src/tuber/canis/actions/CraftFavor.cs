@@ -80,7 +80,7 @@ public class CraftFavor : TuberAction {
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 204655, XrefRangeEnd = 204661,
         MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is looked up on the object's runtime class before it is invoked. A native

@@ -65,7 +65,7 @@ public class CraftingPieceSelection : Action
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 204751, XrefRangeEnd = 204757,
         MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is resolved against the object's runtime class, so a native subclass override

@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using ixvevan.data;
 using tuber.canis.entities;
-using tuber.canis.utils;
 
 namespace tuber.canis.actions;
 

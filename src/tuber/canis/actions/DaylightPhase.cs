@@ -447,7 +447,7 @@ public class DaylightPhase : Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 206337, XrefRangeEnd = 206343, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         // The method is looked up through the object's virtual table before invoking, so a native
         // subclass override runs instead of this class's own implementation. Invoking the stored

@@ -8,6 +8,7 @@ using Canis.entities;
 using Canis.gameLogs;
 using tuber.canis.entities;
 using ixvevan.data;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions
 {

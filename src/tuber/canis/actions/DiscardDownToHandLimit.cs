@@ -47,7 +47,7 @@ namespace tuber.canis.actions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207684, XrefRangeEnd = 207690, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;

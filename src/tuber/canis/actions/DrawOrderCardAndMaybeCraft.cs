@@ -35,7 +35,7 @@ public class DrawOrderCardAndMaybeCraft : Action {
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 207366, XrefRangeEnd = 207372, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute() {
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute() {
         // Throws on a collected or null native object before any native call is made. The return
         // value is ignored because only the check matters here.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -5,8 +5,8 @@ using tuber.canis.entities;
 using Canis.actions;
 using Canis;
 using Canis.entities;
+using Canis.actions.serialized;
 using tuber.canis.selectors;
-using tuber.canis.actions.serialized;
 using tuber.canis.net;
 using tuber.canis.gameplay;
 

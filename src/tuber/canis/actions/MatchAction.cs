@@ -84,7 +84,7 @@ namespace tuber.canis.actions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 209727, XrefRangeEnd = 209733)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // Throws for a wrapper whose native object is gone before anything is sent across.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

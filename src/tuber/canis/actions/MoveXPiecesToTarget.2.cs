@@ -329,5 +329,9 @@ public partial class MoveXPiecesToTarget : ixvevan.actions.TuberStateMachineActi
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
+
+        public __c(System.IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

@@ -6,7 +6,6 @@ using Canis.entities;
 using Canis.actions;
 using Canis;
 using tuber.canis.data;
-using Canis.sequence;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

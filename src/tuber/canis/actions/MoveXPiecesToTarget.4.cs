@@ -13,6 +13,37 @@ public partial class MoveXPiecesToTarget : ixvevan.actions.TuberStateMachineActi
 {
 	public sealed partial class _MoveActualPieces_d__25 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr___7__wrap6;
+		private static readonly nint NativeFieldInfoPtr___7__wrap7;
+		private static readonly nint NativeFieldInfoPtr___7__wrap8;
+		private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+		private static readonly nint NativeFieldInfoPtr__additionalEntities_5__4;
+		private static readonly nint NativeFieldInfoPtr__movingEntity_5__2;
+		private static readonly nint NativeFieldInfoPtr__relicSequence_5__6;
+		private static readonly nint NativeFieldInfoPtr__sequence_5__5;
+		private static readonly nint NativeFieldInfoPtr__udp_5__3;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+		static _MoveActualPieces_d__25()
+		{
+		    Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget>.NativeClassPtr, "<MoveActualPieces>d__25");
+		    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr);
+		    NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<>1__state");
+		    NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<>2__current");
+		    NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<>4__this");
+		    NativeFieldInfoPtr___7__wrap6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<>7__wrap6");
+		    NativeFieldInfoPtr___7__wrap7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<>7__wrap7");
+		    NativeFieldInfoPtr___7__wrap8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<>7__wrap8");
+		    NativeFieldInfoPtr___l__initialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<>l__initialThreadId");
+		    NativeFieldInfoPtr__additionalEntities_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<additionalEntities>5__4");
+		    NativeFieldInfoPtr__movingEntity_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<movingEntity>5__2");
+		    NativeFieldInfoPtr__relicSequence_5__6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<relicSequence>5__6");
+		    NativeFieldInfoPtr__sequence_5__5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<sequence>5__5");
+		    NativeFieldInfoPtr__udp_5__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, "<udp>5__3");
+		    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget._MoveActualPieces_d__25>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()

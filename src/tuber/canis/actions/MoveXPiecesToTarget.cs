@@ -18,7 +18,7 @@ namespace tuber.canis.actions
     /// Managed wrapper over the native MoveXPiecesToTarget action. Every member here forwards to
     /// the native object, so state set through the properties lives on the native side.
     /// </summary>
-    public class MoveXPiecesToTarget : ixvevan.actions.TuberStateMachineAction<MoveXPiecesToTargetState>
+    public partial class MoveXPiecesToTarget : ixvevan.actions.TuberStateMachineAction<MoveXPiecesToTargetState>
     {
         public unsafe Int32 numToMove { get; set; }
         public unsafe Entity nodeToMoveFrom { get; set; }
@@ -37,10 +37,6 @@ namespace tuber.canis.actions
         public unsafe IHasBoardPieces overrideEntity { get; set; }
         public unsafe Entity destination { get; set; }
         public unsafe List<EntityID> additionalEntityIDs { get; set; }
-        public unsafe Il2CppReferenceArray<Entity> piecesToMove { get; set; }
-        public unsafe Il2CppReferenceArray<Entity> validPieces { get; set; }
-        public unsafe List<Action> banditActions { get; set; }
-        public unsafe Boolean banditGainWarrior { get; set; }
         private static readonly IntPtr NativeFieldInfoPtr_overridePlayer;
         private static readonly IntPtr NativeFieldInfoPtr_overrideEntity;
         private static readonly IntPtr NativeFieldInfoPtr_destination;
@@ -226,6 +222,29 @@ namespace tuber.canis.actions
             return result;
         }
 
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public override unsafe System.Func<System.Collections.Generic.IEnumerable<Canis.actions.Action>> BehaviorForState(MoveXPiecesToTargetState state)
+        {
+            nint* ptr = stackalloc nint[1];
+            *ptr = (nint)(&state);
+            nint exception;
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BehaviorForState_Protected_Virtual_Func_1_IEnumerable_1_Action_MoveXPiecesToTargetState_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>> behavior = result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>>(result);
+            return behavior == null ? null : () => behavior.Invoke();
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public override unsafe ixvevan.actions.SerializedTuberStateMachineAction<MoveXPiecesToTargetState> MakeSerializedStateMachineAction(Canis.Match match)
+        {
+            nint* ptr = stackalloc nint[1];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(match);
+            nint exception;
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MakeSerializedStateMachineAction_Protected_Virtual_SerializedTuberStateMachineAction_1_MoveXPiecesToTargetState_Match_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ixvevan.actions.SerializedTuberStateMachineAction<MoveXPiecesToTargetState>>(result);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 212522, XrefRangeEnd = 212538, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe Il2CppSystem.Nullable<MoveXPiecesToTargetState> DetermineNextState(Action returningAction) {
@@ -321,6 +340,10 @@ namespace tuber.canis.actions
             }
 
             return result;
+        }
+
+        public MoveXPiecesToTarget(System.IntPtr pointer) : base(pointer)
+        {
         }
     }
 }

@@ -400,7 +400,7 @@ namespace tuber.canis.actions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 212888, XrefRangeEnd = 212894, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
         {
             IntPtr intPtr = (IntPtr)0;
             // Uses virtual lookup for the same reason as MakeSerializedAction, so overrides in

@@ -59,7 +59,7 @@ public class PlaceAllSelectedPiecesAtTarget : global::Canis.actions.Action
     /// </summary>
     public PlaceAllSelectedPiecesAtTarget(IntPtr pointer) : base(pointer) { }
 
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is resolved against the object's runtime class, so an override in a native

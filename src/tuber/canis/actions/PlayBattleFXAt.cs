@@ -106,7 +106,7 @@ namespace tuber.canis.actions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 213832, XrefRangeEnd = 213838, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
         {
             // Fails fast on a collected or null wrapper before any native call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

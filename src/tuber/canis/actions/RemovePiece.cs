@@ -140,7 +140,7 @@ public class RemovePiece : Canis.actions.Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 216433, XrefRangeEnd = 216439, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe IEnumerable<Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         IntPtr intPtr;
         // Resolves the override on the object's runtime class before invoking, so a subclass of

@@ -20,7 +20,7 @@ public class RemoveThesePiecesAction : Action
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217277, XrefRangeEnd = 217283, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		IntPtr obj;
 		// The method is looked up through this object's own native vtable rather than called

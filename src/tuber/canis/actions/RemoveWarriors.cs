@@ -13,6 +13,7 @@ using Canis.utils.ids;
 using JsonFx.Json;
 using tuber.canis.actions.serialized;
 using tuber.canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions;
 

@@ -57,7 +57,7 @@ public class RootboticCraft : Canis.actions.Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217738, XrefRangeEnd = 217744, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         // Fails early on a wrapper whose native pointer is null, before any native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

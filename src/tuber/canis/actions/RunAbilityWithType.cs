@@ -83,7 +83,7 @@ public class RunAbilityWithType : Canis.actions.Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217874, XrefRangeEnd = 217880, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         // Throws if this wrapper no longer has a native object, before any native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -19,6 +19,7 @@ using Canis.entities.button;
 using ixvevan.data;
 using tuber.canis.entities;
 using Canis.entities.interfaces;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions
 {

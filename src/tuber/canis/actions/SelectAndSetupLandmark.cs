@@ -74,6 +74,18 @@ public class SelectAndSetupLandmark : TuberStateMachineAction<SetupLandmarkSubst
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public override unsafe System.Func<System.Collections.Generic.IEnumerable<Canis.actions.Action>> BehaviorForState(SetupLandmarkSubstate state)
+	{
+	    nint* ptr = stackalloc nint[1];
+	    *ptr = (nint)(&state);
+	    nint exception;
+	    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BehaviorForState_Protected_Virtual_Func_1_IEnumerable_1_Action_SetupLandmarkSubstate_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+	    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	    Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>> behavior = result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>>(result);
+	    return behavior == null ? null : () => behavior.Invoke();
+	}
+
 	/// <summary>
 	/// Override dispatched through the native virtual table. Given the action that just returned,
 	/// it reports the next substate, or no value.

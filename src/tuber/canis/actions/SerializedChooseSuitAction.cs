@@ -1,7 +1,6 @@
 using Canis;
 using System;
 using Canis.actions.serialized;
-using Canis.io;
 using ixvevan.data;
 
 using SuitControl = Utils.ts.SuitControl;

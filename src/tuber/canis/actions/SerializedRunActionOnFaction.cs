@@ -1,3 +1,4 @@
+using Canis;
 using Canis.abilities.variables;
 using Canis.actions;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -6,7 +7,9 @@ using Canis.actions.serialized;
 using Canis.utils.autovariables;
 using Canis.utils;
 using Canis.utils.ids;
+using Canis.entities;
 using ixvevan.data;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions
 {

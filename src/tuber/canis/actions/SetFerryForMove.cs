@@ -34,7 +34,7 @@ namespace tuber.canis.actions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 219116, XrefRangeEnd = 219122, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
 		{
 			// Throws at once if this wrapper has no native object behind it, before any native
 			// method lookup is attempted.

@@ -23,6 +23,23 @@ namespace tuber.canis.actions
     {
         public sealed partial class _SetupHirelingsActions_d__4 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___2__current;
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeFieldInfoPtr___7__wrap2;
+            private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+            private static readonly nint NativeFieldInfoPtr__hireling_5__4;
+            private static readonly nint NativeFieldInfoPtr__hirelings_5__2;
+            static _SetupHirelingsActions_d__4()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._SetupHirelingsActions_d__4>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers>.NativeClassPtr, "<SetupHirelingsActions>d__4");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._SetupHirelingsActions_d__4>.NativeClassPtr);
+                NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._SetupHirelingsActions_d__4>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._SetupHirelingsActions_d__4>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___7__wrap2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._SetupHirelingsActions_d__4>.NativeClassPtr, "<>7__wrap2");
+                NativeFieldInfoPtr___l__initialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._SetupHirelingsActions_d__4>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr__hireling_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._SetupHirelingsActions_d__4>.NativeClassPtr, "<hireling>5__4");
+                NativeFieldInfoPtr__hirelings_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._SetupHirelingsActions_d__4>.NativeClassPtr, "<hirelings>5__2");
+            }
             
             /// <summary>
             /// Mirrors the native "&lt;&gt;2__current" field, the item the routine last produced.

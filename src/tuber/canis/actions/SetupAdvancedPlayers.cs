@@ -11,6 +11,53 @@ public partial class SetupAdvancedPlayers : Canis.actions.Action
 {
 	public sealed partial class _execute_d__2 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr___7__wrap10;
+		private static readonly nint NativeFieldInfoPtr___7__wrap5;
+		private static readonly nint NativeFieldInfoPtr___7__wrap8;
+		private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+		private static readonly nint NativeFieldInfoPtr__botPlayer_5__10;
+		private static readonly nint NativeFieldInfoPtr__firstPlayer_5__5;
+		private static readonly nint NativeFieldInfoPtr__logs_5__4;
+		private static readonly nint NativeFieldInfoPtr__nextPlayer_5__8;
+		private static readonly nint NativeFieldInfoPtr__playmatNum_5__3;
+		private static readonly nint NativeFieldInfoPtr__setupOrder_5__7;
+		private static readonly nint NativeFieldInfoPtr__tp_5__2;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr___m__Finally10_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr___m__Finally11_Private_Void_0;
+		static _execute_d__2()
+		{
+		    Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers>.NativeClassPtr, "<execute>d__2");
+		    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr);
+		    NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<>1__state");
+		    NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<>2__current");
+		    NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<>4__this");
+		    NativeFieldInfoPtr___7__wrap10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<>7__wrap10");
+		    NativeFieldInfoPtr___7__wrap5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<>7__wrap5");
+		    NativeFieldInfoPtr___7__wrap8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<>7__wrap8");
+		    NativeFieldInfoPtr___l__initialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<>l__initialThreadId");
+		    NativeFieldInfoPtr__botPlayer_5__10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<botPlayer>5__10");
+		    NativeFieldInfoPtr__firstPlayer_5__5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<firstPlayer>5__5");
+		    NativeFieldInfoPtr__logs_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<logs>5__4");
+		    NativeFieldInfoPtr__nextPlayer_5__8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<nextPlayer>5__8");
+		    NativeFieldInfoPtr__playmatNum_5__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<playmatNum>5__3");
+		    NativeFieldInfoPtr__setupOrder_5__7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<setupOrder>5__7");
+		    NativeFieldInfoPtr__tp_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, "<tp>5__2");
+		    NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+		    NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+		    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+		    NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+		    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		    NativeMethodInfoPtr___m__Finally10_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, false, "<>m__Finally10", "System.Void");
+		    NativeMethodInfoPtr___m__Finally11_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupAdvancedPlayers._execute_d__2>.NativeClassPtr, false, "<>m__Finally11", "System.Void");
+		}
 		public unsafe int __1__state
 		{
 			get

@@ -6,7 +6,6 @@ using Canis.entities.cards;
 using Canis.utils;
 using DwdCommon;
 using tuber.canis.entities;
-using tuber.canis.handlers;
 using Action = Canis.actions.Action;
 using Exception = System.Exception;
 using IEnumerable = System.Collections.IEnumerable;

@@ -9,7 +9,6 @@ using tuber.canis.entities;
 using tuber.canis.enums;
 using tuber.canis.network;
 using tuber.canis.networking;
-using tuber.canis.utils;
 using UnityEngine;
 
 namespace tuber.canis.actions;

@@ -7,6 +7,7 @@ using Canis.utils.ids;
 using System.Collections.Generic;
 using System.Runtime.Versioning;
 using tuber.canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions;
 
@@ -14,6 +15,29 @@ public partial class SetupPlayers : Action
 {
     public sealed partial class _execute_d__3 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr___7__wrap5;
+        private static readonly nint NativeFieldInfoPtr___7__wrap6;
+        private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+        private static readonly nint NativeFieldInfoPtr__firstPlayer_5__5;
+        private static readonly nint NativeFieldInfoPtr__playmatNum_5__3;
+        private static readonly nint NativeFieldInfoPtr__setupOrderedPlayersInGame_5__4;
+        private static readonly nint NativeFieldInfoPtr__tp_5__2;
+        static _execute_d__3()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers._execute_d__3>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers>.NativeClassPtr, "<execute>d__3");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers._execute_d__3>.NativeClassPtr);
+            NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers._execute_d__3>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers._execute_d__3>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr___7__wrap5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers._execute_d__3>.NativeClassPtr, "<>7__wrap5");
+            NativeFieldInfoPtr___7__wrap6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers._execute_d__3>.NativeClassPtr, "<>7__wrap6");
+            NativeFieldInfoPtr___l__initialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers._execute_d__3>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr__firstPlayer_5__5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers._execute_d__3>.NativeClassPtr, "<firstPlayer>5__5");
+            NativeFieldInfoPtr__playmatNum_5__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers._execute_d__3>.NativeClassPtr, "<playmatNum>5__3");
+            NativeFieldInfoPtr__setupOrderedPlayersInGame_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers._execute_d__3>.NativeClassPtr, "<setupOrderedPlayersInGame>5__4");
+            NativeFieldInfoPtr__tp_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SetupPlayers._execute_d__3>.NativeClassPtr, "<tp>5__2");
+        }
         /// <summary>
         /// Mirrors the iterator's current-value field; the getter reads the native slot and the
         /// setter writes it, so both must use the same field offset.

@@ -72,7 +72,7 @@ namespace tuber.canis.actions
         {
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // Fails early with an exception if this wrapper has no native object behind it, before
             // any native call is made.

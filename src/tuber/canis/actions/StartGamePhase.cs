@@ -40,7 +40,7 @@ namespace tuber.canis.actions
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221271, XrefRangeEnd = 221276, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
       IntPtr exc;
       // Resolves the override through the object's virtual table first, so a native subclass's

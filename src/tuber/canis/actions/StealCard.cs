@@ -129,7 +129,7 @@ public class StealCard : global::Canis.actions.Action {
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221411, XrefRangeEnd = 221417, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
     {
         // The result is discarded; the call only makes a destroyed or null wrapper throw before
         // native code is invoked.

@@ -82,7 +82,7 @@ namespace tuber.canis.actions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221770, XrefRangeEnd = 221776, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // This call is made only for its check: it throws if this wrapper has no native
             // object, before any pointer is read.

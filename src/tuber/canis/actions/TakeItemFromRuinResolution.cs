@@ -66,7 +66,7 @@ namespace tuber.canis.actions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 222039, XrefRangeEnd = 222045, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+		public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = null;

@@ -53,6 +53,10 @@ public class TuberAction : Canis.actions.Action
     {
     }
 
+    public TuberAction()
+    {
+    }
+
     public unsafe TuberMatch tm
     {
         get

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using ixvevan.data;
 using tuber.canis.entities;
-using tuber.match.entities;
 using Canis;
 using Canis.actions;
 using Canis.entities;

@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using tuber.canis.actions;
-using tuber.canis.entities.map;
-using tuber.canis.scriptables;
 using tuber.match.actions.undo;
 
 namespace tuber.canis.actions

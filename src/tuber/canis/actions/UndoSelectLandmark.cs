@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Canis.actions;
 using Canis.entities;
 using tuber.match.actions.undo;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions
 {

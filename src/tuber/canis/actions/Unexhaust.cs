@@ -61,7 +61,7 @@ namespace tuber.canis.actions
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 222230, XrefRangeEnd = 222236, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+		public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 		{
 			// The result is discarded. The call only makes sure the wrapper still has a native
 			// object before anything is invoked.

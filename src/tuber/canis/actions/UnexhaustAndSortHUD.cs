@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Canis;
 using Canis.actions;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions {
 	public class UnexhaustAndSortHUD : Action {

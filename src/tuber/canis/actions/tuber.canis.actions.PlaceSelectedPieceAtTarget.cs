@@ -45,7 +45,7 @@ public class PlaceSelectedPieceAtTarget : Canis.actions.Action
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 213629, XrefRangeEnd = 213635)]
 	[CallerCount(0)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		// This check throws if the wrapper no longer points at a native object, before any native
 		// call is made. Its return value is not needed.

@@ -90,7 +90,7 @@ public class PlayerTurnPhase : global::Canis.actions.Action
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 214080, XrefRangeEnd = 214086,
                        MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is resolved virtually on the actual native object, so an engine-side subclass

@@ -59,7 +59,7 @@ public partial class SetupAdvancedPlayers : Action
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 220269, XrefRangeEnd = 220275, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         // This call is for its side effect only: it throws on a collected or null wrapper before
         // any native call is made.
@@ -237,6 +237,10 @@ public partial class SetupAdvancedPlayers : Action
             // chained constructor call.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public __c(IntPtr pointer) : base(pointer)
+        {
         }
         
         [CallerCount(0)]

@@ -114,6 +114,17 @@ public partial class MoveXPiecesToTarget : ixvevan.actions.TuberStateMachineActi
 
 	public sealed partial class __c__DisplayClass21_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_ally;
+		private static readonly nint NativeFieldInfoPtr_finalToMove;
+		static __c__DisplayClass21_0()
+		{
+		    Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget.__c__DisplayClass21_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget>.NativeClassPtr, "<>c__DisplayClass21_0");
+		    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget.__c__DisplayClass21_0>.NativeClassPtr);
+		    NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget.__c__DisplayClass21_0>.NativeClassPtr, "<>4__this");
+		    NativeFieldInfoPtr_ally = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget.__c__DisplayClass21_0>.NativeClassPtr, "ally");
+		    NativeFieldInfoPtr_finalToMove = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveXPiecesToTarget.__c__DisplayClass21_0>.NativeClassPtr, "finalToMove");
+		}
 		/// <summary>
 		/// The allied faction captured for the lambda; an empty Nullable means no ally was
 		/// recorded.

@@ -13,6 +13,73 @@ namespace tuber.canis.entities
         [global::System.Serializable]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__get_TuberBoardNodeDeser_b__167_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr__get_TuberBoardPathDeser_b__169_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr__get_TuberPlayAreaDeser_b__171_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr__get_TuberItemAreaDeser_b__173_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr__get_TuberEntityDeser_b__175_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr__get_PlainEntityDeser_b__177_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_0_Internal_Void_Entity_TuberPlaymat_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_1_Internal_Void_Entity_TuberPlaymat_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_2_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_3_Internal_Void_Entity_TuberPlaymat_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_4_Internal_Void_Entity_TuberPlaymat_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_5_Internal_Void_Entity_TuberPlaymat_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_6_Internal_Void_Entity_TuberPlaymat_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_7_Internal_Void_Entity_TuberPlaymat_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_8_Internal_Void_Entity_TuberPlaymat_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_77_Internal_Void_Entity_TuberPlayerEntity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_78_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_79_Internal_Void_Entity_ForestPatrolHireling_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_80_Internal_Void_Entity_TuberPlaymat_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_81_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_82_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_83_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_84_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_85_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_86_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_87_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_88_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_89_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr___cctor_b__181_90_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
+
+            static __c()
+            {
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EntityNames>.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__get_TuberBoardNodeDeser_b__167_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<get_TuberBoardNodeDeser>b__167_0", "Canis.entities.Entity", "SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr__get_TuberBoardPathDeser_b__169_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<get_TuberBoardPathDeser>b__169_0", "Canis.entities.Entity", "SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr__get_TuberPlayAreaDeser_b__171_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<get_TuberPlayAreaDeser>b__171_0", "Canis.entities.Entity", "SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr__get_TuberItemAreaDeser_b__173_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<get_TuberItemAreaDeser>b__173_0", "Canis.entities.Entity", "SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr__get_TuberEntityDeser_b__175_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<get_TuberEntityDeser>b__175_0", "Canis.entities.Entity", "SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr__get_PlainEntityDeser_b__177_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<get_PlainEntityDeser>b__177_0", "Canis.entities.Entity", "SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_0_Internal_Void_Entity_TuberPlaymat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_0", "System.Void", "Canis.entities.Entity", "tuber.canis.entities.TuberPlaymat");
+                NativeMethodInfoPtr___cctor_b__181_1_Internal_Void_Entity_TuberPlaymat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_1", "System.Void", "Canis.entities.Entity", "tuber.canis.entities.TuberPlaymat");
+                NativeMethodInfoPtr___cctor_b__181_2_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_2", "Canis.entities.Entity", "SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_3_Internal_Void_Entity_TuberPlaymat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_3", "System.Void", "Canis.entities.Entity", "tuber.canis.entities.TuberPlaymat");
+                NativeMethodInfoPtr___cctor_b__181_4_Internal_Void_Entity_TuberPlaymat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_4", "System.Void", "Canis.entities.Entity", "tuber.canis.entities.TuberPlaymat");
+                NativeMethodInfoPtr___cctor_b__181_5_Internal_Void_Entity_TuberPlaymat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_5", "System.Void", "Canis.entities.Entity", "tuber.canis.entities.TuberPlaymat");
+                NativeMethodInfoPtr___cctor_b__181_6_Internal_Void_Entity_TuberPlaymat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_6", "System.Void", "Canis.entities.Entity", "tuber.canis.entities.TuberPlaymat");
+                NativeMethodInfoPtr___cctor_b__181_7_Internal_Void_Entity_TuberPlaymat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_7", "System.Void", "Canis.entities.Entity", "tuber.canis.entities.TuberPlaymat");
+                NativeMethodInfoPtr___cctor_b__181_8_Internal_Void_Entity_TuberPlaymat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_8", "System.Void", "Canis.entities.Entity", "tuber.canis.entities.TuberPlaymat");
+                NativeMethodInfoPtr___cctor_b__181_77_Internal_Void_Entity_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_77", "System.Void", "Canis.entities.Entity", "tuber.canis.entities.TuberPlayerEntity");
+                NativeMethodInfoPtr___cctor_b__181_78_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_78", "Canis.entities.Entity", "Canis.messages.SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_79_Internal_Void_Entity_ForestPatrolHireling_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_79", "System.Void", "Canis.entities.Entity", "tuber.canis.entities.HirelingClasses.ForestPatrolHireling");
+                NativeMethodInfoPtr___cctor_b__181_80_Internal_Void_Entity_TuberPlaymat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_80", "System.Void", "Canis.entities.Entity", "tuber.canis.entities.TuberPlaymat");
+                NativeMethodInfoPtr___cctor_b__181_81_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_81", "Canis.entities.Entity", "Canis.messages.SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_82_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_82", "Canis.entities.Entity", "Canis.messages.SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_83_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_83", "Canis.entities.Entity", "Canis.messages.SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_84_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_84", "Canis.entities.Entity", "Canis.messages.SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_85_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_85", "Canis.entities.Entity", "Canis.messages.SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_86_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_86", "Canis.entities.Entity", "Canis.messages.SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_87_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_87", "Canis.entities.Entity", "Canis.messages.SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_88_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_88", "Canis.entities.Entity", "Canis.messages.SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_89_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_89", "Canis.entities.Entity", "Canis.messages.SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+                NativeMethodInfoPtr___cctor_b__181_90_Internal_Entity_SerializedEntity_TuberMatch_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__181_90", "Canis.entities.Entity", "Canis.messages.SerializedEntity", "tuber.canis.TuberMatch", "Canis.entities.Entity");
+            }
+
             /// <summary>
             /// Constructor of the wrapper type: allocates a native object of this class first, then
             /// runs its native parameterless constructor on it, so the managed wrapper and the

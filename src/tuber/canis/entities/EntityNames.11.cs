@@ -18,6 +18,15 @@ namespace tuber.canis.entities
     {
         public sealed partial class __c__DisplayClass181_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_faction;
+
+            static __c__DisplayClass181_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass181_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EntityNames>.NativeClassPtr, "<>c__DisplayClass181_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass181_0>.NativeClassPtr);
+                NativeFieldInfoPtr_faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass181_0>.NativeClassPtr, "faction");
+            }
+
             /// <summary>
             /// Reads the captured faction straight from the native closure object. Every call
             /// builds a new managed wrapper around a fresh boxed copy, so changing the returned

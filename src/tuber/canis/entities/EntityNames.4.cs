@@ -1,5 +1,4 @@
 using System;
-using tuber.canis.Networking;
 using tuber.canis.entities.PlayableClasses;
 using tuber.canis.entities.RootboticClasses;
 using Il2CppInterop.Runtime;

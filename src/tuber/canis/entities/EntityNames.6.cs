@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using tuber.canis.entities.PlayableClasses;
 using tuber;
-using tuber.services.resource;
 using tuber.canis.entities.HirelingClasses;
 
 namespace tuber.canis.entities {

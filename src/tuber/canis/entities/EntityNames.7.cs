@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using tuber.canis;
-using tuber.canis.entities.cards;
 using Utils;
 
 namespace tuber.canis.entities

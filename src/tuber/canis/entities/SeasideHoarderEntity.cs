@@ -4,16 +4,9 @@ using static tuber.canis.globals.TuberGlobals;
 using static tuber.canis.globals.MatchTranscript;
 using static tuber.canis.globals.TuberIDs;
 using static utility.Utilities;
-using Attributes;
-using tuber.canis.ability.def;
 using Il2CppSystem.Security.AccessControl;
-using tuber.canis.cards;
-using tuber.canis.ability;
-using tuber.canis.globals;
-using tuber.canis.cards.data;
 using Canis.match;
 using Canis.entities;
-using tuber.canis.match;
 using Il2CppSystem.Xml.Schema;
 
 namespace tuber.canis.entities;

@@ -11,6 +11,23 @@ namespace tuber.canis.entities
 	{
 		public sealed partial class _CheckOutrage_d__175 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr_isResume;
+			private static readonly IntPtr NativeFieldInfoPtr___3__isResume;
+
+			static _CheckOutrage_d__175()
+			{
+				Il2CppClassPointerStore<_CheckOutrage_d__175>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerEntity>.NativeClassPtr, "<CheckOutrage>d__175");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CheckOutrage_d__175>.NativeClassPtr);
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CheckOutrage_d__175>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CheckOutrage_d__175>.NativeClassPtr, "<>l__initialThreadId");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CheckOutrage_d__175>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr_isResume = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CheckOutrage_d__175>.NativeClassPtr, "isResume");
+				NativeFieldInfoPtr___3__isResume = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CheckOutrage_d__175>.NativeClassPtr, "<>3__isResume");
+			}
+
 			public unsafe Action __2__current
 			{
 				get

@@ -1,161 +1,139 @@
-using utility;
 using Utils;
 using System;
 using System.Collections.Generic;
-using tuber.canis.card;
-using tuber.canis.match;
-using tuber.canis.globals;
-using static utility.Utilities;
 using Canis.match;
 using Canis.entities;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Action = Canis.actions.Action;
+using ixvevan.data;
+using tuber.canis.data.matchinitdata;
 
 namespace tuber.canis.entities;
 
 public abstract partial class TuberPlayerEntity : PlayerEntity
 {
-    public SelectionMessage GamePhase;
-
-    public int actionsPlayedThisTurn;
-
-    public int causedOutrages;
-
-    public int razedTokens;
-
-    public int crossbowStrikesTaken;
-
-    public int pointSources;
-
-    public int factionPointSources;
-
-    public int hirelingPointSources;
-
-    public int hirelingControlledPointSources;
-
-    public int landmarkPointSources;
-
-    /// <summary>
-    /// A set, so playing the same favor card name twice records it only once.
-    /// </summary>
-    public HashSet<string> playedFavorCards;
-
-    public PlayerHand Hand;
-
-    public PlayerDeck Deck;
-
-    public PlayerDiscard Discard;
-
-    public PersistentCardArea PersistentArea;
-
-    public TuberItemArea ItemArea;
-
-    public Il2CppSystem.Collections.Generic.List<tuber.canis.ability.AbilityDefinition> Abilities;
-
-    public TuberAITypes archetype;
-
-    public TuberAIProfile aiProfile;
-
-    /// <summary>
-    /// Despite its name, this is a counter field, not a method.
-    /// </summary>
-    public int DecrementRemainingActionsInBattle;
-
-    public AltWinCondition altWinCondition;
-
-    private Il2CppSystem.Collections.Generic.Dictionary<string, int> ExtraReports { get; }
-
-    public TuberPlayArea WarriorArea { get; set; }
-
-    public TuberPlayArea TokensArea { get; set; }
-
-    public TuberPlayArea BuildingsArea { get; set; }
-
-    public TuberPlayArea HirelingArea { get; set; }
-
-    public TuberPlayArea PrivateInformation { get; set; }
-
-    /// <summary>
-    /// A player is its own entity.
-    /// </summary>
-    public Entity Self
-    {
-        get
-        {
-            return this;
-        }
-    }
-
-    /// <summary>
-    /// A player controls itself, so ownership lookups on a player resolve to the player.
-    /// </summary>
-    public TuberPlayerEntity ControllingPlayer
-    {
-        get
-        {
-            return this;
-        }
-    }
-
-    /// <summary>
-    /// Always zero for the base player type.
-    /// </summary>
-    public int DefaultPlayerTurnPadding
-    {
-        get
-        {
-            return 0;
-        }
-    }
-
-    protected TuberPlayerEntity(SerializedEntity info, TuberMatch _match, Entity _ref) : base(info, _match, _ref)
-    {
-    }
 
     protected TuberPlayerEntity(TuberMatch _m, AccountID _acct, string playerName, TuberPlayerMatchInitData initData, string clientVersion, int turnPadding) : base(_match: _m, account: _acct, playerName: playerName, initData: initData, clientVersion: clientVersion, turnPadding: turnPadding)
     {
     }
 
-    /// <summary>
-    /// Defaults to true. Factions that must not score victory points override it to return false.
-    /// </summary>
-    public virtual bool CanGainVP
+    public virtual unsafe void setAIProfile()
     {
-        get
-        {
-            return true;
-        }
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_setAIProfile_Public_Abstract_Virtual_New_Void_0), Pointer, null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
-
-    public abstract void setAIProfile();
 
     /// <summary>
     /// When standardOnly is true, only the standard setup is expected.
     /// </summary>
-    public abstract Action GetSetupActions(bool standardOnly);
+    public virtual unsafe Action GetSetupActions(bool standardOnly)
+    {
+        IntPtr* __args = stackalloc IntPtr[1];
+        __args[0] = (IntPtr)(&standardOnly);
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetSetupActions_Public_Abstract_Virtual_New_Action_Boolean_0), Pointer, (void**)__args, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Action>(__0);
+    }
 
-    public abstract Action GetBirdsongActions();
+    public virtual unsafe Action GetBirdsongActions()
+    {
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetBirdsongActions_Public_Abstract_Virtual_New_Action_0), Pointer, null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Action>(__0);
+    }
 
-    public abstract Action GetDaylightActions();
+    public virtual unsafe Action GetDaylightActions()
+    {
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetDaylightActions_Public_Abstract_Virtual_New_Action_0), Pointer, null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Action>(__0);
+    }
 
-    public abstract Action GetEveningActions();
+    public virtual unsafe Action GetEveningActions()
+    {
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetEveningActions_Public_Abstract_Virtual_New_Action_0), Pointer, null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Action>(__0);
+    }
 
     /// <summary>
     /// Chooses where a removed piece goes. The remover is passed so the result can depend on who
     /// removed it.
     /// </summary>
-    public abstract Entity GetRemoveDestination(Entity piece, IHasBoardPieces remover);
+    public virtual unsafe Entity GetRemoveDestination(Entity piece, IHasBoardPieces remover)
+    {
+        IntPtr* __args = stackalloc IntPtr[2];
+        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(piece);
+        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(remover);
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetRemoveDestination_Public_Abstract_Virtual_New_Entity_Entity_IHasBoardPieces_0), Pointer, (void**)__args, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Entity>(__0);
+    }
 
     /// <summary>
     /// Builds the action that applies the given amount of damage at the node. The attacker is
     /// passed along.
     /// </summary>
-    public abstract Action GetDamageAction(int amount, IHasBoardPieces attacker, TuberBoardNode node);
+    public virtual unsafe Action GetDamageAction(int amount, IHasBoardPieces attacker, TuberBoardNode node)
+    {
+        IntPtr* __args = stackalloc IntPtr[3];
+        __args[0] = (IntPtr)(&amount);
+        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(attacker);
+        __args[2] = IL2CPP.Il2CppObjectBaseToPtr(node);
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetDamageAction_Public_Abstract_Virtual_New_Action_Int32_IHasBoardPieces_TuberBoardNode_0), Pointer, (void**)__args, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Action>(__0);
+    }
 
-    public abstract void initialize();
+    protected virtual unsafe TuberPlayArea SupplyForBuildingType(BuildingTypes buildingType)
+    {
+        IntPtr* __args = stackalloc IntPtr[1];
+        __args[0] = (IntPtr)(&buildingType);
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_SupplyForBuildingType_Protected_Abstract_Virtual_New_TuberPlayArea_BuildingTypes_0), Pointer, (void**)__args, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<TuberPlayArea>(__0);
+    }
 
-    protected abstract TuberPlayArea SupplyForBuildingType(BuildingTypes buildingType);
+    public virtual unsafe int AdditionalDraws()
+    {
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_AdditionalDraws_Public_Virtual_New_Int32_0), Pointer, null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(__0);
+    }
 
-    /// <summary>
-    /// Faction-specific check run when the turn ends.
-    /// </summary>
-    public abstract bool AtEndOfTurn();
+    public virtual unsafe int GetMinMoveAmount(TuberBoardNode node)
+    {
+        IntPtr* __args = stackalloc IntPtr[1];
+        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(node);
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetMinMoveAmount_Public_Virtual_New_Int32_TuberBoardNode_0), Pointer, (void**)__args, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(__0);
+    }
+
+    public virtual unsafe tuber.canis.messages.GameResultsEntry CreateGameResultsEntry()
+    {
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_CreateGameResultsEntry_Public_Virtual_New_GameResultsEntry_0), Pointer, null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<tuber.canis.messages.GameResultsEntry>(__0);
+    }
+
+    public virtual unsafe TuberPlayerEntity OverridePickingPlayerForPiecesToRemove(TuberPlayerEntity player)
+    {
+        IntPtr* __args = stackalloc IntPtr[1];
+        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_OverridePickingPlayerForPiecesToRemove_Public_Virtual_New_TuberPlayerEntity_TuberPlayerEntity_0), Pointer, (void**)__args, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<TuberPlayerEntity>(__0);
+    }
+
+    public virtual unsafe bool GoodBuildingForZone(TuberBoardNode node, Entity building)
+    {
+        IntPtr* __args = stackalloc IntPtr[2];
+        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(node);
+        __args[1] = IL2CPP.Il2CppObjectBaseToPtr(building);
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GoodBuildingForZone_Protected_Virtual_New_Boolean_TuberBoardNode_Entity_0), Pointer, (void**)__args, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(__0);
+    }
 }

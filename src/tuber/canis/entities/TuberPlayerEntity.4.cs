@@ -21,12 +21,7 @@ using Canis.actions.migration;
 using Canis.boards;
 using Canis.utils;
 using Canis.utils.ids;
-using tuber.canis.loops;
-using tuber.canis.utils;
-using tuber.canis.actions.common;
 using tuber.canis.actions;
-using tuber.canis.generator;
-using tuber.canis.generator.piles;
 using tuber.canis.abilities;
 
 namespace tuber.canis.entities
@@ -46,12 +41,6 @@ namespace tuber.canis.entities
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<TuberPlayerEntity>>(result);
         }
 
-        /// <summary>
-        /// Native method handle used by OtherPlayers; it must be set before the first call, since
-        /// it is passed to the runtime as is.
-        /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_OtherPlayers_Public_IEnumerable_1_TuberPlayerEntity_0;
-
         [Il2CppI.Common.Attributes.CallerCount(0)]
         public virtual unsafe void initialize()
         {
@@ -61,12 +50,6 @@ namespace tuber.canis.entities
             RaiseExceptionIfNecessary(exc);
         }
 
-        /// <summary>
-        /// Handle for initialize, looked up against the runtime type on every call rather than
-        /// called directly.
-        /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_initialize_Public_Abstract_Virtual_New_Void_0;
-
         [Il2CppI.Common.Attributes.CallerCount(19756)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void postAllPlayersInitialized()
@@ -75,8 +58,6 @@ namespace tuber.canis.entities
             Il2CppI.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppI.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_postAllPlayersInitialized_Public_Virtual_New_Void_0), Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exc);
             RaiseExceptionIfNecessary(exc);
         }
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_postAllPlayersInitialized_Public_Virtual_New_Void_0;
 
         [Il2CppI.Common.Attributes.CallerCount(0)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93414, XrefRangeEnd = 93418, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -89,8 +70,6 @@ namespace tuber.canis.entities
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>(result);
         }
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_postAllAdvancedPlayersInitialized_Public_Virtual_New_IEnumerable_1_Action_0;
-
         [Il2CppI.Common.Attributes.CallerCount(0)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93418, XrefRangeEnd = 93422, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe Canis.actions.Action BattleCosts()
@@ -101,8 +80,6 @@ namespace tuber.canis.entities
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<Canis.actions.Action>(result);
         }
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_BattleCosts_Public_Virtual_New_Action_0;
-
         [Il2CppI.Common.Attributes.CallerCount(0)]
         public virtual unsafe Il2CppSystem.Collections.Generic.List<Canis.entities.Entity> AllItems()
         {
@@ -111,8 +88,6 @@ namespace tuber.canis.entities
             RaiseExceptionIfNecessary(exc);
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Canis.entities.Entity>>(result);
         }
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_AllItems_Public_Virtual_New_List_1_Entity_0;
 
         [Il2CppI.Common.Attributes.CallerCount(10)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 93430, RefRangeEnd = 93440, XrefRangeStart = 93422, XrefRangeEnd = 93430, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -129,8 +104,6 @@ namespace tuber.canis.entities
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<TuberItemArea>(result);
         }
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetItemHome_Public_Virtual_Final_New_TuberItemArea_Entity_0;
-
         [Il2CppI.Common.Attributes.CallerCount(0)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe int GetCraftingVP(Canis.entities.Entity ent)
@@ -144,8 +117,6 @@ namespace tuber.canis.entities
             return *(int*) Il2CppI.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetCraftingVP_Public_Virtual_New_Int32_Entity_0;
-
         [Il2CppI.Common.Attributes.CallerCount(0)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93440, XrefRangeEnd = 93446, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.entities.Entity> GetCraftingLocations()
@@ -154,8 +125,6 @@ namespace tuber.canis.entities
             RaiseExceptionIfNecessary(exc);
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Canis.entities.Entity>>(result);
         }
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetCraftingLocations_Public_Virtual_New_IEnumerable_1_Entity_0;
 
         [Il2CppI.Common.Attributes.CallerCount(3)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 93464, RefRangeEnd = 93467, XrefRangeStart = 93446, XrefRangeEnd = 93464, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -167,8 +136,6 @@ namespace tuber.canis.entities
             RaiseExceptionIfNecessary(exc);
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Canis.entities.Entity>>(result);
         }
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetUnexhaustedCraftLocations_Public_IEnumerable_1_Entity_0;
 
         [Il2CppI.Common.Attributes.CallerCount(34)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 93472, RefRangeEnd = 93506, XrefRangeStart = 93467, XrefRangeEnd = 93472, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -188,8 +155,6 @@ namespace tuber.canis.entities
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<Canis.entities.Entity>(result);
         }
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_createPiece_Public_Entity_PlayerEntity_Entity_String_0;
-
         [Il2CppI.Common.Attributes.CallerCount(16)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 93514, RefRangeEnd = 93530, XrefRangeStart = 93506, XrefRangeEnd = 93514, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe Canis.entities.Entity createEntityFor(Canis.utils.ids.ArchetypeID archID, Canis.entities.Entity parent, string name = null)
@@ -207,8 +172,6 @@ namespace tuber.canis.entities
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<Canis.entities.Entity>(result);
         }
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_createEntityFor_Public_Entity_ArchetypeID_Entity_String_0;
-
         [Il2CppI.Common.Attributes.CallerCount(3)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 93831, RefRangeEnd = 93834, XrefRangeStart = 93793, XrefRangeEnd = 93831, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe Il2CppSystem.Collections.Generic.List<Canis.entities.Entity> GetNodeToMoveFromWarriors()
@@ -218,8 +181,6 @@ namespace tuber.canis.entities
             RaiseExceptionIfNecessary(exc);
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Canis.entities.Entity>>(result);
         }
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetNodeToMoveFromWarriors_Public_Virtual_New_List_1_Entity_0;
 
         public virtual unsafe bool CanMoveAlongRivers
         {
@@ -236,8 +197,6 @@ namespace tuber.canis.entities
             }
         }
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_CanMoveAlongRivers_Public_Virtual_New_get_Boolean_0;
-
         [Il2CppI.Common.Attributes.CallerCount(3)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 94152, RefRangeEnd = 94155, XrefRangeStart = 94117, XrefRangeEnd = 94152, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void CreateAbilities(Canis.entities.Entity e)
@@ -249,8 +208,6 @@ namespace tuber.canis.entities
             Il2CppI.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateAbilities_Public_Void_Entity_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out System.IntPtr exc);
             RaiseExceptionIfNecessary(exc);
         }
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_CreateAbilities_Public_Void_Entity_0;
 
         [Il2CppI.Common.Attributes.CallerCount(0)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 94155, XrefRangeEnd = 94178, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -265,8 +222,6 @@ namespace tuber.canis.entities
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<tuber.canis.abilities.TuberAbilityDefinition>>(result);
         }
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetPublicAbilities_Public_Virtual_New_IEnumerable_1_TuberAbilityDefinition_TuberPlayerEntity_Context_0;
-
         [Il2CppI.Common.Attributes.CallerCount(1)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 94240, RefRangeEnd = 94241, XrefRangeStart = 94227, XrefRangeEnd = 94240, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool WinsBecauseOfDominance()
@@ -278,8 +233,6 @@ namespace tuber.canis.entities
             return *(bool*) Il2CppI.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_WinsBecauseOfDominance_Public_Boolean_0;
-
         [Il2CppI.Common.Attributes.CallerCount(8)]
         [Il2CppI.Common.Attributes.CachedScanResults(RefRangeStart = 94280, RefRangeEnd = 94288, XrefRangeStart = 94261, XrefRangeEnd = 94280, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<TuberBoardNode> GetAreasWithWarriors()
@@ -290,7 +243,5 @@ namespace tuber.canis.entities
             RaiseExceptionIfNecessary(exc);
             return result == System.IntPtr.Zero ? null : Il2CppI.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<TuberBoardNode>>(result);
         }
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetAreasWithWarriors_Public_Virtual_Final_New_IEnumerable_1_TuberBoardNode_0;
     }
 }

@@ -10,43 +10,8 @@ using ixvevan.data;
 
 namespace tuber.canis.entities
 {
-    public class TuberPlayerEntity : PlayerEntity
+    public partial class TuberPlayerEntity : PlayerEntity
     {
-		private static readonly IntPtr NativeMethodInfoPtr_GetClearingsWithPieces_Public_Virtual_Final_New_IEnumerable_1_TuberBoardNode_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_RequireRuleToMove_Public_Virtual_New_Boolean_TuberBoardNode_TuberBoardNode_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CurrentTurnLocation_Public_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_NotifyPlayerOfAITakeover_Public_Virtual_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_NotifyPlayerOfTheirTurn_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CanCardBeCrafted_Public_Virtual_New_Boolean_TuberPlayable_TuberBoardNode_Dictionary_2_Suits_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CraftCardSuitCostSatisfied_Protected_Virtual_New_Boolean_TuberPlayable_TuberBoardNode_Dictionary_2_Suits_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CraftableItemsExistForCard_Public_Boolean_TuberPlayable_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetAvailableItemsToCraft_Public_IEnumerable_1_TuberItem_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IsDuplicateOfCraftedPersistentCard_Protected_Boolean_TuberPlayable_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CanCraftExceptForItem_Public_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_IsSetupSelection_Private_Boolean_SelectionMessage_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SelectFrom_Public_Virtual_IEnumerator_SelectionMessage_Match_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_DetermineDefaultRandomChoice_Public_Virtual_ISelectionCounter_SelectionMessage_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_RemoveUndoFromSelection_Public_SelectionMessage_SelectionMessage_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_MyScoreToWin_Public_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_PieceCanBeBattled_Public_Virtual_Final_New_Boolean_Entity_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_PieceCanBeRemoved_Public_Virtual_New_Boolean_Entity_0;
 
 		[CallerCount(9)]
 		[CachedScanResults(RefRangeStart = 94303, RefRangeEnd = 94312, XrefRangeStart = 94288, XrefRangeEnd = 94303, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

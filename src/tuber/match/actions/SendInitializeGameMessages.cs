@@ -5,11 +5,9 @@ using Canis.actions;
 using Canis.entities;
 using Canis.entities.components;
 using Canis.entities.helper;
-using DwdJson;
 using tuber.canis;
 using tuber.canis.actions;
 using tuber.canis.entities;
-using tuber.canis.entities.components;
 using Action = Canis.actions.Action;
 
 namespace tuber.match.actions;

@@ -6,19 +6,19 @@ using Il2CppInterop.Common.Attributes;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Soldedex;
-using Soldedex.utils;
-using Soldedex.entities;
-using Soldedex.gameLogs;
-using Soldedex.undo;
-using Soldedex.components;
-using Soldedex.events;
-using Soldedex.actions;
-using Soldedex.utils.ids;
-using ixvevan.components;
+using Canis;
+using Canis.utils;
+using Canis.entities;
+using Canis.gameLogs;
+using Canis.undo;
+using Canis.components;
+using Canis.events;
+using Canis.actions;
+using Canis.utils.ids;
 using ixvevan.actions;
-using Soldedex.actions.serialized;
+using Canis.actions.serialized;
 using Runtime = Il2CppInterop.Runtime.Runtime;
+using tuber.canis;
 
 
 namespace tuber.soldedex.actions
@@ -27,7 +27,7 @@ namespace tuber.soldedex.actions
     /// Managed view of the native place-pieces action. Every member forwards to the native object,
     /// so state lives only in native memory and this wrapper holds no copy of it.
     /// </summary>
-    public class PlacePiecesAtTarget : Soldedex.actions.Action
+    public class PlacePiecesAtTarget : Canis.actions.Action
     {
         static PlacePiecesAtTarget()
         {
@@ -66,7 +66,7 @@ namespace tuber.soldedex.actions
         /// The pieces to place, held as a native reference array. Setting null clears the native
         /// field.
         /// </summary>
-        public unsafe Il2CppReferenceArray<Soldedex.entities.Entity> _pieces
+        public unsafe Il2CppReferenceArray<Canis.entities.Entity> _pieces
         {
             get
             {
@@ -75,7 +75,7 @@ namespace tuber.soldedex.actions
                 // before any memory is read.
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(PlacePiecesAtTarget.NativeFieldInfoPtr__pieces);
                 IntPtr ptr = *(IntPtr*)((void*)intPtr);
-                Il2CppReferenceArray<Soldedex.entities.Entity> _;
+                Il2CppReferenceArray<Canis.entities.Entity> _;
                 // A zero pointer in the native field maps to null. Any other value is wrapped
                 // through the object pool, so repeated reads of the same native object can share
                 // one wrapper.
@@ -85,7 +85,7 @@ namespace tuber.soldedex.actions
                 }
                 else
                 {
-                    _ = Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<Soldedex.entities.Entity>>(ptr);
+                    _ = Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<Canis.entities.Entity>>(ptr);
                 }
                 return _;
             }
@@ -141,20 +141,20 @@ namespace tuber.soldedex.actions
         /// <summary>
         /// Sequence helper passed along with the action. Null when the native field is empty.
         /// </summary>
-        public unsafe Soldedex.actions.SequenceHelper _sequence
+        public unsafe Canis.actions.SequenceHelper _sequence
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(PlacePiecesAtTarget.NativeFieldInfoPtr__sequence);
                 IntPtr ptr = *(IntPtr*)((void*)intPtr);
-                Soldedex.actions.SequenceHelper _;
+                Canis.actions.SequenceHelper _;
                 if (ptr == (IntPtr)0)
                 {
                     _ = null;
                 }
                 else
                 {
-                    _ = Runtime.Il2CppObjectPool.Get<Soldedex.actions.SequenceHelper>(ptr);
+                    _ = Runtime.Il2CppObjectPool.Get<Canis.actions.SequenceHelper>(ptr);
                 }
                 return _;
             }
@@ -218,20 +218,20 @@ namespace tuber.soldedex.actions
         /// <summary>
         /// Entity kept for log use. A zero native pointer reads as null.
         /// </summary>
-        public unsafe Soldedex.entities.Entity _discardedForLog
+        public unsafe Canis.entities.Entity _discardedForLog
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(PlacePiecesAtTarget.NativeFieldInfoPtr__discardedForLog);
                 IntPtr ptr = *(IntPtr*)((void*)intPtr);
-                Soldedex.entities.Entity _;
+                Canis.entities.Entity _;
                 if (ptr == (IntPtr)0)
                 {
                     _ = null;
                 }
                 else
                 {
-                    _ = Runtime.Il2CppObjectPool.Get<Soldedex.entities.Entity>(ptr);
+                    _ = Runtime.Il2CppObjectPool.Get<Canis.entities.Entity>(ptr);
                 }
                 return _;
             }
@@ -246,20 +246,20 @@ namespace tuber.soldedex.actions
         /// Destination entity, public on the native side. Same null and write-barrier rules as the
         /// other reference fields.
         /// </summary>
-        public unsafe Soldedex.entities.Entity ReturnDestination
+        public unsafe Canis.entities.Entity ReturnDestination
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(PlacePiecesAtTarget.NativeFieldInfoPtr_ReturnDestination);
                 IntPtr ptr = *(IntPtr*)((void*)intPtr);
-                Soldedex.entities.Entity _;
+                Canis.entities.Entity _;
                 if (ptr == (IntPtr)0)
                 {
                     _ = null;
                 }
                 else
                 {
-                    _ = Runtime.Il2CppObjectPool.Get<Soldedex.entities.Entity>(ptr);
+                    _ = Runtime.Il2CppObjectPool.Get<Canis.entities.Entity>(ptr);
                 }
                 return _;
             }
@@ -276,7 +276,7 @@ namespace tuber.soldedex.actions
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 213382, XrefRangeEnd = 213388, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.actions.Action> execute()
+        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -291,14 +291,14 @@ namespace tuber.soldedex.actions
 			// that happens.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr ptr3 = ptr2;
-			Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.actions.Action> _;
+			Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> _;
 			if (ptr2 == (IntPtr)0)
 			{
 				_ = null;
 			}
 			else
 			{
-				_ = Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.actions.Action>>(ptr3);
+				_ = Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>(ptr3);
 			}
 			return _;
 		}
@@ -309,7 +309,7 @@ namespace tuber.soldedex.actions
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 213388, XrefRangeEnd = 213411, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe Soldedex.gameLogs.GameLog BuildGameLog()
+		public unsafe Canis.gameLogs.GameLog BuildGameLog()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -319,14 +319,14 @@ namespace tuber.soldedex.actions
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(PlacePiecesAtTarget.NativeMethodInfoPtr_BuildGameLog_Private_GameLog_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr ptr3 = ptr2;
-			Soldedex.gameLogs.GameLog _;
+			Canis.gameLogs.GameLog _;
 			if (ptr2 == (IntPtr)0)
 			{
 				_ = null;
 			}
 			else
 			{
-				_ = Runtime.Il2CppObjectPool.Get<Soldedex.gameLogs.GameLog>(ptr3);
+				_ = Runtime.Il2CppObjectPool.Get<Canis.gameLogs.GameLog>(ptr3);
 			}
 			return _;
 		}
@@ -337,7 +337,7 @@ namespace tuber.soldedex.actions
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 213411, XrefRangeEnd = 213423, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe Soldedex.undo.UndoNodeBuilder<TuberMatch> GetUndoNodeBuilder()
+		public unsafe Canis.undo.UndoNodeBuilder<TuberMatch> GetUndoNodeBuilder()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -345,14 +345,14 @@ namespace tuber.soldedex.actions
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(PlacePiecesAtTarget.NativeMethodInfoPtr_GetUndoNodeBuilder_Private_UndoNodeBuilder_1_TuberMatch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr ptr3 = ptr2;
-			Soldedex.undo.UndoNodeBuilder<TuberMatch> _;
+			Canis.undo.UndoNodeBuilder<TuberMatch> _;
 			if (ptr2 == (IntPtr)0)
 			{
 				_ = null;
 			}
 			else
 			{
-				_ = Runtime.Il2CppObjectPool.Get<Soldedex.undo.UndoNodeBuilder<TuberMatch>>(ptr3);
+				_ = Runtime.Il2CppObjectPool.Get<Canis.undo.UndoNodeBuilder<TuberMatch>>(ptr3);
 			}
 			return _;
 		}
@@ -363,7 +363,7 @@ namespace tuber.soldedex.actions
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 213423, XrefRangeEnd = 213454, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe Soldedex.actions.serialized.SerializedAction MakeSerializedAction(Soldedex.Match match)
+		public override unsafe Canis.actions.serialized.SerializedAction MakeSerializedAction(Canis.Match match)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -376,14 +376,14 @@ namespace tuber.soldedex.actions
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlacePiecesAtTarget.NativeMethodInfoPtr_MakeSerializedAction_Protected_Virtual_SerializedAction_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr ptr3 = ptr2;
-			Soldedex.actions.serialized.SerializedAction _;
+			Canis.actions.serialized.SerializedAction _;
 			if (ptr2 == (IntPtr)0)
 			{
 				_ = null;
 			}
 			else
 			{
-				_ = Runtime.Il2CppObjectPool.Get<Soldedex.actions.serialized.SerializedAction>(ptr3);
+				_ = Runtime.Il2CppObjectPool.Get<Canis.actions.serialized.SerializedAction>(ptr3);
 			}
 			return _;
 		}
@@ -394,7 +394,7 @@ namespace tuber.soldedex.actions
 		/// </summary>
 		[CallerCount(1169)]
 		[CachedScanResults(RefRangeStart = 67473, RefRangeEnd = 68642, XrefRangeStart = 67473, XrefRangeEnd = 68642, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe Soldedex.actions.Action OnSkip(Soldedex.Match match)
+		public virtual unsafe Canis.actions.Action OnSkip(Canis.Match match)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -407,14 +407,14 @@ namespace tuber.soldedex.actions
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(PlacePiecesAtTarget.NativeMethodInfoPtr_OnSkip_Public_Virtual_Final_New_Action_Match_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr ptr3 = ptr2;
-			Soldedex.actions.Action _;
+			Canis.actions.Action _;
 			if (ptr2 == (IntPtr)0)
 			{
 				_ = null;
 			}
 			else
 			{
-				_ = Runtime.Il2CppObjectPool.Get<Soldedex.actions.Action>(ptr3);
+				_ = Runtime.Il2CppObjectPool.Get<Canis.actions.Action>(ptr3);
 			}
 			return _;
 		}
@@ -425,7 +425,7 @@ namespace tuber.soldedex.actions
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 213454, XrefRangeEnd = 213494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe Soldedex.DSL.StateData ExtractStateData(Soldedex.DSL.StateData currentStateData)
+		public virtual unsafe Canis.DSL.StateData ExtractStateData(Canis.DSL.StateData currentStateData)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -434,14 +434,14 @@ namespace tuber.soldedex.actions
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(PlacePiecesAtTarget.NativeMethodInfoPtr_ExtractStateData_Public_Virtual_Final_New_StateData_StateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr ptr3 = ptr2;
-			Soldedex.DSL.StateData _;
+			Canis.DSL.StateData _;
 			if (ptr2 == (IntPtr)0)
 			{
 				_ = null;
 			}
 			else
 			{
-				_ = Runtime.Il2CppObjectPool.Get<Soldedex.DSL.StateData>(ptr3);
+				_ = Runtime.Il2CppObjectPool.Get<Canis.DSL.StateData>(ptr3);
 			}
 			return _;
 		}
@@ -452,7 +452,7 @@ namespace tuber.soldedex.actions
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 213494, XrefRangeEnd = 213498, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe Il2CppSystem.ValueTuple<Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.actions.Action>, Soldedex.entities.UndoNode<TuberMatch>> _GetUndoNodeBuilder_b__13_0(TuberMatch match)
+		public unsafe Il2CppSystem.ValueTuple<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>, Canis.entities.UndoNode<TuberMatch>> _GetUndoNodeBuilder_b__13_0(TuberMatch match)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -463,7 +463,7 @@ namespace tuber.soldedex.actions
 			// The runtime returns value-type results boxed. The tuple wrapper is built straight
 			// from that returned pointer and pairs the follow-up actions with the undo node for
 			// the given match.
-			return new Il2CppSystem.ValueTuple<Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.actions.Action>, Soldedex.entities.UndoNode<TuberMatch>>(ptr2);
+			return new Il2CppSystem.ValueTuple<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>, Canis.entities.UndoNode<TuberMatch>>(ptr2);
 		}
 
         /// <summary>
@@ -549,7 +549,7 @@ namespace tuber.soldedex.actions
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _execute_b__11_0(Soldedex.entities.Entity e)
+            public unsafe bool _execute_b__11_0(Canis.entities.Entity e)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
@@ -563,7 +563,7 @@ namespace tuber.soldedex.actions
             }
 
             [CallerCount(0)]
-            public unsafe EntityID _MakeSerializedAction_b__14_0(Soldedex.entities.Entity p)
+            public unsafe EntityID _MakeSerializedAction_b__14_0(Canis.entities.Entity p)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
@@ -585,7 +585,7 @@ namespace tuber.soldedex.actions
             }
 
             [CallerCount(0)]
-            public unsafe EntityID _ExtractStateData_b__16_0(Soldedex.entities.Entity p)
+            public unsafe EntityID _ExtractStateData_b__16_0(Canis.entities.Entity p)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
@@ -662,21 +662,21 @@ namespace tuber.soldedex.actions
             /// Cached filter delegate used by execute. A null value here means no delegate is
             /// cached in the slot at present.
             /// </summary>
-            public static unsafe Il2CppSystem.Func<Soldedex.entities.Entity, bool> __9__11_0
+            public static unsafe Il2CppSystem.Func<Canis.entities.Entity, bool> __9__11_0
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__11_0, (void*)(&intPtr));
                     IntPtr ptr = intPtr;
-                    Il2CppSystem.Func<Soldedex.entities.Entity, bool> _;
+                    Il2CppSystem.Func<Canis.entities.Entity, bool> _;
                     if (ptr == (IntPtr)0)
                     {
                         _ = null;
                     }
                     else
                     {
-                        _ = Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Soldedex.entities.Entity, bool>>(ptr);
+                        _ = Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Canis.entities.Entity, bool>>(ptr);
                     }
                     return _;
                 }
@@ -692,21 +692,21 @@ namespace tuber.soldedex.actions
             /// Cached entity-to-id delegate used by MakeSerializedAction. It is shared by all
             /// instances of the action.
             /// </summary>
-            public static unsafe Il2CppSystem.Func<Soldedex.entities.Entity, EntityID> __9__14_0
+            public static unsafe Il2CppSystem.Func<Canis.entities.Entity, EntityID> __9__14_0
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__14_0, (void*)(&intPtr));
                     IntPtr ptr = intPtr;
-                    Il2CppSystem.Func<Soldedex.entities.Entity, EntityID> _;
+                    Il2CppSystem.Func<Canis.entities.Entity, EntityID> _;
                     if (ptr == (IntPtr)0)
                     {
                         _ = null;
                     }
                     else
                     {
-                        _ = Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Soldedex.entities.Entity, EntityID>>(ptr);
+                        _ = Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Canis.entities.Entity, EntityID>>(ptr);
                     }
                     return _;
                 }
@@ -720,21 +720,21 @@ namespace tuber.soldedex.actions
             /// Cached entity-to-id delegate used by ExtractStateData. It is a separate slot from
             /// the serializer's delegate even though the signature is the same.
             /// </summary>
-            public static unsafe Il2CppSystem.Func<Soldedex.entities.Entity, EntityID> __9__16_0
+            public static unsafe Il2CppSystem.Func<Canis.entities.Entity, EntityID> __9__16_0
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__16_0, (void*)(&intPtr));
                     IntPtr ptr = intPtr;
-                    Il2CppSystem.Func<Soldedex.entities.Entity, EntityID> _;
+                    Il2CppSystem.Func<Canis.entities.Entity, EntityID> _;
                     if (ptr == (IntPtr)0)
                     {
                         _ = null;
                     }
                     else
                     {
-                        _ = Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Soldedex.entities.Entity, EntityID>>(ptr);
+                        _ = Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Canis.entities.Entity, EntityID>>(ptr);
                     }
                     return _;
                 }
@@ -808,7 +808,7 @@ namespace tuber.soldedex.actions
             /// The action yielded by the last MoveNext that returned true. Its value is only
             /// meaningful after such a call.
             /// </summary>
-            public unsafe Soldedex.actions.Action Current
+            public unsafe Canis.actions.Action Current
             {
                 [CallerCount(13)]
                 [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -820,14 +820,14 @@ namespace tuber.soldedex.actions
                     IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(_execute_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr ptr3 = ptr2;
-                    Soldedex.actions.Action _;
+                    Canis.actions.Action _;
                     if (ptr2 == (IntPtr)0)
                     {
                         _ = null;
                     }
                     else
                     {
-                        _ = Runtime.Il2CppObjectPool.Get<Soldedex.actions.Action>(ptr3);
+                        _ = Runtime.Il2CppObjectPool.Get<Canis.actions.Action>(ptr3);
                     }
                     return _;
                 }
@@ -882,7 +882,7 @@ namespace tuber.soldedex.actions
             /// </summary>
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 213341, XrefRangeEnd = 213343, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Soldedex.actions.Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Canis.actions.Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
@@ -890,14 +890,14 @@ namespace tuber.soldedex.actions
                 IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(_execute_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr ptr3 = ptr2;
-                Il2CppSystem.Collections.Generic.IEnumerator<Soldedex.actions.Action> _;
+                Il2CppSystem.Collections.Generic.IEnumerator<Canis.actions.Action> _;
                 if (ptr2 == (IntPtr)0)
                 {
                     _ = null;
                 }
                 else
                 {
-                    _ = Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Soldedex.actions.Action>>(ptr3);
+                    _ = Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Canis.actions.Action>>(ptr3);
                 }
                 return _;
             }
@@ -978,20 +978,20 @@ namespace tuber.soldedex.actions
             /// <summary>
             /// Backing value for Current. Stored with a write barrier because it holds a reference.
             /// </summary>
-            public unsafe Soldedex.actions.Action __2__current
+            public unsafe Canis.actions.Action __2__current
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(_execute_d__11.NativeFieldInfoPtr___2__current);
                     IntPtr ptr = *(IntPtr*)((void*)intPtr);
-                    Soldedex.actions.Action _;
+                    Canis.actions.Action _;
                     if (ptr == (IntPtr)0)
                     {
                         _ = null;
                     }
                     else
                     {
-                        _ = Runtime.Il2CppObjectPool.Get<Soldedex.actions.Action>(ptr);
+                        _ = Runtime.Il2CppObjectPool.Get<Canis.actions.Action>(ptr);
                     }
                     return _;
                 }
@@ -1077,20 +1077,20 @@ namespace tuber.soldedex.actions
             /// <summary>
             /// Undo node built during execute and kept until it is handed on.
             /// </summary>
-            public unsafe Soldedex.entities.UndoNode<TuberMatch> _undoNode_5__3
+            public unsafe Canis.entities.UndoNode<TuberMatch> _undoNode_5__3
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(_execute_d__11.NativeFieldInfoPtr__undoNode_5__3);
                     IntPtr ptr = *(IntPtr*)((void*)intPtr);
-                    Soldedex.entities.UndoNode<TuberMatch> _;
+                    Canis.entities.UndoNode<TuberMatch> _;
                     if (ptr == (IntPtr)0)
                     {
                         _ = null;
                     }
                     else
                     {
-                        _ = Runtime.Il2CppObjectPool.Get<Soldedex.entities.UndoNode<TuberMatch>>(ptr);
+                        _ = Runtime.Il2CppObjectPool.Get<Canis.entities.UndoNode<TuberMatch>>(ptr);
                     }
                     return _;
                 }

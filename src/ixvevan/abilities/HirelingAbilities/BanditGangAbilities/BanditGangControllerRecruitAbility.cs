@@ -12,9 +12,9 @@ using Canis.utils.ids.entities.ai;
 using Networking.selection.targetinformation;
 using tuber.canis;
 using tuber.canis.abilities;
-using tuber.canis.abilities.EntityAbilities;
 using tuber.canis.actions;
 using tuber.canis.entities;
+using Action = Canis.actions.Action;
 
 namespace ixvevan.abilities.HirelingAbilities.BanditGangAbilities
 {
@@ -63,7 +63,7 @@ namespace ixvevan.abilities.HirelingAbilities.BanditGangAbilities
         /// The owner action for the gang comes before any check, so it is emitted even when
         /// execution later stops on an invalid state.
         /// </summary>
-        protected override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
+        public override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
         {
             yield return new OwnerAction(context.Player, new TypeAlternativeEntityAction(Hireling));
             var faction = context.Player.PlayerFaction;

@@ -27,10 +27,9 @@ using Networking.selection.targetchoices;
 using Networking.selection.targetconstraints;
 using Networking.selection.targetfilters;
 using Networking.selection.targetinformation;
+using tuber.canis;
 using tuber.canis.abilities;
 using tuber.canis.actions;
-using tuber.canis.actions.threats;
-using tuber.canis.actions.threats.armor;
 using tuber.canis.entities;
 
 namespace ixvevan.abilities.HirelingAbilities.BanditGangAbilities

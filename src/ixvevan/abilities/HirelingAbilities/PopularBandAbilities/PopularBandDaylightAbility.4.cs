@@ -14,6 +14,43 @@ namespace ixvevan.abilities.HirelingAbilities.PopularBandAbilities
 	{
 		public sealed partial class _BeginExecution_d__16 : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr___1__state;
+			private static readonly nint NativeFieldInfoPtr___2__current;
+			private static readonly nint NativeFieldInfoPtr___3__context;
+			private static readonly nint NativeFieldInfoPtr___3__match;
+			private static readonly nint NativeFieldInfoPtr___3__stateData;
+			private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+			private static readonly nint NativeFieldInfoPtr_context;
+			private static readonly nint NativeFieldInfoPtr_match;
+			private static readonly nint NativeFieldInfoPtr_stateData;
+			private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			static _BeginExecution_d__16()
+			{
+				Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PopularBandDaylightAbility>.NativeClassPtr, "<BeginExecution>d__16");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___3__context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, "<>3__context");
+				NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, "<>3__match");
+				NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, "<>3__stateData");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, "<>l__initialThreadId");
+				NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, "context");
+				NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, "match");
+				NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, "stateData");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopularBandDaylightAbility._BeginExecution_d__16>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			}
+
 			/// <summary>
 			///    <para>Advances the enumerator to the next element of the collection.</para>
 			/// </summary>

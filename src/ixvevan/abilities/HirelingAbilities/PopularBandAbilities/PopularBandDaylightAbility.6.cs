@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using tuber.canis.abilities;
-using tuber.canis.abilities.state;
-using tuber.canis.collections;
 using Canis;
 using System.Linq;
 using tuber.canis.actions;

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Cysharp.Threading.Tasks;
 using tuber.canis.actions;
 using Canis.actions.errands;
 using Soldedex.context;
@@ -10,10 +9,6 @@ using Canis.DSL;
 using Canis.entities;
 using Canis.entities.properties;
 using tuber.canis.entities;
-using tuber.canis.entities.effects;
-using tuber.canis.entities.effects.implementations;
-using tuber.canis.errands.events;
-using RSG;
 using Utils;
 using tuber.canis.abilities;
 

@@ -2,8 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Canis=Canis;
-using Il2CppSystem=Il2CppSystem;
 
 
 

@@ -17,12 +17,8 @@ using Il2CppSystem.Linq;
 using System.Collections;
 using Canis.actions.data;
 using Canis.actions.notices;
-using tuber.canis.actions.data;
-using tuber.canis.actions.notices;
-using tuber.canis.futures;
-using tuber.canis.ui;
-using tuber.canis.utils;
 using tuber.canis;
+using Action = Canis.actions.Action;
 
 namespace ixvevan.actions.HirelingActions.LizardEnvoysActions
 {

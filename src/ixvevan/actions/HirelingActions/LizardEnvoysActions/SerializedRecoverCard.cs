@@ -3,6 +3,7 @@ using Canis.actions.serialized;
 using Canis.actions;
 using Il2CppSystem.Collections.Generic;
 using Canis.utils.ids;
+using Action = Canis.actions.Action;
 
 namespace ixvevan.actions.HirelingActions.LizardEnvoysActions
 {

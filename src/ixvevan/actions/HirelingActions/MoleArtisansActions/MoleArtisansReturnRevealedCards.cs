@@ -4,6 +4,7 @@ using Canis.entities;
 using System.Collections.Generic;
 using System.Linq;
 using tuber.canis.entities.HirelingClasses;
+using Action = Canis.actions.Action;
 
 namespace ixvevan.actions.HirelingActions.MoleArtisansActions
 {

@@ -9,6 +9,7 @@ using System.Collections;
 using Canis.actions.serialized;
 using tuber.canis.entities;
 using System.Linq;
+using Action = Canis.actions.Action;
 
 namespace ixvevan.actions.HirelingActions.MoleArtisansActions;
 

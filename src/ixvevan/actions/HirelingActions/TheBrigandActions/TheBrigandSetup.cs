@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Canis.actions;
 using tuber.canis;
 using tuber.canis.actions;
-using tuber.canis.parser;
 using Utils;
 using Action = Canis.actions.Action;
 

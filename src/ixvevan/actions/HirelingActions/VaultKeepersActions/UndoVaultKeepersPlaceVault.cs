@@ -3,13 +3,10 @@ using tuber;
 using tuber.canis;
 using tuber.match.actions.undo;
 using tuber.canis.entities.HirelingClasses;
-using tuber.canis.entities.Towers;
-using tuber.canis.entities.Towers.Vault;
-using tuber.canis.entities.Towers.TowerData;
-using tuber.canis.entities.Towers.TowerData.Presets;
 using Canis;
 using Canis.entities;
 using Canis.actions;
+using Action = Canis.actions.Action;
 
 namespace ixvevan.actions.HirelingActions.VaultKeepersActions
 {

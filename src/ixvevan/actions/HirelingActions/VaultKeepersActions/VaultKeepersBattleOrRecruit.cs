@@ -6,6 +6,7 @@ using Canis.utils.ids;
 using tuber.canis;
 using tuber.canis.entities;
 using tuber.canis.entities.HirelingClasses;
+using Action = Canis.actions.Action;
 
 namespace ixvevan.actions.HirelingActions.VaultKeepersActions;
 
@@ -33,7 +34,7 @@ public class VaultKeepersBattleOrRecruit
     /// <summary>
     /// The returning action is ignored; the next state depends only on the current one.
     /// </summary>
-    protected override VaultKeepersBattleOrRecruitState? DetermineNextState(Action returningAction)
+    public override Il2CppSystem.Nullable<VaultKeepersBattleOrRecruitState> DetermineNextState(Action returningAction)
     {
         if (_currentState == VaultKeepersBattleOrRecruitState.CustomChoice)
             return VaultKeepersBattleOrRecruitState.PickBattle;
@@ -44,7 +45,7 @@ public class VaultKeepersBattleOrRecruit
         return null;
     }
 
-    protected override
+    public override
         SerializedTuberStateMachineAction<VaultKeepersBattleOrRecruitState> MakeSerializedStateMachineAction(
             Match match)
     {

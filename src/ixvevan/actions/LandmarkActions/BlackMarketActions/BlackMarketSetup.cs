@@ -24,16 +24,16 @@ public class BlackMarketSetup : SimpleLandmarkSetup
     {
     }
 
-    protected override Landmarks GetLandmarkType() =>
+    public override Landmarks GetLandmarkType() =>
         Landmarks.BlackMarket;
 
-    protected override string GetPrompt() =>
+    public override string GetPrompt() =>
         "Setup a Black Market";
 
-    protected override string GetGameLogKey() =>
+    public override string GetGameLogKey() =>
         "gamelog_blackMarket_setup";
 
-    protected override IEnumerable<Canis.actions.Action> OnCompleted()
+    public override IEnumerable<Canis.actions.Action> OnCompleted()
     {
         var undoNode = new UndoNode<TuberMatch>(tm);
 
@@ -66,6 +66,6 @@ public class BlackMarketSetup : SimpleLandmarkSetup
             yield return action;
     }
 
-    protected override SerializedTuberStateMachineAction<SimpleLandmarkSetupSubstates> MakeSerializedStateMachineAction(Canis.Match match) =>
+    public override SerializedTuberStateMachineAction<SimpleLandmarkSetupSubstates> MakeSerializedStateMachineAction(Canis.Match match) =>
         MakeGenericSerializedStateMachineAction<BlackMarketSetup>(match, e => e.id);
 }

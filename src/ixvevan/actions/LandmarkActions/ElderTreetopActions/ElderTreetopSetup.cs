@@ -624,7 +624,7 @@ public class ElderTreetopSetup : SimpleLandmarkSetup
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 43974, XrefRangeEnd = 43980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> OnCompleted()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> OnCompleted()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;

@@ -12,14 +12,8 @@ using tuber.canis.entities;
 using Utils.writers;
 
 using Utils;
-using ixvevan.utils;
-using ixvevan.actions.CombatActions.prompts;
-using ixvevan.actions.CombatActions.extensions;
-using ixvevan.utils.caches.legendaryForge;
-using ixvevan.utils.tiles.extraction;
 using Utils.analytics;
 using ixvevan.data;
-using DwdJson;
 using Il2CppSystem.Linq;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -46,7 +40,7 @@ namespace ixvevan.actions.LandmarkActions.LegendaryForgeActions {
             return "LegendaryForgeSetup";
         }
 
-        public override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> OnCompleted() {
+        public override System.Collections.Generic.IEnumerable<Canis.actions.Action> OnCompleted() {
             // The undo point is captured before any entity is created or item moved, so undoing
             // restores the board as it was before the forge existed.
             var undoNode = UndoNode<TuberMatch>.CreateNodeFromCurrentState(match);

@@ -11,7 +11,6 @@ using System;
 using tuber.canis;
 using ixvevan.data;
 using tuber.canis.entities;
-using ixvevan.actions.Movement;
 using Action = Canis.actions.Action;
 namespace ixvevan.actions.LandmarkActions.LostCityActions;
 /// <summary>

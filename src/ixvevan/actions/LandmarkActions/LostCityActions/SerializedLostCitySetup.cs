@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ixvevan.statemachines;
-using ixvevan.statemachines.landmarks;
 
 namespace ixvevan.actions.LandmarkActions.LostCityActions;
 

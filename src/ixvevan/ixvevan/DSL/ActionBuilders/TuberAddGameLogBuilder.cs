@@ -8,7 +8,7 @@ using Canis.utils.localization;
 using UnityEngine;
 using Action = Canis.actions.Action;
 
-namespace ixvevan.ixvevan.DSL.ActionBuilders;
+namespace ixvevan.DSL.ActionBuilders;
 
 public class TuberAddGameLogBuilder(string glKey) : ActionBuilder {
     public string _glKey = glKey;

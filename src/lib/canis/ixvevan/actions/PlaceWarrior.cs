@@ -7,7 +7,6 @@ using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
 
-using valroren.unity;
 
 using tuber.canis;
 using tuber.canis.actions;

@@ -7,6 +7,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Action = Canis.actions.Action;
 
 namespace lib.canis.ixvevan.actions;
 
@@ -31,7 +32,7 @@ public class UndoPlaceWarrior : BrariTecdoAction
 
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26392, XrefRangeEnd = 26398, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-  public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
+  public override unsafe System.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
   {
     // Throws before any native call if this wrapper holds no native object; the return value is
     // discarded because only the check matters.

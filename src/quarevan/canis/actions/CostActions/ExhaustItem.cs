@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Attributes;
+using Canis;
 using Canis.entities;
 using Canis.actions;
 using Soldedex.context;
-using quarevan.canis.actions.OtherActions;
-using quarevan.canis.entities.PlayableClasses;
 using ixvevan.data;
+using tuber.canis.entities.PlayableClasses;
 using Canis.location;
 using UnityEngine;
 using Action = Canis.actions.Action;

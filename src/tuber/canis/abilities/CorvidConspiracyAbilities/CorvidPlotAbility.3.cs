@@ -16,6 +16,46 @@ namespace tuber.canis.abilities.CorvidConspiracyAbilities
 	{
 	    public sealed partial class _PostPlotPlacement_d__11 : Il2CppSystem.Object
 	    {
+	        private static readonly nint NativeFieldInfoPtr___3__match;
+
+	        private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+	        private static readonly nint NativeFieldInfoPtr___4__this;
+
+	        private static readonly nint NativeFieldInfoPtr___8__1;
+
+	        private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+	        private static readonly nint NativeFieldInfoPtr__clearing_5__4;
+
+	        private static readonly nint NativeFieldInfoPtr__corvidWarriorsToRemove_5__5;
+
+	        private static readonly nint NativeFieldInfoPtr__plotID_5__2;
+
+	        private static readonly nint NativeFieldInfoPtr__undoNode_5__3;
+
+	        private static readonly nint NativeFieldInfoPtr_match;
+
+	        private static readonly nint NativeFieldInfoPtr_stateData;
+
+	        static _PostPlotPlacement_d__11()
+	        {
+	        	Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CorvidPlotAbility>.NativeClassPtr, "<PostPlotPlacement>d__11");
+	        	IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr);
+	        	NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr, "<>3__match");
+	        	NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr, "<>3__stateData");
+	        	NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr, "<>4__this");
+	        	NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr, "<>8__1");
+	        	NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr, "<>l__initialThreadId");
+	        	NativeFieldInfoPtr__clearing_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr, "<clearing>5__4");
+	        	NativeFieldInfoPtr__corvidWarriorsToRemove_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr, "<corvidWarriorsToRemove>5__5");
+	        	NativeFieldInfoPtr__plotID_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr, "<plotID>5__2");
+	        	NativeFieldInfoPtr__undoNode_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr, "<undoNode>5__3");
+	        	NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr, "match");
+	        	NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostPlotPlacement_d__11>.NativeClassPtr, "stateData");
+	        }
+
+
 	        /// <summary>
 	        /// The thread that created this enumerator, kept by the native side to decide whether
 	        /// it can be reused.

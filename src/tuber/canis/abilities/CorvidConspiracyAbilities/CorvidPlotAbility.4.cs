@@ -13,7 +13,7 @@ using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.CorvidConspiracyAbilities;
 
-public class CorvidPlotAbility : TuberAbilityStateMachine
+public partial class CorvidPlotAbility : TuberAbilityStateMachine
 {
     /// <inheritdoc />
     public override IEnumerable<Action> Resolve(ResolutionStateData stateData)

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Canis;
-using Canis.Strings;
 using Canis.actions;
 using Soldedex.context;
 using Canis.entities;
@@ -18,10 +17,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Text;
-using tuber.canis.abilities.type;
 using tuber.canis.entities;
-using tuber.canis.entities.types.game_constants;
-using tuber.canis.entities.types.id;
 
 namespace tuber.canis.abilities.ExilesAndPartisansAbilities;
 

@@ -19,19 +19,9 @@ using Canis.actions;
 using tuber.canis;
 using tuber.canis.abilities;
 using tuber.canis.actions;
-using tuber.canis.cards.@base;
-using tuber.canis.decks.pools;
-using tuber.canis.factions;
-using tuber.canis.phases;
-using tuber.canis.states;
-using tuber.canis.utils;
 
-using Attributes;
 
 using Utils;
-using Utils.cards.attributes;
-using Utils.attributes;
-using Utils.behaviours;
 
 namespace tuber.canis.abilities.ExilesAndPartisansAbilities
 {
@@ -339,6 +329,16 @@ namespace tuber.canis.abilities.ExilesAndPartisansAbilities
 
         public sealed partial class _Battle_d__21 : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            static _Battle_d__21()
+            {
+                Il2CppClassPointerStore<_Battle_d__21>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EyrieEmigreAbility>.NativeClassPtr, "<Battle>d__21");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Battle_d__21>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Battle_d__21>.NativeClassPtr, "<>4__this");
+            }
+
+
             /// <summary>
             /// Gives access to the ability instance that owns the Battle coroutine. It has the same
             /// null and write-barrier rules as the BeginExecution wrapper's owner field.

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Canis.actions;
 using Canis.entities;
 using tuber.canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.ExilesAndPartisansAbilities
 {

@@ -4,8 +4,79 @@ namespace tuber.canis.abilities.ExilesAndPartisansAbilities
 {
     public partial class FalseOrdersAbility : TuberAbilityStateMachine
     {
+        private static readonly nint NativeFieldInfoPtr_ABILITY_NAME;
+
+        private static readonly nint NativeFieldInfoPtr_AbilityID;
+
+        private static readonly nint NativeFieldInfoPtr_DestinationPickerPrompt;
+
+        private static readonly nint NativeFieldInfoPtr_MoveState;
+
+        private static readonly nint NativeFieldInfoPtr_PostMoveState;
+
+        private static readonly nint NativeFieldInfoPtr_SelectAdditionalEntitiesState;
+
+        private static readonly nint NativeMethodInfoPtr__get_FindTargets_b__15_0_Private_IEnumerable_1_Entity_TuberBoardNode_0;
+
+        private static readonly nint NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+        private static readonly nint NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0;
+
+        private static readonly nint NativeMethodInfoPtr_Move_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+        private static readonly nint NativeMethodInfoPtr_PostMove_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+        private static readonly nint NativeMethodInfoPtr_SelectAdditionalEntities_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+        private static readonly nint NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0;
+
+        static FalseOrdersAbility()
+        {
+            Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.ExilesAndPartisansAbilities", "FalseOrdersAbility");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr);
+            NativeFieldInfoPtr_ABILITY_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, "ABILITY_NAME");
+            NativeFieldInfoPtr_AbilityID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, "AbilityID");
+            NativeFieldInfoPtr_DestinationPickerPrompt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, "DestinationPickerPrompt");
+            NativeFieldInfoPtr_MoveState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, "MoveState");
+            NativeFieldInfoPtr_PostMoveState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, "PostMoveState");
+            NativeFieldInfoPtr_SelectAdditionalEntitiesState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, "SelectAdditionalEntitiesState");
+            NativeMethodInfoPtr__get_FindTargets_b__15_0_Private_IEnumerable_1_Entity_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, false, "<get_FindTargets>b__15_0", "System.Collections.Generic.IEnumerable<Canis.entities.Entity>", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, false, "BeginExecution", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+            NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, false, "Evaluate", "Canis.entities.ai.AIChoice", "Canis.entities.ai.AIChoiceContext");
+            NativeMethodInfoPtr_Move_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, false, "Move", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+            NativeMethodInfoPtr_PostMove_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, false, "PostMove", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+            NativeMethodInfoPtr_SelectAdditionalEntities_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, false, "SelectAdditionalEntities", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+            NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, false, "Undo", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "Canis.entities.UndoNode<tuber.canis.TuberMatch>", "Canis.Match", "Soldedex.context.Context");
+        }
+
+
         public sealed partial class _Move_d__21 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___1__state;
+
+            private static readonly nint NativeFieldInfoPtr___2__current;
+
+            private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+            private static readonly nint NativeFieldInfoPtr___4__this;
+
+            private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+            private static readonly nint NativeFieldInfoPtr_stateData;
+
+            static _Move_d__21()
+            {
+                Il2CppClassPointerStore<_Move_d__21>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, "<Move>d__21");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Move_d__21>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Move_d__21>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Move_d__21>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Move_d__21>.NativeClassPtr, "<>3__stateData");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Move_d__21>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Move_d__21>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Move_d__21>.NativeClassPtr, "stateData");
+            }
+
+
             /// <summary>
             /// Reads and writes the routine's progress counter directly in native memory. Changing
             /// it from outside changes where the next MoveNext resumes.

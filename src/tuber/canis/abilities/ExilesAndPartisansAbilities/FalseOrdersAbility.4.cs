@@ -1,13 +1,9 @@
 using Canis;
 using Canis.actions;
-using Canis.Content.entities;
 using Canis.entities;
-using Canis.Item;
 using tuber.canis.actions;
 using tuber.canis.entities;
 using tuber.canis.gameLogs;
-using tuber.canis.managers;
-using tuber.canis.mapState.territoryControl;
 using ixvevan.actions;
 using Utils;
 

@@ -3,7 +3,6 @@
 using Canis;
 using Canis.actions;
 using Canis.entities;
-using Canis.modifiers;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using System;

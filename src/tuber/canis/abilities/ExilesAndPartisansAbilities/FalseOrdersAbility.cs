@@ -12,6 +12,7 @@ using Il2CppSystem.Collections.Generic;
 using tuber.canis.actions;
 using tuber.canis.entities;
 using tuber.canis.gameLogs;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.ExilesAndPartisansAbilities
 {

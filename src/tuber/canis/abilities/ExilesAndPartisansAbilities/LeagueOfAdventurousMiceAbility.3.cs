@@ -12,9 +12,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Runtime.Remoting.Lifetime;
 
 using Canis;
-using Canis.UI;
 using Canis.entities;
-using Canis.states;
 using Canis.actions;
 using Canis.enums;
 
@@ -22,7 +20,6 @@ using Utils;
 
 using tuber.canis.actions;
 using tuber.canis.entities;
-using tuber.canis.states;
 
 using Action = Canis.actions.Action;
 

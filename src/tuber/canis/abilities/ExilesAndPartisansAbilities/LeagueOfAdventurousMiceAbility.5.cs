@@ -6,8 +6,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using tuber.canis.constants;
 using UnityEngine;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.ExilesAndPartisansAbilities
 {

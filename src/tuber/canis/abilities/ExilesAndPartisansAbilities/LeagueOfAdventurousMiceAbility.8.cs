@@ -17,8 +17,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Linq.Expressions;
 using Il2CppSystem.Text.RegularExpressions;
-using tuber.Canis;
-using tuber.Canis.cards.CardTypes;
 
 namespace tuber.canis.abilities.ExilesAndPartisansAbilities
 {

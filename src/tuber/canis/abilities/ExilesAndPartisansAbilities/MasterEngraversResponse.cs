@@ -1,10 +1,7 @@
 using Canis;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using tuber.canis.abilities.core;
 using tuber.canis.entities;
-using tuber.canis.frontend;
-using tuber.canis.packets;
 using System;
 
 namespace tuber.canis.abilities.ExilesAndPartisansAbilities

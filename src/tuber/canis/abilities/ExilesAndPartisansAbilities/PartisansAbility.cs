@@ -5,7 +5,6 @@ using Canis;
 using Canis.actions;
 using Soldedex.context;
 using Canis.data;
-using Canis.decks;
 using Canis.entities;
 using Canis.entities.ai;
 using Canis.messages;

@@ -8,11 +8,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.actions;
-using tuber.canis.allowedchoices;
 using tuber.canis.entities;
 using tuber.canis.entities.ai;
-using tuber.canis.localization;
-using tuber.canis.predicates.card;
 using ixvevan.data;
 using Attributes = Il2CppInterop.Common.Attributes;
 using Runtime = Il2CppInterop.Runtime.Runtime;
@@ -339,6 +336,16 @@ public partial class PropagandaBureauAbility : TuberAbilityStateMachine
     private static readonly nint NativeFieldInfoPtr___9__0;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly nint NativeMethodInfoPtr__Evaluate_b__0_Internal_Boolean_Entity_0;
+
+    static __c__DisplayClass22_0()
+    {
+        Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PropagandaBureauAbility>.NativeClassPtr, "<>c__DisplayClass22_0");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr);
+        NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, "player");
+        NativeFieldInfoPtr___9__0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, "<>9__0");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__Evaluate_b__0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, false, "<Evaluate>b__0", "System.Boolean", "Entity");
+    }
   }
 
   [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 354776, XrefRangeEnd = 354781, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

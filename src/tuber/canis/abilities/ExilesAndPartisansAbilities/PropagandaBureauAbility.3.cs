@@ -18,7 +18,7 @@ using String = Il2CppSystem.String;
 
 namespace tuber.canis.abilities.ExilesAndPartisansAbilities;
 
-public class PropagandaBureauAbility : TuberAbilityStateMachine
+public partial class PropagandaBureauAbility : TuberAbilityStateMachine
 {
     public new IEnumerable<Action> BeginExecution(Context context, Match match, ResolutionStateData stateData)
     {

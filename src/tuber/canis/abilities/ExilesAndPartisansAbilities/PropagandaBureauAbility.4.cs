@@ -16,6 +16,52 @@ namespace tuber.canis.abilities.ExilesAndPartisansAbilities
     {
         public sealed partial class _DefenderPicked_d__19 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___1__state;
+
+            private static readonly nint NativeFieldInfoPtr___2__current;
+
+            private static readonly nint NativeFieldInfoPtr___3__match;
+
+            private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+            private static readonly nint NativeFieldInfoPtr___4__this;
+
+            private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+            private static readonly nint NativeFieldInfoPtr__card_5__2;
+
+            private static readonly nint NativeFieldInfoPtr__chosenEntityID_5__5;
+
+            private static readonly nint NativeFieldInfoPtr__player_5__3;
+
+            private static readonly nint NativeFieldInfoPtr__toRemove_5__4;
+
+            private static readonly nint NativeFieldInfoPtr__undoNode_5__6;
+
+            private static readonly nint NativeFieldInfoPtr_match;
+
+            private static readonly nint NativeFieldInfoPtr_stateData;
+
+            static _DefenderPicked_d__19()
+            {
+                Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PropagandaBureauAbility>.NativeClassPtr, "<DefenderPicked>d__19");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "<>3__stateData");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr__card_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "<card>5__2");
+                NativeFieldInfoPtr__chosenEntityID_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "<chosenEntityID>5__5");
+                NativeFieldInfoPtr__player_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "<player>5__3");
+                NativeFieldInfoPtr__toRemove_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "<toRemove>5__4");
+                NativeFieldInfoPtr__undoNode_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "<undoNode>5__6");
+                NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "match");
+                NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DefenderPicked_d__19>.NativeClassPtr, "stateData");
+            }
+
+
             private unsafe nint FieldAddress(nint fieldInfo)
             {
                 // Field offsets come from the native runtime, so this address is only valid while

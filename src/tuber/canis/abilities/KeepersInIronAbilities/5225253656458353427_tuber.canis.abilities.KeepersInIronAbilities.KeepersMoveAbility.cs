@@ -1,6 +1,28 @@
 namespace tuber.canis.abilities.KeepersInIronAbilities {
     public partial class KeepersMoveAbility : TuberAbilityStateMachine {
         public sealed partial class _BeginExecution_d__10 : Il2CppSystem.Object {
+            private static readonly nint NativeFieldInfoPtr___3__context;
+
+            private static readonly nint NativeFieldInfoPtr___3__match;
+
+            private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+            private static readonly nint NativeFieldInfoPtr_match;
+
+            private static readonly nint NativeFieldInfoPtr_stateData;
+
+            static _BeginExecution_d__10()
+            {
+                Il2CppClassPointerStore<_BeginExecution_d__10>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersMoveAbility>.NativeClassPtr, "<BeginExecution>d__10");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BeginExecution_d__10>.NativeClassPtr);
+                NativeFieldInfoPtr___3__context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__10>.NativeClassPtr, "<>3__context");
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__10>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__10>.NativeClassPtr, "<>3__stateData");
+                NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__10>.NativeClassPtr, "match");
+                NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__10>.NativeClassPtr, "stateData");
+            }
+
+
             public unsafe Soldedex.context.Context __3__context {
                 get {
                     // The address is the object's native base plus the field offset, read again on

@@ -8,6 +8,43 @@ public partial class HundredsInciteAbility : TuberAbilityStateMachine
 {
     public sealed partial class _Undo_d__16 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+
+        private static readonly nint NativeFieldInfoPtr___2__current;
+
+        private static readonly nint NativeFieldInfoPtr___3__match;
+
+        private static readonly nint NativeFieldInfoPtr___3__node;
+
+        private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+        private static readonly nint NativeFieldInfoPtr_match;
+
+        private static readonly nint NativeFieldInfoPtr_node;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _Undo_d__16()
+        {
+            Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HundredsInciteAbility>.NativeClassPtr, "<Undo>d__16");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr, "<>3__match");
+            NativeFieldInfoPtr___3__node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr, "<>3__node");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr, "match");
+            NativeFieldInfoPtr_node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr, "node");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__16>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
+
         public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
         {
             [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(13)]

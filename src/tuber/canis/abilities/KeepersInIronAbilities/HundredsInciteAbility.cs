@@ -4,7 +4,6 @@ using Soldedex.context;
 using Canis.entities;
 using Canis.entities.ai;
 using Canis.utils.ids;
-using Canis.utils.selection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Networking.selection;
@@ -13,8 +12,6 @@ using System.Collections.Generic;
 using tuber.canis.actions;
 using tuber.canis.entities;
 using tuber.canis.entities.ai;
-using tuber.canis.entities.keywords;
-using tuber.canis.utils.ids;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.KeepersInIronAbilities

@@ -13,6 +13,25 @@ public partial class KeepersBattleDelveAbility : TuberAbilityStateMachine
 {
     public sealed partial class __c__DisplayClass22_1 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_field_Public___c__DisplayClass22_0_0;
+
+        private static readonly nint NativeFieldInfoPtr_targetClearing;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr__Evaluate_b__0_Internal_Int32_Entity_0;
+
+        static __c__DisplayClass22_1()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersBattleDelveAbility>.NativeClassPtr, "<>c__DisplayClass22_1");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public___c__DisplayClass22_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr, "field_Public___c__DisplayClass22_0_0");
+            NativeFieldInfoPtr_targetClearing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr, "targetClearing");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__Evaluate_b__0_Internal_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr, false, "<Evaluate>b__0", "System.Int32", "Canis.entities.Entity");
+        }
+
+
         [CallerCount(3212)]
         [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass22_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr))
@@ -304,5 +323,17 @@ public partial class KeepersBattleDelveAbility : TuberAbilityStateMachine
         private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
         private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
         private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+    }
+    public sealed class __c__DisplayClass22_0 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass22_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersBattleDelveAbility>.NativeClassPtr, "<>c__DisplayClass22_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass22_0(nint pointer) : base(pointer)
+        {
+        }
     }
 }

@@ -440,4 +440,16 @@ public partial class KeepersBattleDelveAbility : TuberAbilityStateMachine
 			}
 		}
 	}
+	public sealed class __c__DisplayClass13_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass13_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersBattleDelveAbility>.NativeClassPtr, "<>c__DisplayClass13_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass13_0(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
 }

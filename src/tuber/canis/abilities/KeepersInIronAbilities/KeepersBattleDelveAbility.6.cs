@@ -14,6 +14,37 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
     {
         public sealed partial class _PostSuccessfulBattleDelve_d__18 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr__clearing_5__3;
+
+            private static readonly IntPtr NativeFieldInfoPtr__kiip_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr__neighborsRuled_5__6;
+
+            private static readonly IntPtr NativeFieldInfoPtr__retinueCard_5__4;
+
+            private static readonly IntPtr NativeFieldInfoPtr__undoNode_5__5;
+
+            private static readonly IntPtr NativeFieldInfoPtr_match;
+
+            static _PostSuccessfulBattleDelve_d__18()
+            {
+                Il2CppClassPointerStore<_PostSuccessfulBattleDelve_d__18>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersBattleDelveAbility>.NativeClassPtr, "<PostSuccessfulBattleDelve>d__18");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PostSuccessfulBattleDelve_d__18>.NativeClassPtr);
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulBattleDelve_d__18>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulBattleDelve_d__18>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr__clearing_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulBattleDelve_d__18>.NativeClassPtr, "<clearing>5__3");
+                NativeFieldInfoPtr__kiip_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulBattleDelve_d__18>.NativeClassPtr, "<kiip>5__2");
+                NativeFieldInfoPtr__neighborsRuled_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulBattleDelve_d__18>.NativeClassPtr, "<neighborsRuled>5__6");
+                NativeFieldInfoPtr__retinueCard_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulBattleDelve_d__18>.NativeClassPtr, "<retinueCard>5__4");
+                NativeFieldInfoPtr__undoNode_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulBattleDelve_d__18>.NativeClassPtr, "<undoNode>5__5");
+                NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulBattleDelve_d__18>.NativeClassPtr, "match");
+            }
+
+
             /// <summary>
             /// Reference back to the ability instance whose step this state belongs to.
             /// </summary>

@@ -13,6 +13,40 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
 
         public sealed partial class _Undo_d__21 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+            private static readonly IntPtr NativeFieldInfoPtr___3__node;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+            private static readonly IntPtr NativeFieldInfoPtr__kiip_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr__retinueCard_5__3;
+
+            private static readonly IntPtr NativeFieldInfoPtr_match;
+
+            private static readonly IntPtr NativeFieldInfoPtr_node;
+
+            static _Undo_d__21()
+            {
+                Il2CppClassPointerStore<_Undo_d__21>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersBattleDelveAbility>.NativeClassPtr, "<Undo>d__21");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Undo_d__21>.NativeClassPtr);
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__21>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__21>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr___3__node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__21>.NativeClassPtr, "<>3__node");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__21>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__21>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr__kiip_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__21>.NativeClassPtr, "<kiip>5__2");
+                NativeFieldInfoPtr__retinueCard_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__21>.NativeClassPtr, "<retinueCard>5__3");
+                NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__21>.NativeClassPtr, "match");
+                NativeFieldInfoPtr_node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__21>.NativeClassPtr, "node");
+            }
+
+
             /// <summary>
             /// Each accessor resolves the field offset through il2cpp_field_get_offset on every
             /// access, so the native layout is never hard-coded here and follows whatever field

@@ -1,8 +1,5 @@
 using System;
-using Canis.abilities.RedHenHouseAbilities;
-using Canis.audio;
 using Canis.entities;
-using Canis.managers;
 using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -12,9 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Linq;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.entities.TuberMeshes.cursors;
-using tuber.canis.managers;
-using ixvevan.cards.simple_cards;
 using ixvevan.data;
 using ixvevan.entities;
 
@@ -22,7 +16,6 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
 {
     public partial class KeepersEncampAbility : TuberAbilityStateMachine
     {
-        [Serializable]
         [ObfuscatedName("tuber.canis.abilities.KeepersInIronAbilities.KeepersEncampAbility+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {

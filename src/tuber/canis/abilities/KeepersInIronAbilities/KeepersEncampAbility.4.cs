@@ -320,6 +320,19 @@ public partial class KeepersEncampAbility : TuberAbilityStateMachine
 
 	public sealed partial class __c__DisplayClass9_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_kiip;
+
+		private static readonly IntPtr NativeMethodInfoPtr__GetValidNodes_b__0_Internal_Boolean_TuberBoardNode_0;
+
+		static __c__DisplayClass9_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersEncampAbility>.NativeClassPtr, "<>c__DisplayClass9_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr);
+			NativeFieldInfoPtr_kiip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, "kiip");
+			NativeMethodInfoPtr__GetValidNodes_b__0_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, false, "<GetValidNodes>b__0", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+		}
+
+
 		/// <summary>
 		/// Captured player shared by the node filter closure. Setting it changes what later filter
 		/// calls see.

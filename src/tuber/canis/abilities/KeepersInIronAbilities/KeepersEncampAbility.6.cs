@@ -123,6 +123,52 @@ public partial class KeepersEncampAbility : TuberAbilityStateMachine
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("tuber.canis.abilities.KeepersInIronAbilities.KeepersEncampAbility+<RemoveUndo>d__15")]
     public sealed partial class _RemoveUndo_d__15 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+
+        private static readonly nint NativeFieldInfoPtr___2__current;
+
+        private static readonly nint NativeFieldInfoPtr___3__match;
+
+        private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+        private static readonly nint NativeFieldInfoPtr___4__this;
+
+        private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+        private static readonly nint NativeFieldInfoPtr_match;
+
+        private static readonly nint NativeFieldInfoPtr_stateData;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        static _RemoveUndo_d__15()
+        {
+            Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersEncampAbility>.NativeClassPtr, "<RemoveUndo>d__15");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, "<>3__match");
+            NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, "<>3__stateData");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, "match");
+            NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, "stateData");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RemoveUndo_d__15>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+        }
+
+
         /// <summary>
         /// Current action yielded by the undo sequence after the last successful MoveNext; a zero
         /// native pointer comes back as null rather than a wrapper.

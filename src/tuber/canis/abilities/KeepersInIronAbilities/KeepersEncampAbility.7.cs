@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using tuber.entities;
 using Action = Canis.actions.Action;
 
 #nullable disable warnings 
@@ -19,6 +18,41 @@ public partial class KeepersEncampAbility : TuberAbilityStateMachine
 {
   public sealed partial class _Undo_d__18 : Il2CppSystem.Object
   {
+    private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+    private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+    private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+    private static readonly IntPtr NativeFieldInfoPtr___3__node;
+
+    private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+    private static readonly IntPtr NativeFieldInfoPtr___8__1;
+
+    private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+    private static readonly IntPtr NativeFieldInfoPtr_match;
+
+    private static readonly IntPtr NativeFieldInfoPtr_node;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+
     /// <summary>
     /// Resolves the native class and every field and method handle once, before any member below is
     /// used; all accessors depend on these static pointers, so a failed lookup here shows up later
@@ -302,5 +336,25 @@ public partial class KeepersEncampAbility : TuberAbilityStateMachine
     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+    static _WarnForNoBuildingSlot_d__16()
+    {
+        Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersEncampAbility>.NativeClassPtr, "<WarnForNoBuildingSlot>d__16");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr);
+        NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, "<>1__state");
+        NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, "<>2__current");
+        NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, "<>l__initialThreadId");
+        NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, "stateData");
+        NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, "<>3__stateData");
+        NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, "<>4__this");
+        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WarnForNoBuildingSlot_d__16>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+    }
   }
 }

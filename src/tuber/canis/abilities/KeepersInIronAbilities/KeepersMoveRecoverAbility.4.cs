@@ -5,9 +5,7 @@ using Canis.entities;
 using tuber.canis.actions;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using tuber.canis.caves;
 using tuber.canis.entities;
-using tuber.canis.entities.Maps;
 using tuber.canis.entities.PlayableClasses;
 
 namespace tuber.canis.abilities.KeepersInIronAbilities;
@@ -15,6 +13,46 @@ namespace tuber.canis.abilities.KeepersInIronAbilities;
 public partial class KeepersMoveRecoverAbility: TuberAbilityStateMachine {
 	public sealed partial class _MoveRecover_d__11 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___3__match;
+
+		private static readonly nint NativeFieldInfoPtr___8__1;
+
+		private static readonly nint NativeFieldInfoPtr___8__2;
+
+		private static readonly nint NativeFieldInfoPtr__kiip_5__2;
+
+		private static readonly nint NativeFieldInfoPtr__matchingWaystation_5__6;
+
+		private static readonly nint NativeFieldInfoPtr__points_5__7;
+
+		private static readonly nint NativeFieldInfoPtr__retinueCard_5__4;
+
+		private static readonly nint NativeFieldInfoPtr__sequence_5__8;
+
+		private static readonly nint NativeFieldInfoPtr__target_5__3;
+
+		private static readonly nint NativeFieldInfoPtr__undoNode_5__5;
+
+		private static readonly nint NativeFieldInfoPtr_match;
+
+		static _MoveRecover_d__11()
+		{
+			Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersMoveRecoverAbility>.NativeClassPtr, "<MoveRecover>d__11");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr);
+			NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr, "<>3__match");
+			NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr, "<>8__1");
+			NativeFieldInfoPtr___8__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr, "<>8__2");
+			NativeFieldInfoPtr__kiip_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr, "<kiip>5__2");
+			NativeFieldInfoPtr__matchingWaystation_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr, "<matchingWaystation>5__6");
+			NativeFieldInfoPtr__points_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr, "<points>5__7");
+			NativeFieldInfoPtr__retinueCard_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr, "<retinueCard>5__4");
+			NativeFieldInfoPtr__sequence_5__8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr, "<sequence>5__8");
+			NativeFieldInfoPtr__target_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr, "<target>5__3");
+			NativeFieldInfoPtr__undoNode_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr, "<undoNode>5__5");
+			NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveRecover_d__11>.NativeClassPtr, "match");
+		}
+
+
 		public unsafe global::Canis.Match match
 		{
 			get

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.entities;
+using Action = Canis.actions.Action;
 namespace tuber.canis.abilities.KeepersInIronAbilities
 {
     /// <summary>

@@ -17,6 +17,40 @@ namespace tuber.canis.abilities.LizardCultAbilities;
 
 public partial class CultConvertAbility : TuberAbilityStateMachine
 {
+    private static readonly nint NativeFieldInfoPtr_ABILITY_NAME;
+
+    private static readonly nint NativeFieldInfoPtr_AbilityID;
+
+    private static readonly nint NativeFieldInfoPtr_AcolyteCost;
+
+    private static readonly nint NativeFieldInfoPtr_PostRemoveAbilityTriggersState;
+
+    private static readonly nint NativeFieldInfoPtr_PostRemovePiecesState;
+
+    private static readonly nint NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0;
+
+    private static readonly nint NativeMethodInfoPtr_PostRemoveAbilityTriggers_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+    private static readonly nint NativeMethodInfoPtr_Resume_Public_IEnumerable_1_Action_0;
+
+    private static readonly nint NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0;
+
+    static CultConvertAbility()
+    {
+        Il2CppClassPointerStore<CultConvertAbility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.LizardCultAbilities", "CultConvertAbility");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CultConvertAbility>.NativeClassPtr);
+        NativeFieldInfoPtr_ABILITY_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CultConvertAbility>.NativeClassPtr, "ABILITY_NAME");
+        NativeFieldInfoPtr_AbilityID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CultConvertAbility>.NativeClassPtr, "AbilityID");
+        NativeFieldInfoPtr_AcolyteCost = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CultConvertAbility>.NativeClassPtr, "AcolyteCost");
+        NativeFieldInfoPtr_PostRemoveAbilityTriggersState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CultConvertAbility>.NativeClassPtr, "PostRemoveAbilityTriggersState");
+        NativeFieldInfoPtr_PostRemovePiecesState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CultConvertAbility>.NativeClassPtr, "PostRemovePiecesState");
+        NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultConvertAbility>.NativeClassPtr, false, "Evaluate", "Canis.entities.ai.AIChoice", "Canis.entities.ai.AIChoiceContext");
+        NativeMethodInfoPtr_PostRemoveAbilityTriggers_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultConvertAbility>.NativeClassPtr, false, "PostRemoveAbilityTriggers", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+        NativeMethodInfoPtr_Resume_Public_IEnumerable_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultConvertAbility>.NativeClassPtr, false, "Resume", "System.Collections.Generic.IEnumerable<Canis.actions.Action>");
+        NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultConvertAbility>.NativeClassPtr, false, "Undo", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "Canis.entities.UndoNode<tuber.canis.TuberMatch>", "Canis.Match", "Soldedex.context.Context");
+    }
+
+
     public static unsafe string ABILITY_NAME
     {
         get

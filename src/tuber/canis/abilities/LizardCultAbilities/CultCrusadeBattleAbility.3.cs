@@ -15,6 +15,55 @@ public partial class CultCrusadeBattleAbility : TuberAbilityStateMachine
 {
     public sealed partial class _BeginExecution_d__17 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+
+        private static readonly nint NativeFieldInfoPtr___2__current;
+
+        private static readonly nint NativeFieldInfoPtr___3__context;
+
+        private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+        private static readonly nint NativeFieldInfoPtr___4__this;
+
+        private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+        private static readonly nint NativeFieldInfoPtr__payAcolyteCost_5__4;
+
+        private static readonly nint NativeFieldInfoPtr__piece_5__2;
+
+        private static readonly nint NativeFieldInfoPtr__player_5__3;
+
+        private static readonly nint NativeFieldInfoPtr_context;
+
+        private static readonly nint NativeFieldInfoPtr_stateData;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _BeginExecution_d__17()
+        {
+            Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CultCrusadeBattleAbility>.NativeClassPtr, "<BeginExecution>d__17");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___3__context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, "<>3__context");
+            NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, "<>3__stateData");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr__payAcolyteCost_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, "<payAcolyteCost>5__4");
+            NativeFieldInfoPtr__piece_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, "<piece>5__2");
+            NativeFieldInfoPtr__player_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, "<player>5__3");
+            NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, "context");
+            NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, "stateData");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginExecution_d__17>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
+
         /// <summary>
         /// Holds the native iterator's position; reading or writing it moves the running state
         /// machine, so setting it from outside changes which step MoveNext resumes at.

@@ -13,29 +13,14 @@ using tuber.canis.entities.PlayableClasses;
 
 namespace tuber.canis.abilities.LizardCultAbilities;
 
-public class CultCrusadeBattleAbility : TuberAbilityStateMachine
+public partial class CultCrusadeBattleAbility : TuberAbilityStateMachine
 {
 	/// <summary>
 	/// Wrapper over the native compiler-built iterator state for Resume; every member reads or
 	/// writes the native object in place, so it never holds its own copy of the state.
 	/// </summary>
-	[ObfuscatedName("tuber.canis.abilities.LizardCultAbilities.CultCrusadeBattleAbility+<Resume>d__21")]
-	public sealed class _Resume_d__21 : Il2CppSystem.Object
+	public sealed partial class _Resume_d__21 : Il2CppSystem.Object
 	{
-		private static readonly nint NativeFieldInfoPtr___1__state;
-
-		private static readonly nint NativeFieldInfoPtr___2__current;
-
-		private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
-
-		private static readonly nint NativeFieldInfoPtr___4__this;
-
-		private static readonly nint NativeFieldInfoPtr__player_5__2;
-
-		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
-
-		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-
 		public unsafe int __1__state
 		{
 			get

@@ -2,27 +2,53 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using Canis.match;
 using Canis.entities;
 using Soldedex.context;
-using Canis.log;
-using Canis.attack;
 using Canis.actions;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.Injection;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.abilities.BossAbilities;
-using Il2CppMono.Xbox;
-using tuber.canis.gameSettings.debug;
-using DwdJson.profile.attributes;
-using Attributes;
 using tuber.canis.abilities.LizardCultAbilities;
 namespace tuber.canis.abilities.LizardCultAbilities;
 public partial class CultCrusadeMoveAndBattleAbility : TuberAbilityStateMachine
 {
 	public sealed partial class _Undo_d__24 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___3__context;
+
+		private static readonly IntPtr NativeFieldInfoPtr___3__node;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+		private static readonly IntPtr NativeFieldInfoPtr__player_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_context;
+
+		private static readonly IntPtr NativeFieldInfoPtr_node;
+
+		static _Undo_d__24()
+		{
+			Il2CppClassPointerStore<_Undo_d__24>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CultCrusadeMoveAndBattleAbility>.NativeClassPtr, "<Undo>d__24");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Undo_d__24>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__24>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__24>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___3__context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__24>.NativeClassPtr, "<>3__context");
+			NativeFieldInfoPtr___3__node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__24>.NativeClassPtr, "<>3__node");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__24>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__24>.NativeClassPtr, "<>l__initialThreadId");
+			NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__24>.NativeClassPtr, "<player>5__2");
+			NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__24>.NativeClassPtr, "context");
+			NativeFieldInfoPtr_node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__24>.NativeClassPtr, "node");
+		}
+
+
 		/// <summary>
 		/// Value-type field: read and written by raw pointer at the offset the runtime reports for
 		/// the field, so no write barrier is needed.

@@ -7,6 +7,43 @@ public partial class CultCrusadeMoveAndBattleAbility : TuberAbilityStateMachine
 {
     public sealed partial class _InitiateCombat_d__25 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___3__clearing;
+
+        private static readonly IntPtr NativeFieldInfoPtr___3__player;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+        private static readonly IntPtr NativeFieldInfoPtr__collectedEvents_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__pickDefender_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr_clearing;
+
+        private static readonly IntPtr NativeFieldInfoPtr_player;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+
         
         /// <summary>
         /// Dispose is forwarded so the runtime can run any cleanup for the current suspension

@@ -14,6 +14,16 @@ public partial class CultCrusadeMoveAndBattleAbility : TuberAbilityStateMachine
 {
 	public sealed partial class _PostBattle_d__22 : Object
 	{
+		private static readonly nint NativeFieldInfoPtr__player_5__2;
+
+		static _PostBattle_d__22()
+		{
+			Il2CppClassPointerStore<_PostBattle_d__22>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CultCrusadeMoveAndBattleAbility>.NativeClassPtr, "<PostBattle>d__22");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PostBattle_d__22>.NativeClassPtr);
+			NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostBattle_d__22>.NativeClassPtr, "<player>5__2");
+		}
+
+
 		public unsafe LizardCultPlayer? _player_5__2
 		{
 			get

@@ -1,25 +1,13 @@
 using System;
-using tuber.canis.enums.stateDefs;
-using Canis.stateMachines;
 using tuber.canis.abilities;
 using Canis;
 using Canis.actions;
 using Canis.utils;
 using System.Collections.Generic;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.entities.swamp;
 using tuber.canis.actions.LizardCultActions;
 using tuber.canis.actions;
-using tuber.canis.ui.data;
 using tuber.canis.entities;
-using tuber.canis.entities.actors;
-using Canis.ui;
-using tuber.canis.entities.swamp.hazards;
-using tuber.canis.utils;
-using tuber.canis.stateMachines;
-using Canis.ui.actions;
-using tuber.canis.utils.enums;
-using Canis.ui.utils;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 

@@ -180,6 +180,40 @@ public partial class CultCrusadeMoveAndBattleAbility : TuberAbilityStateMachine
     
     public sealed partial class _PostSuccessfulMove_d__19 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+        private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+        private static readonly IntPtr NativeFieldInfoPtr__childUndo_5__6;
+
+        private static readonly IntPtr NativeFieldInfoPtr__movePiecesAct_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr__payCost_5__5;
+
+        private static readonly IntPtr NativeFieldInfoPtr__player_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__undoNode_5__4;
+
+        private static readonly IntPtr NativeFieldInfoPtr_match;
+
+        private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+        static _PostSuccessfulMove_d__19()
+        {
+            Il2CppClassPointerStore<_PostSuccessfulMove_d__19>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CultCrusadeMoveAndBattleAbility>.NativeClassPtr, "<PostSuccessfulMove>d__19");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PostSuccessfulMove_d__19>.NativeClassPtr);
+            NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulMove_d__19>.NativeClassPtr, "<>3__match");
+            NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulMove_d__19>.NativeClassPtr, "<>3__stateData");
+            NativeFieldInfoPtr__childUndo_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulMove_d__19>.NativeClassPtr, "<childUndo>5__6");
+            NativeFieldInfoPtr__movePiecesAct_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulMove_d__19>.NativeClassPtr, "<movePiecesAct>5__3");
+            NativeFieldInfoPtr__payCost_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulMove_d__19>.NativeClassPtr, "<payCost>5__5");
+            NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulMove_d__19>.NativeClassPtr, "<player>5__2");
+            NativeFieldInfoPtr__undoNode_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulMove_d__19>.NativeClassPtr, "<undoNode>5__4");
+            NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulMove_d__19>.NativeClassPtr, "match");
+            NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostSuccessfulMove_d__19>.NativeClassPtr, "stateData");
+        }
+
+
 
         /// <summary>
         /// The pairs of fields with and without the __3__ prefix are separate native slots. Writing

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Canis;
-using Canis.abilities;
 using Canis.actions;
 using Soldedex.context;
 using Canis.entities;
@@ -12,10 +11,6 @@ using tuber.canis.actions.LizardCultActions;
 using tuber.canis.attributes;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.match.resolve;
-using tuber.canis.match.resolve.LizardCult;
-using tuber.canis.Players;
-using tuber.canis.tutorial;
 using Networking.selection.targetinformation;
 using System.Collections;
 using Il2CppInterop.Runtime;
@@ -119,7 +114,6 @@ namespace tuber.canis.abilities.LizardCultAbilities
             IntPtr result = InvokeNative(NativeMethodInfoPtr_GetAbilityID_Public_Virtual_AbilityID_0, true, null);
             return WrapResult<AbilityID>(result);
         }
-        public CultCrusadeMoveAndBattleAbility(System.IntPtr ptr) : base(ptr) { }
         /// <summary>
         /// Allocates the native object first through the pointer constructor, then runs the native
         /// constructor on it with the match as its one argument.

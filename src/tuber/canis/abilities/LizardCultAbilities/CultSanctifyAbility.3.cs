@@ -9,6 +9,34 @@ namespace tuber.canis.abilities.LizardCultAbilities
     {
         public sealed partial class _Resume_d__18 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _Resume_d__18()
+            {
+                Il2CppClassPointerStore<_Resume_d__18>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, "<Resume>d__18");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Resume_d__18>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Resume_d__18>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Resume_d__18>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Resume_d__18>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Resume_d__18>.NativeClassPtr, "<>l__initialThreadId");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Resume_d__18>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Resume_d__18>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Resume_d__18>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+
+
             /// <summary>
             /// Returns the value the native sequence last yielded, wrapped as a managed object, or
             /// null when the native pointer is zero.

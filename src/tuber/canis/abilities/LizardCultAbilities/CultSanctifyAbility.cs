@@ -10,6 +10,37 @@ namespace tuber.canis.abilities.LizardCultAbilities;
 
 public partial class CultSanctifyAbility : TuberAbilityStateMachine
 {
+    private static readonly IntPtr NativeFieldInfoPtr_ABILITY_NAME;
+
+    private static readonly IntPtr NativeFieldInfoPtr_AbilityID;
+
+    private static readonly IntPtr NativeFieldInfoPtr_AcolyteCost;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PostRemoveAbilityTriggersState;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PostRemovePiecesState;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PostRemoveAbilityTriggers_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Resume_Public_IEnumerable_1_Action_0;
+
+    static CultSanctifyAbility()
+    {
+        Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.LizardCultAbilities", "CultSanctifyAbility");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr);
+        NativeFieldInfoPtr_ABILITY_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, "ABILITY_NAME");
+        NativeFieldInfoPtr_AbilityID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, "AbilityID");
+        NativeFieldInfoPtr_AcolyteCost = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, "AcolyteCost");
+        NativeFieldInfoPtr_PostRemoveAbilityTriggersState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, "PostRemoveAbilityTriggersState");
+        NativeFieldInfoPtr_PostRemovePiecesState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, "PostRemovePiecesState");
+        NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, false, "Evaluate", "Canis.entities.ai.AIChoice", "Canis.entities.ai.AIChoiceContext");
+        NativeMethodInfoPtr_PostRemoveAbilityTriggers_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, false, "PostRemoveAbilityTriggers", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+        NativeMethodInfoPtr_Resume_Public_IEnumerable_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, false, "Resume", "System.Collections.Generic.IEnumerable<Canis.actions.Action>");
+    }
+
+
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 333498, XrefRangeEnd = 333505, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> PostRemoveAbilityTriggers(global::tuber.canis.actions.ResolutionStateData stateData, global::Canis.Match match, global::Soldedex.context.Context context)

@@ -15,6 +15,31 @@ namespace tuber.canis.abilities.LordOfTheHundredsAbilities
     {
         public sealed partial class _Battle_d__16 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+            private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+            private static readonly IntPtr NativeFieldInfoPtr__player_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr__target_5__3;
+
+            private static readonly IntPtr NativeFieldInfoPtr_match;
+
+            private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+            static _Battle_d__16()
+            {
+                Il2CppClassPointerStore<_Battle_d__16>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HundredsAdvanceAbility>.NativeClassPtr, "<Battle>d__16");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Battle_d__16>.NativeClassPtr);
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Battle_d__16>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Battle_d__16>.NativeClassPtr, "<>3__stateData");
+                NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Battle_d__16>.NativeClassPtr, "<player>5__2");
+                NativeFieldInfoPtr__target_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Battle_d__16>.NativeClassPtr, "<target>5__3");
+                NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Battle_d__16>.NativeClassPtr, "match");
+                NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Battle_d__16>.NativeClassPtr, "stateData");
+            }
+
+
             public unsafe global::tuber.canis.actions.ResolutionStateData stateData
             {
                 get

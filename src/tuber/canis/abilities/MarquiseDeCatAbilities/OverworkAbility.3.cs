@@ -10,7 +10,7 @@ using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.MarquiseDeCatAbilities;
 
-public class OverworkAbility : TuberAbilityStateMachine
+public partial class OverworkAbility : TuberAbilityStateMachine
 {
     private static readonly Action 
         _takeDaylightAction = new TakeDaylightActionsAction(),

@@ -14,6 +14,55 @@ namespace tuber.canis.abilities.MarquiseDeCatAbilities
     {
         public sealed partial class _FinishOverwork_d__11 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___3__context;
+
+            private static readonly nint NativeFieldInfoPtr___3__match;
+
+            private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+            private static readonly nint NativeFieldInfoPtr___4__this;
+
+            private static readonly nint NativeFieldInfoPtr__chosenCard_5__3;
+
+            private static readonly nint NativeFieldInfoPtr__currentRound_5__8;
+
+            private static readonly nint NativeFieldInfoPtr__overwork_5__2;
+
+            private static readonly nint NativeFieldInfoPtr__player_5__5;
+
+            private static readonly nint NativeFieldInfoPtr__preOverworkRemainingActions_5__6;
+
+            private static readonly nint NativeFieldInfoPtr__previousCount_5__7;
+
+            private static readonly nint NativeFieldInfoPtr__tp_5__4;
+
+            private static readonly nint NativeFieldInfoPtr_context;
+
+            private static readonly nint NativeFieldInfoPtr_match;
+
+            private static readonly nint NativeFieldInfoPtr_stateData;
+
+            static _FinishOverwork_d__11()
+            {
+                Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<OverworkAbility>.NativeClassPtr, "<FinishOverwork>d__11");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr);
+                NativeFieldInfoPtr___3__context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "<>3__context");
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "<>3__stateData");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr__chosenCard_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "<chosenCard>5__3");
+                NativeFieldInfoPtr__currentRound_5__8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "<currentRound>5__8");
+                NativeFieldInfoPtr__overwork_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "<overwork>5__2");
+                NativeFieldInfoPtr__player_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "<player>5__5");
+                NativeFieldInfoPtr__preOverworkRemainingActions_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "<preOverworkRemainingActions>5__6");
+                NativeFieldInfoPtr__previousCount_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "<previousCount>5__7");
+                NativeFieldInfoPtr__tp_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "<tp>5__4");
+                NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "context");
+                NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "match");
+                NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FinishOverwork_d__11>.NativeClassPtr, "stateData");
+            }
+
+
             /// <summary>
             /// The fields below mirror the native state of the finish step. Each getter resolves
             /// the field offset at call time, and each setter stores a native pointer, so assigning

@@ -13,7 +13,7 @@ namespace tuber.canis.abilities.MarquiseDeCatAbilities;
 /// runtime, and a native exception is rethrown in managed code by RaiseExceptionIfNecessary right
 /// after each invoke.
 /// </summary>
-public class OverworkAbility : TuberAbilityStateMachine
+public partial class OverworkAbility : TuberAbilityStateMachine
 {
    /// <summary>
    /// Native field handles are resolved once in the static constructor; a zero handle means the
@@ -48,14 +48,6 @@ public class OverworkAbility : TuberAbilityStateMachine
    private static readonly nint NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0;
 
    private static readonly nint NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0;
-
-   /// <summary>
-   /// These two statics are plain auto-properties with no link to the native field handles resolved
-   /// below, so setting them never changes the native value.
-   /// </summary>
-   public static unsafe string ABILITY_NAME { get; set; }
-
-   public static unsafe Canis.utils.ids.AbilityID AbilityID { get; set; }
 
    /// <summary>
    /// Order matters: the class pointer must be stored and the class initialized before any field or

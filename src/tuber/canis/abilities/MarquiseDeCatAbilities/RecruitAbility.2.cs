@@ -1,13 +1,8 @@
 using Canis;
 using Canis.actions;
-using Canis.actions.AbilityActions;
-using Canis.actions.BoardActions;
-using Canis.actions.EntityActions;
 using Soldedex.context;
 using Canis.entities;
-using Canis.entities.abilities;
 using Canis.entities.ai;
-using Canis.entities.cards;
 using Canis.enums;
 using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;

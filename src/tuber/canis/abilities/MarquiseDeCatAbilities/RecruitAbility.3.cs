@@ -43,10 +43,96 @@ public partial class RecruitAbility : TuberAbilityStateMachine
 		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
 
 		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+		static _ChooseRecruitClearing_d__14()
+		{
+			Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RecruitAbility>.NativeClassPtr, "<ChooseRecruitClearing>d__14");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, "<>l__initialThreadId");
+			NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, "match");
+			NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, "<>3__match");
+			NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, "stateData");
+			NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, "<>3__stateData");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, "<>4__this");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ChooseRecruitClearing_d__14>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+		}
 	}
 
 	public sealed partial class _BeginExecution_d__13 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+
+		private static readonly nint NativeFieldInfoPtr___2__current;
+
+		private static readonly nint NativeFieldInfoPtr___3__context;
+
+		private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr___8__1;
+
+		private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+		private static readonly nint NativeFieldInfoPtr__preRecruitRemainingActions_5__2;
+
+		private static readonly nint NativeFieldInfoPtr__selected_5__4;
+
+		private static readonly nint NativeFieldInfoPtr__selectedBool_5__5;
+
+		private static readonly nint NativeFieldInfoPtr__undoNode_5__3;
+
+		private static readonly nint NativeFieldInfoPtr_context;
+
+		private static readonly nint NativeFieldInfoPtr_stateData;
+
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		static _BeginExecution_d__13()
+		{
+			Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RecruitAbility>.NativeClassPtr, "<BeginExecution>d__13");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___3__context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>3__context");
+			NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>3__stateData");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>8__1");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>l__initialThreadId");
+			NativeFieldInfoPtr__preRecruitRemainingActions_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<preRecruitRemainingActions>5__2");
+			NativeFieldInfoPtr__selected_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<selected>5__4");
+			NativeFieldInfoPtr__selectedBool_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<selectedBool>5__5");
+			NativeFieldInfoPtr__undoNode_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<undoNode>5__3");
+			NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "context");
+			NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "stateData");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+		}
+
+
 		/// <summary>
 		/// Wraps an existing native iterator object; this constructor does not create or start one.
 		/// </summary>
@@ -260,6 +346,18 @@ public partial class RecruitAbility : TuberAbilityStateMachine
 		{
 			get { return *(bool*)FieldAddress(NativeFieldInfoPtr__selectedBool_5__5); }
 			set { *(bool*)FieldAddress(NativeFieldInfoPtr__selectedBool_5__5) = value; }
+		}
+	}
+	public sealed class __c__DisplayClass13_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass13_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RecruitAbility>.NativeClassPtr, "<>c__DisplayClass13_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass13_0(nint pointer) : base(pointer)
+		{
 		}
 	}
 }

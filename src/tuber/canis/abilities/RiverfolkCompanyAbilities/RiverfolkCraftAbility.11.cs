@@ -7,11 +7,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using JsonFx.Json;
 using tuber.canis.actions;
-using tuber.canis.constants;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.utils;
 using ixvevan.data;
-using Utils.CargoCommon;
 using Action = Canis.actions.Action;
 
 public partial class RiverfolkCraftAbility : TuberAbilityStateMachine

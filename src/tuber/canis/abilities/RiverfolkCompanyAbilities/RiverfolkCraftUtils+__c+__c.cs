@@ -48,6 +48,29 @@ public static partial class RiverfolkCraftUtils
         private static readonly IntPtr NativeMethodInfoPtr__GetNewExhaustedCraftingSuits_b__0_7_Internal_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr___cctor_b__4_0_Internal_SerializableAttributes_String_0;
 
+        static __c()
+        {
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.RiverfolkCompanyAbilities", "RiverfolkCraftUtils"), "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_0");
+            NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_1");
+            NativeFieldInfoPtr___9__0_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_2");
+            NativeFieldInfoPtr___9__0_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_5");
+            NativeFieldInfoPtr___9__0_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_6");
+            NativeFieldInfoPtr___9__0_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_4");
+            NativeFieldInfoPtr___9__0_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_7");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__GetNewExhaustedCraftingSuits_b__0_0_Internal_Boolean_Suits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetNewExhaustedCraftingSuits>b__0_0", "System.Boolean", "Suits");
+            NativeMethodInfoPtr__GetNewExhaustedCraftingSuits_b__0_1_Internal_Boolean_Suits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetNewExhaustedCraftingSuits>b__0_1", "System.Boolean", "Suits");
+            NativeMethodInfoPtr__GetNewExhaustedCraftingSuits_b__0_2_Internal_Int32_KeyValuePair_2_Suits_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetNewExhaustedCraftingSuits>b__0_2", "System.Int32", "System.Collections.Generic.KeyValuePair<ixvevan.data.Suits, System.Int32>");
+            NativeMethodInfoPtr__GetNewExhaustedCraftingSuits_b__0_5_Internal_Int32_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetNewExhaustedCraftingSuits>b__0_5", "System.Int32", "tuber.canis.entities.TuberPlayable");
+            NativeMethodInfoPtr__GetNewExhaustedCraftingSuits_b__0_6_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetNewExhaustedCraftingSuits>b__0_6", "System.Int32");
+            NativeMethodInfoPtr__GetNewExhaustedCraftingSuits_b__0_4_Internal_IEnumerable_1_Suits_KeyValuePair_2_Suits_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetNewExhaustedCraftingSuits>b__0_4", "System.Collections.Generic.IEnumerable<ixvevan.data.Suits>", "System.Collections.Generic.KeyValuePair<ixvevan.data.Suits, System.Int32>");
+            NativeMethodInfoPtr__GetNewExhaustedCraftingSuits_b__0_7_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetNewExhaustedCraftingSuits>b__0_7", "System.Int32");
+            NativeMethodInfoPtr___cctor_b__4_0_Internal_SerializableAttributes_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<_cctor>b__4_0", "Canis.attributes.SerializableAttributes", "System.String");
+        }
+
         [CallerCount(3212)]
         [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c()

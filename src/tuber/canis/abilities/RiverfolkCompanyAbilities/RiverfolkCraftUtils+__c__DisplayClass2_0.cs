@@ -26,6 +26,15 @@ public static partial class RiverfolkCraftUtils
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__Targets_b__0_Internal_Boolean_TuberPlayable_0;
 
+        static __c__DisplayClass2_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.RiverfolkCompanyAbilities", "RiverfolkCraftUtils"), "<>c__DisplayClass2_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr);
+            NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, "player");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__Targets_b__0_Internal_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, "<Targets>b__0", "System.Boolean", "tuber.canis.entities.TuberPlayable");
+        }
+
         [CallerCount(3212)]
         [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass2_0()

@@ -33,6 +33,16 @@ public static partial class RiverfolkCraftUtils
     private static readonly IntPtr NativeMethodInfoPtr_Targets_Public_Static_IEnumerable_1_TargetInformation_IRiverfolkCraftingAbility_Match_Context_0;
     private static readonly IntPtr NativeMethodInfoPtr_Cost_Public_Static_CostAction_IRiverfolkCraftingAbility_Match_Context_0;
 
+    static RiverfolkCraftUtils()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.RiverfolkCompanyAbilities", "RiverfolkCraftUtils");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeFieldInfoPtr_ExportChoices = IL2CPP.GetIl2CppField(nativeClassPtr, "ExportChoices");
+        NativeMethodInfoPtr_GetNewExhaustedCraftingSuits_Public_Static_Dictionary_2_Suits_Int32_RiverfolkCompanyPlayer_Entity_Il2CppStructArray_1_Suits_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetNewExhaustedCraftingSuits", "System.Collections.Generic.Dictionary<ixvevan.data.Suits, System.Int32>", "tuber.canis.entities.PlayableClasses.RiverfolkCompanyPlayer", "Canis.entities.Entity", "ixvevan.data.Suits[]");
+        NativeMethodInfoPtr_Targets_Public_Static_IEnumerable_1_TargetInformation_IRiverfolkCraftingAbility_Match_Context_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Targets", "System.Collections.Generic.IEnumerable<Networking.selection.targetinformation.TargetInformation>", "tuber.canis.abilities.RiverfolkCompanyAbilities.IRiverfolkCraftingAbility", "Canis.Match", "Soldedex.context.Context");
+        NativeMethodInfoPtr_Cost_Public_Static_CostAction_IRiverfolkCraftingAbility_Match_Context_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Cost", "Canis.actions.CostAction", "tuber.canis.abilities.RiverfolkCompanyAbilities.IRiverfolkCraftingAbility", "Canis.Match", "Soldedex.context.Context");
+    }
+
     [CallerCount(3)]
     [CachedScanResults(RefRangeStart = 318433, RefRangeEnd = 318436, XrefRangeStart = 318271, XrefRangeEnd = 318433, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static Il2CppSystem.Collections.Generic.Dictionary<Suits, int> GetNewExhaustedCraftingSuits(RiverfolkCompanyPlayer player, Entity chosenCard, Il2CppStructArray<Suits> chosenCardCost)

@@ -11,8 +11,7 @@ namespace tuber.canis.abilities.RiverfolkCompanyAbilities
         /// <summary>
         /// Payload recording which trade post is founded and which fund cards pay for it.
         /// </summary>
-        [Serializable]
-        public class AddTradePostInfo : Il2CppSystem.Object
+        public partial class AddTradePostInfo : Il2CppSystem.Object
         {
             /// <summary>
             /// Entity IDs of the fund cards spent on this trade post.

@@ -114,6 +114,15 @@ namespace tuber.canis.abilities.RiverfolkCompanyAbilities
 
         public sealed partial class __c__DisplayClass17_0 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_availableFunds;
+
+            private static readonly nint NativeFieldInfoPtr_availableTradePosts;
+
+            private static readonly nint NativeMethodInfoPtr__CanAddTradePostLocations_b__0_Internal_IEnumerable_1_AddTradePostInfo_TuberBoardNode_0;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+
             [Il2CppInterop.Common.Attributes.CallerCount(3212)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe __c__DisplayClass17_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility.__c__DisplayClass17_0>.NativeClassPtr))

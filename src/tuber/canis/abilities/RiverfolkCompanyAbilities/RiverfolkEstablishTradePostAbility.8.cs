@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using System.Collections;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.util;
 using Il2CppInterop.Runtime.Attributes;
 
 namespace tuber.canis.abilities.RiverfolkCompanyAbilities

@@ -9,6 +9,46 @@ namespace tuber.canis.abilities.RiverfolkCompanyAbilities
 {
     public partial class RiverfolkEstablishTradePostAbility : TuberAbilityStateMachine
     {
+        private static readonly IntPtr NativeFieldInfoPtr_ABILITY_NAME;
+
+        private static readonly IntPtr NativeFieldInfoPtr_AbilityID;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ChooseSuitState;
+
+        private static readonly IntPtr NativeFieldInfoPtr_PlacePostState;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Targets_b__7_0_Private_TuberBoardNode_AddTradePostInfo_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Undo_b__15_1_Private_Entity_EntityID_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Undo_b__15_2_Private_Entity_EntityID_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CanAddTradePostLocations_Public_Static_IEnumerable_1_AddTradePostInfo_TuberMatch_List_1_Entity_List_1_Entity_List_1_TuberBoardNode_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetPossibleVPFromAbility_Public_Virtual_Int32_TuberPlayerEntity_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0;
+
+        static RiverfolkEstablishTradePostAbility()
+        {
+            Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.RiverfolkCompanyAbilities", "RiverfolkEstablishTradePostAbility");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr);
+            NativeFieldInfoPtr_ABILITY_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr, "ABILITY_NAME");
+            NativeFieldInfoPtr_AbilityID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr, "AbilityID");
+            NativeFieldInfoPtr_ChooseSuitState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr, "ChooseSuitState");
+            NativeFieldInfoPtr_PlacePostState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr, "PlacePostState");
+            NativeMethodInfoPtr__Targets_b__7_0_Private_TuberBoardNode_AddTradePostInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr, false, "<Targets>b__7_0", "tuber.canis.entities.TuberBoardNode", "tuber.canis.abilities.RiverfolkCompanyAbilities.RiverfolkEstablishTradePostAbility.AddTradePostInfo");
+            NativeMethodInfoPtr__Undo_b__15_1_Private_Entity_EntityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr, false, "<Undo>b__15_1", "Canis.entities.Entity", "Canis.utils.ids.EntityID");
+            NativeMethodInfoPtr__Undo_b__15_2_Private_Entity_EntityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr, false, "<Undo>b__15_2", "Canis.entities.Entity", "Canis.utils.ids.EntityID");
+            NativeMethodInfoPtr_CanAddTradePostLocations_Public_Static_IEnumerable_1_AddTradePostInfo_TuberMatch_List_1_Entity_List_1_Entity_List_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr, false, "CanAddTradePostLocations", "System.Collections.Generic.IEnumerable<tuber.canis.abilities.RiverfolkCompanyAbilities.RiverfolkEstablishTradePostAbility.AddTradePostInfo>", "tuber.canis.TuberMatch", "System.Collections.Generic.List<Canis.entities.Entity>", "System.Collections.Generic.List<Canis.entities.Entity>", "System.Collections.Generic.List<tuber.canis.entities.TuberBoardNode>");
+            NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr, false, "Evaluate", "Canis.entities.ai.AIChoice", "Canis.entities.ai.AIChoiceContext");
+            NativeMethodInfoPtr_GetPossibleVPFromAbility_Public_Virtual_Int32_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr, false, "GetPossibleVPFromAbility", "System.Int32", "tuber.canis.entities.TuberPlayerEntity");
+            NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkEstablishTradePostAbility>.NativeClassPtr, false, "Undo", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "Canis.entities.UndoNode<tuber.canis.TuberMatch>", "Canis.Match", "Soldedex.context.Context");
+        }
+
+
         /// <summary>
         /// Wraps an existing native object. Nothing is allocated or initialised here, so the
         /// pointer must refer to a live native instance of this class.

@@ -12,6 +12,25 @@ public partial class RiverfolkExportAbility
 {
 public sealed partial class _CommitFundsFailed_d__18 : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+    private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+    private static readonly IntPtr NativeFieldInfoPtr__player_5__2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+    static _CommitFundsFailed_d__18()
+    {
+        Il2CppClassPointerStore<_CommitFundsFailed_d__18>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RiverfolkExportAbility>.NativeClassPtr, "<CommitFundsFailed>d__18");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CommitFundsFailed_d__18>.NativeClassPtr);
+        NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CommitFundsFailed_d__18>.NativeClassPtr, "<>3__stateData");
+        NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CommitFundsFailed_d__18>.NativeClassPtr, "<>4__this");
+        NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CommitFundsFailed_d__18>.NativeClassPtr, "<player>5__2");
+        NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CommitFundsFailed_d__18>.NativeClassPtr, "stateData");
+    }
+
+
     /// <summary>
     /// Wraps the native iterator object behind the failure path's sequence of steps; every member
     /// reads or writes the native object's memory, so the native object must stay alive while this

@@ -9,6 +9,37 @@ using Il2CppInterop.Runtime.Runtime;
 namespace tuber.canis.abilities.RiverfolkCompanyAbilities {
     public partial class RiverfolkExportAbility : TuberAbilityStateMachine {
         public sealed partial class _MoleArtisansRevealChoice_d__19 : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+            private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            static _MoleArtisansRevealChoice_d__19()
+            {
+                Il2CppClassPointerStore<_MoleArtisansRevealChoice_d__19>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RiverfolkExportAbility>.NativeClassPtr, "<MoleArtisansRevealChoice>d__19");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_MoleArtisansRevealChoice_d__19>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoleArtisansRevealChoice_d__19>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoleArtisansRevealChoice_d__19>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoleArtisansRevealChoice_d__19>.NativeClassPtr, "<>3__stateData");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoleArtisansRevealChoice_d__19>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoleArtisansRevealChoice_d__19>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoleArtisansRevealChoice_d__19>.NativeClassPtr, "stateData");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MoleArtisansRevealChoice_d__19>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MoleArtisansRevealChoice_d__19>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
+
+
             /// <summary>
             /// Wraps an existing native iterator object; the pointer must refer to a live instance
             /// of this nested type, since every accessor below reads fields at offsets taken from

@@ -14,6 +14,37 @@ public partial class RiverfolkExportAbility : TuberAbilityStateMachine
 {
 	public sealed partial class _SelectCraftingPieces_d__17 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+		private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+		private static readonly IntPtr NativeFieldInfoPtr__chosenCard_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr__chosenCardCost_5__4;
+
+		private static readonly IntPtr NativeFieldInfoPtr__player_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__undoNode_5__5;
+
+		private static readonly IntPtr NativeFieldInfoPtr_match;
+
+		private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+		static _SelectCraftingPieces_d__17()
+		{
+			Il2CppClassPointerStore<_SelectCraftingPieces_d__17>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RiverfolkExportAbility>.NativeClassPtr, "<SelectCraftingPieces>d__17");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SelectCraftingPieces_d__17>.NativeClassPtr);
+			NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SelectCraftingPieces_d__17>.NativeClassPtr, "<>3__match");
+			NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SelectCraftingPieces_d__17>.NativeClassPtr, "<>3__stateData");
+			NativeFieldInfoPtr__chosenCard_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SelectCraftingPieces_d__17>.NativeClassPtr, "<chosenCard>5__3");
+			NativeFieldInfoPtr__chosenCardCost_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SelectCraftingPieces_d__17>.NativeClassPtr, "<chosenCardCost>5__4");
+			NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SelectCraftingPieces_d__17>.NativeClassPtr, "<player>5__2");
+			NativeFieldInfoPtr__undoNode_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SelectCraftingPieces_d__17>.NativeClassPtr, "<undoNode>5__5");
+			NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SelectCraftingPieces_d__17>.NativeClassPtr, "match");
+			NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SelectCraftingPieces_d__17>.NativeClassPtr, "stateData");
+		}
+
+
 		/// <summary>
 		/// Reading or writing any of these properties on a wrapper with no native object behind it
 		/// throws, since the object pointer must be non-null.

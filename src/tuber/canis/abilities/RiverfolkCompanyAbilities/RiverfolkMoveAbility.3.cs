@@ -1,13 +1,8 @@
-using tuber.canis.entities.CompanyEntities;
 using tuber.canis.entities;
-using tuber.canis.actions.TargetConditions;
 using tuber.canis.actions;
-using Canis.actionables;
 using Canis.actions;
-using Canis.attributes.base_attributes;
 using Soldedex.context;
 using Canis.entities;
-using Canis.entities.Attributes;
 using Il2CppSystem.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System;

@@ -15,6 +15,19 @@ public partial class RiverfolkRecruitAbility : TuberAbilityStateMachine
 {
 	public sealed partial class __c__DisplayClass9_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_player;
+
+		private static readonly IntPtr NativeMethodInfoPtr__BeginExecution_b__0_Internal_Boolean_Entity_0;
+
+		static __c__DisplayClass9_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr, "<>c__DisplayClass9_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr);
+			NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, "player");
+			NativeMethodInfoPtr__BeginExecution_b__0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, false, "<BeginExecution>b__0", "System.Boolean", "Canis.entities.Entity");
+		}
+
+
 		/// <summary>
 		/// The native object holds this field at a runtime-reported offset, so every access adds
 		/// that offset to the object's base pointer rather than using a managed field.

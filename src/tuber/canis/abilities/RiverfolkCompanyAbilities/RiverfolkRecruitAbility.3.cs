@@ -10,6 +10,52 @@ namespace tuber.canis.abilities.RiverfolkCompanyAbilities
     {
         public sealed partial class _SpendFundsSucceeded_d__10 : Il2CppSystem.Object
         {
+			private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+			private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr___8__1;
+
+			private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+			private static readonly IntPtr NativeFieldInfoPtr__recruitClearing_5__2;
+
+			private static readonly IntPtr NativeFieldInfoPtr__sequence_5__4;
+
+			private static readonly IntPtr NativeFieldInfoPtr__spendFundAct_5__3;
+
+			private static readonly IntPtr NativeFieldInfoPtr__tradePost_5__6;
+
+			private static readonly IntPtr NativeFieldInfoPtr__undoNode_5__7;
+
+			private static readonly IntPtr NativeFieldInfoPtr__warriorToMove_5__5;
+
+			private static readonly IntPtr NativeFieldInfoPtr_match;
+
+			private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+			static _SpendFundsSucceeded_d__10()
+			{
+				Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr, "<SpendFundsSucceeded>d__10");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr);
+				NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "<>3__match");
+				NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "<>3__stateData");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "<>8__1");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "<>l__initialThreadId");
+				NativeFieldInfoPtr__recruitClearing_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "<recruitClearing>5__2");
+				NativeFieldInfoPtr__sequence_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "<sequence>5__4");
+				NativeFieldInfoPtr__spendFundAct_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "<spendFundAct>5__3");
+				NativeFieldInfoPtr__tradePost_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "<tradePost>5__6");
+				NativeFieldInfoPtr__undoNode_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "<undoNode>5__7");
+				NativeFieldInfoPtr__warriorToMove_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "<warriorToMove>5__5");
+				NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "match");
+				NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpendFundsSucceeded_d__10>.NativeClassPtr, "stateData");
+			}
+
+
 			/// <summary>
 			/// This field pairs with the one in _Undo_d__13. Both are read and written as a raw
 			/// 32-bit int at the native field offset.

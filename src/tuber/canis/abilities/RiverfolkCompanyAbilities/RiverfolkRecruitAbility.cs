@@ -1,18 +1,9 @@
-using Attributes;
 using Canis.entities;
 using tuber.canis.entities;
-using Canis.abilities;
-using Canis.monsters;
-using Canis.Entities;
-using Canis.Monsters;
 using Utils;
 using Il2CppSystem.Collections.Generic;
 using Canis;
 using UnityEngine;
-using Canis.characters;
-using UnityEngine.Rendering;
-using tuber.canis.entities.abilities;
-using Canis.Utils;
 using Il2CppSystem.Linq;
 using Canis.utils;
 using Canis.utils.ids;
@@ -25,6 +16,25 @@ namespace tuber.canis.abilities.RiverfolkCompanyAbilities
 {
     public partial class RiverfolkRecruitAbility : TuberAbilityStateMachine
     {
+        private static readonly nint NativeFieldInfoPtr_ABILITY_NAME;
+
+        private static readonly nint NativeFieldInfoPtr_AbilityID;
+
+        private static readonly nint NativeFieldInfoPtr_SpendFundsSucceededState;
+
+        private static readonly nint NativeMethodInfoPtr__Undo_b__13_1_Private_Entity_EntityID_0;
+
+        static RiverfolkRecruitAbility()
+        {
+            Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.RiverfolkCompanyAbilities", "RiverfolkRecruitAbility");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr);
+            NativeFieldInfoPtr_ABILITY_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr, "ABILITY_NAME");
+            NativeFieldInfoPtr_AbilityID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr, "AbilityID");
+            NativeFieldInfoPtr_SpendFundsSucceededState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr, "SpendFundsSucceededState");
+            NativeMethodInfoPtr__Undo_b__13_1_Private_Entity_EntityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr, false, "<Undo>b__13_1", "Canis.entities.Entity", "Canis.utils.ids.EntityID");
+        }
+
+
         /// <summary>
         /// Managed wrapper for a native compiler-generated lambda used by Undo that maps an entity
         /// id to an entity; it does not run managed code of its own.

@@ -11,6 +11,7 @@ using tuber.canis.entities.PlayableClasses;
 #region
 
 using Entity = Canis.entities.Entity;
+using Action = Canis.actions.Action;
 
 #endregion
 

@@ -9,7 +9,6 @@ using tuber.canis;
 using tuber.canis.abilities;
 using tuber.canis.actions;
 using tuber.canis.entities;
-using tuber.canis.match;
 using ixvevan.actions;
 
 namespace tuber.canis.abilities.UndergroundDuchyAbilities;
@@ -181,6 +180,43 @@ public partial class DuchyBrigadierAbility : TuberAbilityStateMachine
 
 	public sealed partial class _ConfirmMove_d__18 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___3__match;
+
+		private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr__abilityUndo_5__5;
+
+		private static readonly nint NativeFieldInfoPtr__isMidMarch_5__4;
+
+		private static readonly nint NativeFieldInfoPtr__movePiecesAct_5__2;
+
+		private static readonly nint NativeFieldInfoPtr__player_5__3;
+
+		private static readonly nint NativeFieldInfoPtr__undoNode_5__6;
+
+		private static readonly nint NativeFieldInfoPtr_match;
+
+		private static readonly nint NativeFieldInfoPtr_stateData;
+
+		static _ConfirmMove_d__18()
+		{
+			Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DuchyBrigadierAbility>.NativeClassPtr, "<ConfirmMove>d__18");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr);
+			NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr, "<>3__match");
+			NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr, "<>3__stateData");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__abilityUndo_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr, "<abilityUndo>5__5");
+			NativeFieldInfoPtr__isMidMarch_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr, "<isMidMarch>5__4");
+			NativeFieldInfoPtr__movePiecesAct_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr, "<movePiecesAct>5__2");
+			NativeFieldInfoPtr__player_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr, "<player>5__3");
+			NativeFieldInfoPtr__undoNode_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr, "<undoNode>5__6");
+			NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr, "match");
+			NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ConfirmMove_d__18>.NativeClassPtr, "stateData");
+		}
+
+
 		/// <summary>
 		/// Parameter copy the running ConfirmMove body works with.
 		/// </summary>

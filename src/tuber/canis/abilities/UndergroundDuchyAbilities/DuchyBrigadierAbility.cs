@@ -137,6 +137,49 @@ public partial class DuchyBrigadierAbility : TuberAbilityStateMachine
 
 	public sealed unsafe partial class _BeginBattle_d__21 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+
+		private static readonly nint NativeFieldInfoPtr___2__current;
+
+		private static readonly nint NativeFieldInfoPtr___3__match;
+
+		private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+		private static readonly nint NativeFieldInfoPtr__picker_5__2;
+
+		private static readonly nint NativeFieldInfoPtr_match;
+
+		private static readonly nint NativeFieldInfoPtr_stateData;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		static _BeginBattle_d__21()
+		{
+			Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DuchyBrigadierAbility>.NativeClassPtr, "<BeginBattle>d__21");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, "<>3__match");
+			NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, "<>3__stateData");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, "<>l__initialThreadId");
+			NativeFieldInfoPtr__picker_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, "<picker>5__2");
+			NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, "match");
+			NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, "stateData");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_BeginBattle_d__21>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
+
+
 		/// <summary>
 		/// This is the non-generic view of the same current value, typed as a plain object. A null
 		/// native pointer gives null, as it does for the typed getter.

@@ -348,40 +348,5 @@ namespace tuber.canis.abilities.UndergroundDuchyAbilities
 
             private static readonly IntPtr NativeMethodInfoPtr__Evaluate_b__25_4_Internal_Int32_0;
         }
-
-        #region the rest
-
-        private static readonly IntPtr NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_GetAllValidEnabledBuildLocations_Public_IEnumerable_1_TuberBoardNode_TuberMatch_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveUndo_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CancelledAfterReveal_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_PostRevealCost_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0;
-
-        private static readonly IntPtr NativeFieldInfoPtr_allDuchyBuildingTypes;
-
-        private static readonly IntPtr NativeFieldInfoPtr_RemoveUndoState;
-
-        private static readonly IntPtr NativeFieldInfoPtr_CancelledAfterRevealState;
-
-        private static readonly IntPtr NativeFieldInfoPtr_CleanupState;
-
-        private static readonly IntPtr NativeFieldInfoPtr_PostRevealCostState;
-
-        private static readonly IntPtr NativeFieldInfoPtr_AbilityID;
-
-        private static readonly IntPtr NativeFieldInfoPtr_ABILITY_NAME;
-        #endregion
     }
 }

@@ -12,6 +12,46 @@ namespace tuber.canis.abilities.UndergroundDuchyAbilities
     {
         public sealed partial class _CancelledAfterReveal_d__20 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___1__state;
+
+            private static readonly nint NativeFieldInfoPtr___2__current;
+
+            private static readonly nint NativeFieldInfoPtr___3__match;
+
+            private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+            private static readonly nint NativeFieldInfoPtr___4__this;
+
+            private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+            private static readonly nint NativeFieldInfoPtr__player_5__2;
+
+            private static readonly nint NativeFieldInfoPtr__revealedCard_5__3;
+
+            private static readonly nint NativeFieldInfoPtr_match;
+
+            private static readonly nint NativeFieldInfoPtr_stateData;
+
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            static _CancelledAfterReveal_d__20()
+            {
+                Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DuchyBuildAbility>.NativeClassPtr, "<CancelledAfterReveal>d__20");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr, "<>3__stateData");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr, "<player>5__2");
+                NativeFieldInfoPtr__revealedCard_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr, "<revealedCard>5__3");
+                NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr, "match");
+                NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr, "stateData");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_CancelledAfterReveal_d__20>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
+
+
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()

@@ -13,9 +13,7 @@ using tuber.canis;
 using tuber.canis.abilities;
 using tuber.canis.data;
 using tuber.canis.entities;
-using tuber.canis.ia;
 using ixvevan.data;
-using ixvevan.visitors;
 
 namespace tuber.canis.abilities.UndergroundDuchyAbilities;
 

@@ -8,6 +8,7 @@ using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.UndergroundDuchyAbilities
 {

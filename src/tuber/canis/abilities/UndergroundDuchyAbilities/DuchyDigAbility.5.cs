@@ -3,22 +3,13 @@ using System.Collections;
 using System.Collections.Generic;
 using Canis;
 using Canis.actions;
-using Canis.canvas.events;
-using Canis.coords;
 using Canis.entities;
-using Canis.entities.templates;
-using Canis.geom;
-using Canis.player_input;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using JsonFx.Json;
-using tuber.canis.actions.player;
 using tuber.canis.entities;
-using tuber.canis.geom;
-using tuber.canis.player_input;
-using tuber.canis.triggered_abilities;
 
 namespace tuber.canis.abilities.UndergroundDuchyAbilities;
 

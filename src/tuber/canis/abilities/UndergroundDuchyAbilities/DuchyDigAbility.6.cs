@@ -12,6 +12,76 @@ public partial class DuchyDigAbility : TuberAbilityStateMachine
 {
 	public sealed partial class _MoveWarriorsCompleted_d__15 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+		private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap8;
+
+		private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+		private static readonly IntPtr NativeFieldInfoPtr__abilityUndo_5__10;
+
+		private static readonly IntPtr NativeFieldInfoPtr__discardedCard_5__4;
+
+		private static readonly IntPtr NativeFieldInfoPtr__gameLog_5__7;
+
+		private static readonly IntPtr NativeFieldInfoPtr__movedWarriors_5__5;
+
+		private static readonly IntPtr NativeFieldInfoPtr__parentUndo_5__8;
+
+		private static readonly IntPtr NativeFieldInfoPtr__player_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__preDigRemainingActions_5__6;
+
+		private static readonly IntPtr NativeFieldInfoPtr__removedTunnel_5__11;
+
+		private static readonly IntPtr NativeFieldInfoPtr__removedTunnelUndoNode_5__12;
+
+		private static readonly IntPtr NativeFieldInfoPtr__tunneledClearing_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_match;
+
+		private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+		static _MoveWarriorsCompleted_d__15()
+		{
+			Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DuchyDigAbility>.NativeClassPtr, "<MoveWarriorsCompleted>d__15");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<>3__match");
+			NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<>3__stateData");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___7__wrap8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<>7__wrap8");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<>l__initialThreadId");
+			NativeFieldInfoPtr__abilityUndo_5__10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<abilityUndo>5__10");
+			NativeFieldInfoPtr__discardedCard_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<discardedCard>5__4");
+			NativeFieldInfoPtr__gameLog_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<gameLog>5__7");
+			NativeFieldInfoPtr__movedWarriors_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<movedWarriors>5__5");
+			NativeFieldInfoPtr__parentUndo_5__8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<parentUndo>5__8");
+			NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<player>5__2");
+			NativeFieldInfoPtr__preDigRemainingActions_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<preDigRemainingActions>5__6");
+			NativeFieldInfoPtr__removedTunnel_5__11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<removedTunnel>5__11");
+			NativeFieldInfoPtr__removedTunnelUndoNode_5__12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<removedTunnelUndoNode>5__12");
+			NativeFieldInfoPtr__tunneledClearing_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "<tunneledClearing>5__3");
+			NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "match");
+			NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, "stateData");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_MoveWarriorsCompleted_d__15>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+		}
+
+
 		/// <summary>
 		/// Wraps a pointer to an existing native state-machine object; it does not allocate one, so
 		/// the pointer must already refer to a live instance of this type.

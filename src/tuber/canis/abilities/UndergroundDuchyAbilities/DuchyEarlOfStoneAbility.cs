@@ -18,6 +18,7 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using tuber.canis.entities;
 using Action = Canis.actions.Action;
+using Object = Il2CppSystem.Object;
 
 namespace tuber.canis.abilities.UndergroundDuchyAbilities;
 

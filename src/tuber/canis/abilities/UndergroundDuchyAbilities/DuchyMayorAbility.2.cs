@@ -18,6 +18,49 @@ public partial class DuchyMayorAbility : TuberAbilityStateMachine
 {
     public sealed partial class _BeginExecution_d__13 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___3__context;
+
+        private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+        private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr___7__wrap4;
+
+        private static readonly IntPtr NativeFieldInfoPtr___8__1;
+
+        private static readonly IntPtr NativeFieldInfoPtr__dict_5__4;
+
+        private static readonly IntPtr NativeFieldInfoPtr__playableMinisterAbilities_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr__player_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr_context;
+
+        private static readonly IntPtr NativeFieldInfoPtr_match;
+
+        private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+        static _BeginExecution_d__13()
+        {
+            Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DuchyMayorAbility>.NativeClassPtr, "<BeginExecution>d__13");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr);
+            NativeFieldInfoPtr___3__context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>3__context");
+            NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>3__match");
+            NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>3__stateData");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr___7__wrap4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>7__wrap4");
+            NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<>8__1");
+            NativeFieldInfoPtr__dict_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<dict>5__4");
+            NativeFieldInfoPtr__playableMinisterAbilities_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<playableMinisterAbilities>5__3");
+            NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "<player>5__2");
+            NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "context");
+            NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "match");
+            NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BeginExecution_d__13>.NativeClassPtr, "stateData");
+        }
+
+
         /// <summary>
         /// The match this run works on. It is read and written straight in native memory, so the
         /// value is always the live native state and is never a managed copy.
@@ -351,5 +394,17 @@ public partial class DuchyMayorAbility : TuberAbilityStateMachine
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+    }
+    public sealed class __c__DisplayClass13_0 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass13_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DuchyMayorAbility>.NativeClassPtr, "<>c__DisplayClass13_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass13_0(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

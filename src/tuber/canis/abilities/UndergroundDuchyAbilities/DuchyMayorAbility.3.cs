@@ -8,6 +8,43 @@ public partial class DuchyMayorAbility : global::tuber.canis.TuberAbilityStateMa
 {
     public sealed partial class _Undo_d__18 : global::Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+
+        private static readonly nint NativeFieldInfoPtr___2__current;
+
+        private static readonly nint NativeFieldInfoPtr___3__context;
+
+        private static readonly nint NativeFieldInfoPtr___3__match;
+
+        private static readonly nint NativeFieldInfoPtr___3__node;
+
+        private static readonly nint NativeFieldInfoPtr___4__this;
+
+        private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+        private static readonly nint NativeFieldInfoPtr_context;
+
+        private static readonly nint NativeFieldInfoPtr_match;
+
+        private static readonly nint NativeFieldInfoPtr_node;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+
         [global::Il2CppInterop.Common.Attributes.CallerCount(19756)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void System_IDisposable_Dispose()

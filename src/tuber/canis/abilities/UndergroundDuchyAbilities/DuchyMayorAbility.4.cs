@@ -12,6 +12,7 @@ using tuber.canis.actions;
 using tuber.canis.activation;
 using tuber.canis.functions;
 using tuber.canis.utils;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.UndergroundDuchyAbilities;
 

@@ -3,6 +3,6 @@ namespace tuber.canis.abilities.UndergroundDuchyAbilities;
 /// <summary>
 /// Empty body, so every behaviour of this ability comes from TuberAbilityStateMachine.
 /// </summary>
-public class DuchyMayorAbility : TuberAbilityStateMachine
+public partial class DuchyMayorAbility : TuberAbilityStateMachine
 {
 }

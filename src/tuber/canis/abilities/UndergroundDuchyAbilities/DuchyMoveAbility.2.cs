@@ -6,14 +6,6 @@ using Canis.actions;
 using Canis.events;
 using Canis;
 using Canis.entities;
-using Canis.entity.components;
-using Canis.fsm;
-using Canis.logging;
-using Canis.media.audio;
-using Canis.match;
-using Canis.media.graphics;
-using Canis.rules;
-using Canis.types;
 using Canis.utils;
 using Canis.utils.ids;
 using Il2CppSystem;
@@ -375,6 +367,15 @@ namespace tuber.canis.abilities.UndergroundDuchyAbilities
    private static readonly nint NativeFieldInfoPtr_originTunnel;
    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
    private static readonly nint NativeMethodInfoPtr__Undo_b__3_Internal_EntityID_Entity_0;
+
+   static __c__DisplayClass19_0()
+   {
+       Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DuchyMoveAbility>.NativeClassPtr, "<>c__DisplayClass19_0");
+       IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr);
+       NativeFieldInfoPtr_originTunnel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, "originTunnel");
+       NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, false, ".ctor", "System.Void");
+       NativeMethodInfoPtr__Undo_b__3_Internal_EntityID_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, false, "<Undo>b__3", "EntityID", "Entity");
+   }
   }
  }
 }

@@ -15,7 +15,7 @@ namespace tuber.canis.abilities.UndergroundDuchyAbilities
     /// Bot-side move for the Underground Duchy: sends a warrior chosen through the "params" entry
     /// to the clearing held in the context's aux entities.
     /// </summary>
-    public class DuchyMoveAbility : TuberAbilityStateMachine
+    public partial class DuchyMoveAbility : TuberAbilityStateMachine
     {
         protected override IEnumerable<Phase<ResolutionStateData>> BeginExecution(Context context, ResolutionStateData stateData)
         {

@@ -13,6 +13,28 @@ namespace tuber.canis.abilities.UndergroundDuchyAbilities
     {
         public sealed partial class _Cleanup_d__17 : Il2CppSystem.Object
         {
+			private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+			private static readonly IntPtr NativeFieldInfoPtr__player_5__2;
+
+			private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+			static _Cleanup_d__17()
+			{
+				Il2CppClassPointerStore<_Cleanup_d__17>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DuchyMoveAbility>.NativeClassPtr, "<Cleanup>d__17");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Cleanup_d__17>.NativeClassPtr);
+				NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__17>.NativeClassPtr, "<>3__stateData");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__17>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__17>.NativeClassPtr, "<>l__initialThreadId");
+				NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__17>.NativeClassPtr, "<player>5__2");
+				NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__17>.NativeClassPtr, "stateData");
+			}
+
+
 			public unsafe int __l__initialThreadId
 			{
 				get

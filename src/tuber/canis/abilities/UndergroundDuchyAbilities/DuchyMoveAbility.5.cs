@@ -11,6 +11,37 @@ public partial class DuchyMoveAbility : TuberAbilityStateMachine
 {
     public sealed partial class _Undo_d__19 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___3__node;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+        private static readonly IntPtr NativeFieldInfoPtr__player_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr_node;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        static _Undo_d__19()
+        {
+            Il2CppClassPointerStore<_Undo_d__19>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DuchyMoveAbility>.NativeClassPtr, "<Undo>d__19");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Undo_d__19>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__19>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__19>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___3__node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__19>.NativeClassPtr, "<>3__node");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__19>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__19>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr__player_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__19>.NativeClassPtr, "<player>5__2");
+            NativeFieldInfoPtr_node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__19>.NativeClassPtr, "node");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__19>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+        }
+
+
         /// <summary>
         /// Hands out the routine's native enumerator, so mods can drive the same undo sequence the
         /// game runs.

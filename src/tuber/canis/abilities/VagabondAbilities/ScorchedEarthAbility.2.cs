@@ -16,6 +16,19 @@ public partial class ScorchedEarthAbility : TuberAbilityStateMachine
 {
 	public sealed partial class __c__DisplayClass10_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_match;
+
+		private static readonly IntPtr NativeMethodInfoPtr__PostDamageActions_b__0_Internal_TuberEntity_EntityID_0;
+
+		static __c__DisplayClass10_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass10_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ScorchedEarthAbility>.NativeClassPtr, "<>c__DisplayClass10_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass10_0>.NativeClassPtr);
+			NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass10_0>.NativeClassPtr, "match");
+			NativeMethodInfoPtr__PostDamageActions_b__0_Internal_TuberEntity_EntityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass10_0>.NativeClassPtr, false, "<PostDamageActions>b__0", "tuber.canis.entities.TuberEntity", "Canis.utils.ids.EntityID");
+		}
+
+
 		/// <summary>
 		/// Calls the native lambda with one boxed argument; a null native result becomes null here
 		/// rather than an empty wrapper.

@@ -6,10 +6,6 @@ using System.Collections.Generic;
 using Canis;
 using Canis.actions;
 using Canis.entities;
-using Canis.entities.dieFaces;
-using Canis.entities.items;
-using Canis.entities.units;
-using Canis.entities.units.dierefs;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
@@ -17,9 +13,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using tuber.canis;
-using tuber.canis.datatypes;
-using tuber.canis.actions.recurring;
-using tuber.canis.processes;
 
 namespace tuber.canis.abilities.VagabondAbilities
 {

@@ -2,18 +2,12 @@ using System;
 using System.Collections.Generic;
 using Canis;
 using Canis.actions;
-using Canis.assets;
 using Soldedex.context;
-using Canis.effects;
 using Canis.entities;
 using Canis.entities.ai;
 using Canis.messages;
-using Canis.patterns;
-using Canis.triggers;
-using Canis.triggers.traps;
 using Canis.utils;
 using Canis.utils.ids;
-using DwdJson;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -24,19 +18,10 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
 using Il2CppSystem.Reflection;
 using JsonFx;
-using Networking.ids;
 using Networking.selection.targetinformation;
-using tuber.canis.abilities.ability;
 using tuber.canis.actions;
 using tuber.canis.ai;
-using tuber.canis.api;
-using tuber.canis.blast;
-using tuber.canis.detectability;
 using tuber.canis.entities;
-using tuber.canis.iterators;
-using tuber.canis.triggers.traps;
-using tuber.canis.triggers.triggers;
-using tuber.canis.validators;
 using Type = System.Type;
 
 namespace tuber.canis.abilities.VagabondAbilities;
@@ -78,6 +63,28 @@ public partial class ScorchedEarthAbility : TuberAbilityStateMachine
 		private static readonly nint NativeMethodInfoPtr__BeginExecution_b__9_6_Internal_EntityID_TuberEntity_0;
 
 		private static readonly nint NativeMethodInfoPtr__PostDamageActions_b__10_1_Internal_Boolean_TuberEntity_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ScorchedEarthAbility>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__9_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__9_1");
+			NativeFieldInfoPtr___9__9_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__9_2");
+			NativeFieldInfoPtr___9__9_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__9_3");
+			NativeFieldInfoPtr___9__9_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__9_4");
+			NativeFieldInfoPtr___9__9_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__9_5");
+			NativeFieldInfoPtr___9__9_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__9_6");
+			NativeFieldInfoPtr___9__10_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__10_1");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__BeginExecution_b__9_1_Internal_Factions_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BeginExecution>b__9_1", "Factions", "Entity");
+			NativeMethodInfoPtr__BeginExecution_b__9_2_Internal_Factions_IGrouping_2_Factions_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BeginExecution>b__9_2", "Factions", "IGrouping<Factions, Entity>");
+			NativeMethodInfoPtr__BeginExecution_b__9_3_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BeginExecution>b__9_3", "System.Boolean", "Entity");
+			NativeMethodInfoPtr__BeginExecution_b__9_4_Internal_PlayerEntity_TuberEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BeginExecution>b__9_4", "PlayerEntity", "TuberEntity");
+			NativeMethodInfoPtr__BeginExecution_b__9_5_Internal_EntityID_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BeginExecution>b__9_5", "EntityID", "Entity");
+			NativeMethodInfoPtr__BeginExecution_b__9_6_Internal_EntityID_TuberEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<BeginExecution>b__9_6", "EntityID", "TuberEntity");
+			NativeMethodInfoPtr__PostDamageActions_b__10_1_Internal_Boolean_TuberEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PostDamageActions>b__10_1", "System.Boolean", "TuberEntity");
+		}
 	}
 
 	private static readonly nint NativeFieldInfoPtr_ABILITY_NAME;

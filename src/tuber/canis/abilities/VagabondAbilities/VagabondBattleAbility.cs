@@ -15,6 +15,7 @@ using Networking.selection;
 using Networking.selection.targetinformation;
 using Il2CppInterop.Runtime.Runtime;
 using tuber.canis.actions;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.VagabondAbilities;
 

@@ -5,11 +5,34 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using tuber.match;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.VagabondAbilities;
 
 public partial class VagabondMoveAbility : TuberAbilityStateMachine
 {
+    private static readonly nint NativeFieldInfoPtr_ABILITY_NAME;
+
+    private static readonly nint NativeFieldInfoPtr_AbilityID;
+
+    private static readonly nint NativeFieldInfoPtr_CleanupState;
+
+    private static readonly nint NativeFieldInfoPtr_ReturnFromMoveState;
+
+    private static readonly nint NativeMethodInfoPtr_UndoMovement_Public_Static_IEnumerable_1_Action_UndoNode_1_TuberMatch_0;
+
+    static VagabondMoveAbility()
+    {
+        Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.VagabondAbilities", "VagabondMoveAbility");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr);
+        NativeFieldInfoPtr_ABILITY_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr, "ABILITY_NAME");
+        NativeFieldInfoPtr_AbilityID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr, "AbilityID");
+        NativeFieldInfoPtr_CleanupState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr, "CleanupState");
+        NativeFieldInfoPtr_ReturnFromMoveState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr, "ReturnFromMoveState");
+        NativeMethodInfoPtr_UndoMovement_Public_Static_IEnumerable_1_Action_UndoNode_1_TuberMatch_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr, false, "UndoMovement", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "Canis.entities.UndoNode<tuber.canis.TuberMatch>");
+    }
+
+
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 310178, RefRangeEnd = 310179, XrefRangeStart = 310172, XrefRangeEnd = 310178, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> UndoMovement(UndoNode<TuberMatch> node)

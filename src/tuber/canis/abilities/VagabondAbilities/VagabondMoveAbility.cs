@@ -14,6 +14,9 @@ using static Networking.selection.targetinformation.TargetList;
 using tuber.canis.abilities;
 using Soldedex.context;
 using UnityEngine;
+using Canis;
+using tuber.canis.actions;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.VagabondAbilities
 {
@@ -112,15 +115,6 @@ namespace tuber.canis.abilities.VagabondAbilities
             {
                 yield return action;
             }
-        }
-
-        /// <summary>
-        /// Sends the unit in the first slot of the initial context back along its recorded
-        /// FromPosition path, for the same source ability and caster.
-        /// </summary>
-        public static IEnumerable<Action> UndoMovement(UndoNode<TuberMatch> undoNode)
-        {
-            yield return new UndoMove(undoNode.initialContext[0], undoNode.initialContext.FromPosition.ToArray(), undoNode.sourceAbility, undoNode.initialContext.Caster);
         }
     }
 }

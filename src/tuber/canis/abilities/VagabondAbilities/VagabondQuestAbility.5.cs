@@ -11,8 +11,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using tuber.canis.helpers;
 using Action = Canis.actions.Action;
+using Object = Il2CppSystem.Object;
 
 namespace tuber.canis.abilities.VagabondAbilities;
 

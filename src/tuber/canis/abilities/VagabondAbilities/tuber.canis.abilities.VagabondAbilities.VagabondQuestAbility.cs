@@ -2,6 +2,55 @@ namespace tuber.canis.abilities.VagabondAbilities;
 
 public unsafe partial class VagabondQuestAbility : tuber.canis.abilities.TuberAbilityStateMachine
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_ABILITY_NAME;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_AbilityID;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_ChooseImprovisedItemPrompt;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_ChooseImprovisedItemState;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_ChooseQuestItemPrompt;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_ChooseToUseImprovisePrompt;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_ChooseToUseImproviseState;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_CompleteQuestState;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PostQuestCompleteState;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CompleteQuest_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_PostCompletedQuest_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ScoreLeastValuableItem_Private_ValueTuple_2_Entity_Int32_VagabondPlayer_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0;
+
+    static VagabondQuestAbility()
+    {
+        Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.VagabondAbilities", "VagabondQuestAbility");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr);
+        NativeFieldInfoPtr_ABILITY_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, "ABILITY_NAME");
+        NativeFieldInfoPtr_AbilityID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, "AbilityID");
+        NativeFieldInfoPtr_ChooseImprovisedItemPrompt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, "ChooseImprovisedItemPrompt");
+        NativeFieldInfoPtr_ChooseImprovisedItemState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, "ChooseImprovisedItemState");
+        NativeFieldInfoPtr_ChooseQuestItemPrompt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, "ChooseQuestItemPrompt");
+        NativeFieldInfoPtr_ChooseToUseImprovisePrompt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, "ChooseToUseImprovisePrompt");
+        NativeFieldInfoPtr_ChooseToUseImproviseState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, "ChooseToUseImproviseState");
+        NativeFieldInfoPtr_CompleteQuestState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, "CompleteQuestState");
+        NativeFieldInfoPtr_PostQuestCompleteState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, "PostQuestCompleteState");
+        NativeMethodInfoPtr_CompleteQuest_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, false, "CompleteQuest", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+        NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, false, "Evaluate", "Canis.entities.ai.AIChoice", "Canis.entities.ai.AIChoiceContext");
+        NativeMethodInfoPtr_PostCompletedQuest_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, false, "PostCompletedQuest", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+        NativeMethodInfoPtr_ScoreLeastValuableItem_Private_ValueTuple_2_Entity_Int32_VagabondPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, false, "ScoreLeastValuableItem", "System.ValueTuple<Canis.entities.Entity, System.Int32>", "tuber.canis.entities.PlayableClasses.VagabondPlayer");
+        NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VagabondQuestAbility>.NativeClassPtr, false, "Undo", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "Canis.entities.UndoNode<tuber.canis.TuberMatch>", "Canis.Match", "Soldedex.context.Context");
+    }
+
+
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("tuber.canis.abilities.VagabondAbilities.VagabondQuestAbility+<ChooseToUseImprovise>d__16")]
     public sealed unsafe class _ChooseToUseImprovise_d__16 : Il2CppSystem.Object
     {

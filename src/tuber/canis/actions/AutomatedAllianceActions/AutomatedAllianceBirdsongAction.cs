@@ -62,7 +62,7 @@ public class AutomatedAllianceBirdsongAction : Action
   {
   }
 
-  public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+  public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
   {
     nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     // Resolves the virtual slot on the actual native object so an override in a subclass runs, not

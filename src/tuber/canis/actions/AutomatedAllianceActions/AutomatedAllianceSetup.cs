@@ -292,7 +292,7 @@ public class AutomatedAllianceSetup : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289795, XrefRangeEnd = 289801, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		// Resolves the override through the object's vtable before invoking, so a native
 		// subclass's execute runs instead of this class's body; the other calls here invoke their

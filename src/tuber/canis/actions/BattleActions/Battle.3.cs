@@ -183,6 +183,10 @@ namespace tuber.canis.actions.BattleActions
                 Battle.__c.NativeMethodInfoPtr__LogBattleAnalytics_b__62_0_Internal_String_DamageModification_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle.__c>.NativeClassPtr, 100681419);
                 Battle.__c.NativeMethodInfoPtr__LogBattleAnalytics_b__62_1_Internal_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle.__c>.NativeClassPtr, 100681420);
             }
+
+            public __c(System.IntPtr pointer) : base(pointer)
+            {
+            }
         }
 
         public unsafe BattleResolutionFactory _resolutionFactory

@@ -94,6 +94,41 @@ public partial class Battle : TuberStateMachineAction<BattleState>
 
 		public sealed partial class _PostBattle_d__51 : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr___1__state;
+			private static readonly nint NativeFieldInfoPtr___2__current;
+			private static readonly nint NativeFieldInfoPtr___4__this;
+			private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+			private static readonly nint NativeFieldInfoPtr__battleAftermath_5__6;
+			private static readonly nint NativeFieldInfoPtr__eep_5__2;
+			private static readonly nint NativeFieldInfoPtr__lastDynastyController_5__4;
+			private static readonly nint NativeFieldInfoPtr__targetPlayer_5__3;
+			private static readonly nint NativeFieldInfoPtr__warTaxActions_5__5;
+			private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			static _PostBattle_d__51()
+			{
+			    Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle>.NativeClassPtr, "<PostBattle>d__51");
+			    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr);
+			    NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, "<>1__state");
+			    NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, "<>2__current");
+			    NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, "<>4__this");
+			    NativeFieldInfoPtr___l__initialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, "<>l__initialThreadId");
+			    NativeFieldInfoPtr__battleAftermath_5__6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, "<battleAftermath>5__6");
+			    NativeFieldInfoPtr__eep_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, "<eep>5__2");
+			    NativeFieldInfoPtr__lastDynastyController_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, "<lastDynastyController>5__4");
+			    NativeFieldInfoPtr__targetPlayer_5__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, "<targetPlayer>5__3");
+			    NativeFieldInfoPtr__warTaxActions_5__5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, "<warTaxActions>5__5");
+			    NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			    NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+			    NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+			    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+			    NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._PostBattle_d__51>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			}
 			[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 281504, XrefRangeEnd = 281824, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe bool MoveNext()

@@ -1,17 +1,14 @@
 using System;
 using System.Collections.Generic;
 using Canis.actions;
-using Canis.member;
 using ixvevan.actions;
 using tuber.canis;
 using ixvevan;
 using Utils;
-using PhotonHypermediaMessage = Networking.PhotonHypermediaMessage;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using tuber.canis.member.team;
 using tuber.canis.entities;
 using ixvevan.data;
 

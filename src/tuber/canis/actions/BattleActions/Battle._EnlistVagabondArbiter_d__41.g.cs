@@ -5,6 +5,18 @@ using Il2CppInterop.Runtime.Runtime;
 namespace tuber.canis.actions.BattleActions {
 	public partial class Battle : ixvevan.actions.TuberStateMachineAction<BattleState> {
 		public sealed partial class _EnlistVagabondArbiter_d__41 : Il2CppSystem.Object {
+			private static readonly nint NativeFieldInfoPtr___1__state;
+			private static readonly nint NativeFieldInfoPtr___2__current;
+			private static readonly nint NativeFieldInfoPtr___4__this;
+			private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+			private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 			static _EnlistVagabondArbiter_d__41() {
 				Il2CppInterop.Runtime.Il2CppClassPointerStore<_EnlistVagabondArbiter_d__41>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle>.NativeClassPtr, "<EnlistVagabondArbiter>d__41");
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_EnlistVagabondArbiter_d__41>.NativeClassPtr);
@@ -20,6 +32,18 @@ namespace tuber.canis.actions.BattleActions {
 				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<_EnlistVagabondArbiter_d__41>.NativeClassPtr, 100681476);
 				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<_EnlistVagabondArbiter_d__41>.NativeClassPtr, 100681477);
 				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<_EnlistVagabondArbiter_d__41>.NativeClassPtr, 100681478);
+			    NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, "<>1__state");
+			    NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, "<>2__current");
+			    NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, "<>4__this");
+			    NativeFieldInfoPtr___l__initialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, "<>l__initialThreadId");
+			    NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			    NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+			    NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+			    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+			    NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			    NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			    NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Battle._EnlistVagabondArbiter_d__41>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
 			}
 			
 			[global::Il2CppInterop.Common.Attributes.CallerCountAttribute(19756)]

@@ -12,7 +12,7 @@ namespace tuber.canis.actions.BattleActions
     /// over BattleState, and all real logic stays in native code, reached through the handles
     /// cached in the static constructor.
     /// </summary>
-    public class Battle : TuberStateMachineAction<BattleState>
+    public partial class Battle : TuberStateMachineAction<BattleState>
     {
         public bool _payBattleCost { get; set; }
 
@@ -25,8 +25,6 @@ namespace tuber.canis.actions.BattleActions
         public IHasBoardPieces _defender { get; set; }
 
         public IHasBoardPieces _instigator { get; set; }
-
-        public BattleResolutionFactory _resolutionFactory { get; set; }
 
         /// <summary>
         /// Reads and writes go through the native property accessors, not the cached backing field
@@ -72,38 +70,29 @@ namespace tuber.canis.actions.BattleActions
             }
         }
 
-        public TuberEntity defendingPieceOverride { get; set; }
 
-        /// <summary>
-        /// The four Anywhere counts hold piece totals for each side. They are plain integers, with
-        /// no range enforced here.
-        /// </summary>
-        public int _attackerTokensAnywhere { get; set; }
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public override unsafe System.Func<System.Collections.Generic.IEnumerable<Canis.actions.Action>> BehaviorForState(BattleState state)
+        {
+            nint* ptr = stackalloc nint[1];
+            *ptr = (nint)(&state);
+            nint exception;
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BehaviorForState_Protected_Virtual_Func_1_IEnumerable_1_Action_BattleState_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>> behavior = result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>>(result);
+            return behavior == null ? null : () => behavior.Invoke();
+        }
 
-        public int _attackerBuildingsAnywhere { get; set; }
-
-        public int _defenderTokensAnywhere { get; set; }
-
-        public int _defenderBuildingsAnywhere { get; set; }
-
-        public TuberPlayerEntity _selectingPlayer { get; set; }
-
-        public TuberBoardNode _battleClearing { get; set; }
-
-        public bool _defenderInterrupted { get; set; }
-
-        public string _gameLogKey { get; set; }
-
-        public string _fxName { get; set; }
-
-        public bool _hundredsBitterPostAmbush { get; set; }
-
-        public bool _allowSkip { get; set; }
-
-        /// <summary>
-        /// This member is get-only. Its native field is still resolved below.
-        /// </summary>
-        public Il2CppSystem.Nullable<Factions> attackerFactionOverride { get; }
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public override unsafe ixvevan.actions.SerializedTuberStateMachineAction<BattleState> MakeSerializedStateMachineAction(Canis.Match match)
+        {
+            nint* ptr = stackalloc nint[1];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(match);
+            nint exception;
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MakeSerializedStateMachineAction_Protected_Virtual_SerializedTuberStateMachineAction_1_BattleState_Match_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ixvevan.actions.SerializedTuberStateMachineAction<BattleState>>(result);
+        }
 
         /// <summary>
         /// This override only forwards to native code, so choosing the next state cannot be changed
@@ -348,5 +337,9 @@ namespace tuber.canis.actions.BattleActions
         private static readonly nint NativeMethodInfoPtr_OnSkip_Public_Virtual_Final_New_Action_Match_0;
 
         private static readonly nint NativeMethodInfoPtr__DetermineNextPostAmbushState_b__28_0_Private_Boolean_TuberPlayable_0;
+
+        public Battle(System.IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

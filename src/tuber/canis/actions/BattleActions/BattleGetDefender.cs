@@ -45,7 +45,7 @@ public class BattleGetDefender : Action
     {
     }
 
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is resolved against the object's runtime class, so a subclass override of

@@ -245,7 +245,7 @@ namespace tuber.canis.actions.BattleActions
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 283954, XrefRangeEnd = 283960, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value;

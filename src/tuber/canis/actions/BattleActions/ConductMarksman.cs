@@ -485,7 +485,7 @@ namespace tuber.canis.actions.BattleActions
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 284070, XrefRangeEnd = 284076, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;

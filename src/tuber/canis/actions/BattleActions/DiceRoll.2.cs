@@ -16,6 +16,33 @@ namespace tuber.canis.actions.BattleActions
     {
         public sealed partial class _AttackerIgnoredHitsMods_d__5 : Il2CppSystem.Object
         {
+			private static readonly nint NativeFieldInfoPtr___3__attacker;
+			private static readonly nint NativeFieldInfoPtr___3__attackerDamageMods;
+			private static readonly nint NativeFieldInfoPtr___3__attackerIgnoredFXNames;
+			private static readonly nint NativeFieldInfoPtr___3__ci;
+			private static readonly nint NativeFieldInfoPtr___3__tm;
+			private static readonly nint NativeFieldInfoPtr___7__wrap1;
+			private static readonly nint NativeFieldInfoPtr___7__wrap2;
+			private static readonly nint NativeFieldInfoPtr_attacker;
+			private static readonly nint NativeFieldInfoPtr_attackerDamageMods;
+			private static readonly nint NativeFieldInfoPtr_ci;
+			private static readonly nint NativeFieldInfoPtr_tm;
+			static _AttackerIgnoredHitsMods_d__5()
+			{
+			    Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll>.NativeClassPtr, "<AttackerIgnoredHitsMods>d__5");
+			    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr);
+			    NativeFieldInfoPtr___3__attacker = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr, "<>3__attacker");
+			    NativeFieldInfoPtr___3__attackerDamageMods = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr, "<>3__attackerDamageMods");
+			    NativeFieldInfoPtr___3__attackerIgnoredFXNames = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr, "<>3__attackerIgnoredFXNames");
+			    NativeFieldInfoPtr___3__ci = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr, "<>3__ci");
+			    NativeFieldInfoPtr___3__tm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr, "<>3__tm");
+			    NativeFieldInfoPtr___7__wrap1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr, "<>7__wrap1");
+			    NativeFieldInfoPtr___7__wrap2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr, "<>7__wrap2");
+			    NativeFieldInfoPtr_attacker = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr, "attacker");
+			    NativeFieldInfoPtr_attackerDamageMods = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr, "attackerDamageMods");
+			    NativeFieldInfoPtr_ci = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr, "ci");
+			    NativeFieldInfoPtr_tm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerIgnoredHitsMods_d__5>.NativeClassPtr, "tm");
+			}
 			public unsafe Il2CppStringArray __3__attackerIgnoredFXNames
 			{
 				get

@@ -9,6 +9,55 @@ public partial class DiceRoll : Canis.actions.Action
 {
     public sealed partial class _AttackerExtraHitsMods_d__8 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr___3__attacker;
+        private static readonly nint NativeFieldInfoPtr___3__attackerDamageMods;
+        private static readonly nint NativeFieldInfoPtr___3__attackerExtraHits;
+        private static readonly nint NativeFieldInfoPtr___3__attackerHitsFXNames;
+        private static readonly nint NativeFieldInfoPtr___3__defender;
+        private static readonly nint NativeFieldInfoPtr___3__tm;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr___7__wrap1;
+        private static readonly nint NativeFieldInfoPtr___7__wrap2;
+        private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+        private static readonly nint NativeFieldInfoPtr__attackerHitsFXName_5__4;
+        private static readonly nint NativeFieldInfoPtr_attacker;
+        private static readonly nint NativeFieldInfoPtr_attackerDamageMods;
+        private static readonly nint NativeFieldInfoPtr_attackerExtraHits;
+        private static readonly nint NativeFieldInfoPtr_attackerHitsFXNames;
+        private static readonly nint NativeFieldInfoPtr_defender;
+        private static readonly nint NativeFieldInfoPtr_tm;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        static _AttackerExtraHitsMods_d__8()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll>.NativeClassPtr, "<AttackerExtraHitsMods>d__8");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___3__attacker = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>3__attacker");
+            NativeFieldInfoPtr___3__attackerDamageMods = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>3__attackerDamageMods");
+            NativeFieldInfoPtr___3__attackerExtraHits = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>3__attackerExtraHits");
+            NativeFieldInfoPtr___3__attackerHitsFXNames = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>3__attackerHitsFXNames");
+            NativeFieldInfoPtr___3__defender = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>3__defender");
+            NativeFieldInfoPtr___3__tm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>3__tm");
+            NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr___7__wrap1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>7__wrap1");
+            NativeFieldInfoPtr___7__wrap2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>7__wrap2");
+            NativeFieldInfoPtr___l__initialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr__attackerHitsFXName_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "<attackerHitsFXName>5__4");
+            NativeFieldInfoPtr_attacker = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "attacker");
+            NativeFieldInfoPtr_attackerDamageMods = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "attackerDamageMods");
+            NativeFieldInfoPtr_attackerExtraHits = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "attackerExtraHits");
+            NativeFieldInfoPtr_attackerHitsFXNames = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "attackerHitsFXNames");
+            NativeFieldInfoPtr_defender = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "defender");
+            NativeFieldInfoPtr_tm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, "tm");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DiceRoll._AttackerExtraHitsMods_d__8>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
         /// <summary>
         /// Wrapper over the native iterator object that yields the attacker's extra-hit actions.
         /// Every accessor reads or writes the native object's memory directly at the field offset

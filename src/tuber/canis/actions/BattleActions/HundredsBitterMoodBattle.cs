@@ -63,7 +63,7 @@ public class HundredsBitterMoodBattle : Canis.actions.Action
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285416, XrefRangeEnd = 285422, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		// Throws before the native call if this wrapper's pointer is zero, so the runtime is never
 		// handed a null receiver.

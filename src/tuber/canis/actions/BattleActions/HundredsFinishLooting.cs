@@ -51,7 +51,7 @@ public class HundredsFinishLooting : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285574, XrefRangeEnd = 285580, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		// Throws on a wrapper whose native pointer is zero before anything is invoked. The result
 		// is discarded; only the check matters.

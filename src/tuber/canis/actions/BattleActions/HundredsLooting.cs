@@ -7,7 +7,6 @@ using Canis;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using ixvevan.data;
-using tuber.canis.utils;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Attributes;
 using Il2CppSystem.Collections;
 using System.Runtime;
 using Utils;
@@ -160,7 +159,7 @@ namespace tuber.canis.actions.BattleActions
 
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 285708, RefRangeEnd = 285710, XrefRangeStart = 285702, XrefRangeEnd = 285708, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // This call only throws early when the wrapper has no native object, before any
             // virtual lookup is attempted.

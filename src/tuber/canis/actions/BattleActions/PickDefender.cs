@@ -160,7 +160,7 @@ public partial class PickDefender : Action
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285844, XrefRangeEnd = 285850, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);

@@ -4,8 +4,6 @@ using tuber.canis.entities;
 using Expanse;
 using Utils;
 using System.Collections;
-using tuber.canis.serialization;
-using tuber.canis.actions.abilityactions;
 using System.Reflection;
 using System.Diagnostics.Tracing;
 using Il2CppInterop.Runtime;
@@ -17,6 +15,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections.Generic;
+using tuber.soldedex.actions.BattleActions;
 namespace tuber.canis.actions.BattleActions
 {
     public class RunPostCostBattleTriggers : Canis.actions.Action

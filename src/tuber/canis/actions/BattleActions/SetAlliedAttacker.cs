@@ -7,7 +7,7 @@ using Canis.actions.BattleActions;
 using System.Collections.Generic;
 using Canis.Players;
 using Utils;
-using Attributes;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.BattleActions {
     public class SetAlliedAttacker : Action {

@@ -4,6 +4,8 @@ using Canis;
 using Canis.actions;
 using Utils;
 using Utils.Extensions;
+using tuber.canis.log;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.BattleActions;
 

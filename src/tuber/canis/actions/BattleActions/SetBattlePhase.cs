@@ -1,5 +1,6 @@
 using Canis;
 using Canis.actions;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.BattleActions
 {

@@ -45,7 +45,7 @@ public class SetDefender : Canis.actions.Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286102, XrefRangeEnd = 286108, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		// Throws early if this wrapper has no native object, before any call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

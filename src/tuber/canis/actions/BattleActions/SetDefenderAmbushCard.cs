@@ -6,6 +6,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.BattleActions
 {
@@ -51,7 +52,7 @@ namespace tuber.canis.actions.BattleActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286124, XrefRangeEnd = 286130, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
         {
             // This throws early if the wrapper no longer refers to a live native object, before
             // any call is attempted. The same call opens the other methods.

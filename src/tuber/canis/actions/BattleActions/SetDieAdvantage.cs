@@ -51,7 +51,7 @@ namespace tuber.canis.actions.BattleActions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286199, XrefRangeEnd = 286205, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override IEnumerable<Canis.actions.Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 		{
 			IntPtr intPtr;
 			// The native method is resolved through the object's vtable first, so an override in a

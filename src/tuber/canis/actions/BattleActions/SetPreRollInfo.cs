@@ -38,7 +38,7 @@ namespace tuber.canis.actions.BattleActions
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286262, XrefRangeEnd = 286268,
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Looks up the virtual slot on the actual native object so an override in a native

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.BattleActions
 {
@@ -53,7 +54,7 @@ namespace tuber.canis.actions.BattleActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 282865, XrefRangeEnd = 282870, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override IEnumerable<Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
         {
             // Throws early if this wrapper has no native object, before any argument is
             // marshalled.

@@ -5,6 +5,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.BattleActions
 {
@@ -42,7 +43,7 @@ namespace tuber.canis.actions.BattleActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 285867L, XrefRangeEnd = 285873L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe IEnumerable<Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;

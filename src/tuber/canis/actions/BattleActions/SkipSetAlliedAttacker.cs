@@ -48,7 +48,7 @@ namespace tuber.canis.actions.BattleActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285982, XrefRangeEnd = 285988, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe IEnumerable<Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The method is resolved against the object's runtime class before invoking, so a

@@ -237,7 +237,7 @@ public class SkipSetAttackerAmbushCard : Canis.actions.Action
 	/// <summary>
 	/// Returns a lazy native sequence; the steps run only as the caller enumerates it.
 	/// </summary>
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		return FromPointer<Il2CppSystem.Collections.Generic.IEnumerable<Action>>(InvokeVirtual(ExecuteMethod, this, null));
 	}

@@ -270,7 +270,7 @@ namespace tuber.canis.actions.BattleActions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286151, XrefRangeEnd = 286157)]
-		public override unsafe IEnumerable<global::Canis.actions.Action> execute()
+		public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using tuber.canis.entities.PlayableClasses;
 using ixvevan.data;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.BattleActions;
 
@@ -82,7 +83,7 @@ public class VagabondChooseAlliedAttacker : Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286942, XrefRangeEnd = 286948, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
 		// Called only for its side effect: it throws if this wrapper no longer points at a native
 		// object, before any native call is made.

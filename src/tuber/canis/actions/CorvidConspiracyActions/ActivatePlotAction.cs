@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Canis;
 using Canis.actions;
 using Canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.CorvidConspiracyActions
 {
@@ -97,7 +98,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269509, XrefRangeEnd = 269514, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // execute is virtual, so the slot is resolved on the actual native object first; calling the

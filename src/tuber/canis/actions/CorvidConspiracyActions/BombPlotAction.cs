@@ -167,7 +167,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269854, XrefRangeEnd = 269859, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe IEnumerable<Action> execute()
+		public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 		{
 			// Throws early if this wrapper has no native object behind it, before any native call
 			// is attempted.
@@ -316,13 +316,13 @@ namespace tuber.canis.actions.CorvidConspiracyActions
 			/// The delegate maps an entity to a string and is stored once in a native static.
 			/// Reading it again returns the same native delegate rather than a new one each time.
 			/// </summary>
-			public static unsafe Func<Entity, string> _0___GetPiece
+			public static unsafe Il2CppSystem.Func<Entity, string> _0___GetPiece
 			{
 				get
 				{
 					nint value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__0___GetPiece, &value);
 					nint intPtr = value;
-					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Func<Entity, string>>(intPtr);
+					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Entity, string>>(intPtr);
 				}
 				set
 				{
@@ -463,13 +463,13 @@ namespace tuber.canis.actions.CorvidConspiracyActions
 			/// Each cached delegate starts out null in the native static and is filled on first use
 			/// by native code. A null value here only means the delegate has not been needed yet.
 			/// </summary>
-			public static unsafe Func<TuberEntity, PlayerEntity> __9__9_1
+			public static unsafe Il2CppSystem.Func<TuberEntity, PlayerEntity> __9__9_1
 			{
 				get
 				{
 					nint value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__9_1, &value);
 					nint intPtr = value;
-					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Func<TuberEntity, PlayerEntity>>(intPtr);
+					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<TuberEntity, PlayerEntity>>(intPtr);
 				}
 				set
 				{
@@ -477,13 +477,13 @@ namespace tuber.canis.actions.CorvidConspiracyActions
 				}
 			}
 
-			public static unsafe Func<Entity, Factions> __9__9_2
+			public static unsafe Il2CppSystem.Func<Entity, Factions> __9__9_2
 			{
 				get
 				{
 					nint value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__9_2, &value);
 					nint intPtr = value;
-					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Func<Entity, Factions>>(intPtr);
+					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Entity, Factions>>(intPtr);
 				}
 				set
 				{
@@ -491,13 +491,13 @@ namespace tuber.canis.actions.CorvidConspiracyActions
 				}
 			}
 
-			public static unsafe Func<IGrouping<Factions, Entity>, bool> __9__9_3
+			public static unsafe Il2CppSystem.Func<IGrouping<Factions, Entity>, bool> __9__9_3
 			{
 				get
 				{
 					nint value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__9_3, &value);
 					nint intPtr = value;
-					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Func<IGrouping<Factions, Entity>, bool>>(intPtr);
+					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<IGrouping<Factions, Entity>, bool>>(intPtr);
 				}
 				set
 				{
@@ -505,13 +505,13 @@ namespace tuber.canis.actions.CorvidConspiracyActions
 				}
 			}
 
-			public static unsafe Func<IVagabondPlayerProperties, EntityID> __9__11_0
+			public static unsafe Il2CppSystem.Func<IVagabondPlayerProperties, EntityID> __9__11_0
 			{
 				get
 				{
 					nint value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &value);
 					nint intPtr = value;
-					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Func<IVagabondPlayerProperties, EntityID>>(intPtr);
+					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<IVagabondPlayerProperties, EntityID>>(intPtr);
 				}
 				set
 				{

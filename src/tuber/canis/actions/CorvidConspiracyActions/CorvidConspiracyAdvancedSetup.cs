@@ -121,7 +121,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270294, XrefRangeEnd = 270300,
             MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe IEnumerable<Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
         {
             var thisPtr = this.Pointer;
             // execute is virtual in the runtime, so the method is resolved against the object's
@@ -384,7 +384,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
             /// Cached delegate that maps a node to its suit; null until the runtime first creates
             /// it, so callers must expect null.
             /// </summary>
-            public static unsafe Func<TuberBoardNode, Suits> __9__9_1
+            public static unsafe Il2CppSystem.Func<TuberBoardNode, Suits> __9__9_1
             {
                 get
                 {
@@ -393,7 +393,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
                         &obj);
                     return obj == 0
                         ? null
-                        : Il2CppObjectPool.Get<Func<TuberBoardNode, Suits>>(obj);
+                        : Il2CppObjectPool.Get<Il2CppSystem.Func<TuberBoardNode, Suits>>(obj);
                 }
                 set
                 {

@@ -54,7 +54,7 @@ public class CorvidConspiracyBirdsongAction : Canis.actions.Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 270585L, XrefRangeEnd = 270591L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override IEnumerable<Canis.actions.Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		// Throws at once if this wrapper has no native object, before any argument is prepared.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

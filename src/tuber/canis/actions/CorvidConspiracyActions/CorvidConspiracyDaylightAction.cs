@@ -48,7 +48,7 @@ public class CorvidConspiracyDaylightAction : Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270703, XrefRangeEnd = 270709, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         var obj = (void*)0;
         // Dispatch goes through the vtable of the native object, so an override defined on a

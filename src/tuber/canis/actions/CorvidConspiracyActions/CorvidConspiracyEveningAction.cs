@@ -57,7 +57,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270836, XrefRangeEnd = 270842, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
       // This checks liveness only, and the result is unused. It makes a dead wrapper throw before
       // the virtual lookup below.

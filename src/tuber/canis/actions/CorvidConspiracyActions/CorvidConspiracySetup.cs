@@ -65,7 +65,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 271295, XrefRangeEnd = 271301)]
-        public override unsafe Il2Gen.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             IntPtr intPtr;
             // The method is resolved against the runtime type of this object, so a subclass

@@ -132,7 +132,7 @@ public class CorvidPlaceStartingWarrior : Canis.actions.Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 271372L, XrefRangeEnd = 271378L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override IEnumerable<Canis.actions.Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		// The result is discarded. The call only makes a released or null wrapper throw before any
 		// native call is made.

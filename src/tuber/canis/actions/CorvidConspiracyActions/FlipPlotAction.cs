@@ -487,7 +487,7 @@ public class FlipPlotAction : Canis.actions.Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 271939L, XrefRangeEnd = 271945L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		IntPtr exception = default(IntPtr);
 		// The method is resolved through the object's virtual table, so a native subclass that

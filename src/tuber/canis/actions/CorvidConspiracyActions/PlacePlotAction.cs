@@ -208,7 +208,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 272158, XrefRangeEnd = 272164, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe override IEnumerable<Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr;

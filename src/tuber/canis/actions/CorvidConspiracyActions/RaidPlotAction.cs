@@ -5,8 +5,6 @@ using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.events.tuber;
-using tuber.canis.utils;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.CorvidConspiracyActions;

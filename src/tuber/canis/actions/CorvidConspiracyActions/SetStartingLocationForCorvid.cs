@@ -40,7 +40,7 @@ public class SetStartingLocationForCorvid : TuberAction
 	{
 	}
 
-	public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
 	{
 		nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The method is resolved from the native object's own class at each call, so a native

@@ -42,7 +42,7 @@ public class SkipPickRecruitClearings : Canis.actions.Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 273319, XrefRangeEnd = 273324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override IEnumerable<Canis.actions.Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Canis.actions;
 using Canis.actions.serialized;
 using Il2CppInterop.Common.Attributes;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.CorvidConspiracyActions
 {
@@ -269,7 +270,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 273144, XrefRangeEnd = 273149, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
         {
             _ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint num = default;

@@ -31,7 +31,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 273081, XrefRangeEnd = 273087, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
         {
             // This call only fails fast when the wrapper no longer points at a native object; its
             // return value is not needed because the pointer is fetched again for the invoke.

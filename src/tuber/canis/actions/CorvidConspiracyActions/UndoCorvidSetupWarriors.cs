@@ -8,7 +8,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections;
 using Canis.actions;
 using Canis.entities;
-using Canis.variables;
 #if MONO
 using System.Collections.Generic;
 #else

@@ -216,7 +216,7 @@ namespace tuber.canis.actions.CostActions {
         }
         
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 268613, XrefRangeEnd = 268618, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute() {
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception_local;
             var __params = stackalloc void*[0];

@@ -2,7 +2,7 @@
 #pragma warning disable CS1591
 
 using System;
-using Il2CppInterop.Common;
+using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -81,7 +81,7 @@ namespace tuber.canis.actions.CostActions
 
         [Attributes.CallerCount(0)]
         [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 268640, XrefRangeEnd = 268645, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Virtual dispatch, as in CanBePaid. The call returns the native iterator object

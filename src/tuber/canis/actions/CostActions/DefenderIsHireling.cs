@@ -45,7 +45,7 @@ namespace tuber.canis.actions.CostActions
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // This fails on a wrapper with no native object before any native call is made. The
             // result is discarded.

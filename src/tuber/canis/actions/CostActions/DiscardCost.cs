@@ -74,7 +74,7 @@ public class DiscardCost : Canis.actions.CostAction
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 268684, XrefRangeEnd = 268690, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		_ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Dispatched virtually like CanBePaid, so an override of execute in a native subclass is

@@ -221,7 +221,7 @@ public class HasCardInHandWith : CostAction
 
 	private static readonly nint NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0;
 
-	public unsafe Predicate<Entity> cardPredicate
+	public unsafe Il2CppSystem.Predicate<Entity> cardPredicate
 	{
 		get
 		{
@@ -229,7 +229,7 @@ public class HasCardInHandWith : CostAction
 			// A zero field means the native reference is null; any other value is wrapped through
 			// the object pool rather than constructed fresh.
 			nint value = *(nint*)intPtr;
-			return (value == 0) ? null : Il2CppObjectPool.Get<Predicate<Entity>>(value);
+			return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<Entity>>(value);
 		}
 		set
 		{
@@ -273,7 +273,7 @@ public class HasCardInHandWith : CostAction
 	/// </summary>
 	[CallerCount(72)]
 	[CachedScanResults(RefRangeStart = 48736, RefRangeEnd = 48808, XrefRangeStart = 48736, XrefRangeEnd = 48808, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe HasCardInHandWith(Predicate<Entity> cardPredicate, Match m)
+	public unsafe HasCardInHandWith(Il2CppSystem.Predicate<Entity> cardPredicate, Match m)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HasCardInHandWith>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -305,7 +305,7 @@ public class HasCardInHandWith : CostAction
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 268824, XrefRangeEnd = 268829, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public override unsafe IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ixvevan.data;
-using tuber.canis.extensions;
 using Canis;
 using Canis.actions;
 using Soldedex.context;
 using Canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.CostActions {
     public class HasCardInHandWithSuitThatMatchesBase : CostAction {

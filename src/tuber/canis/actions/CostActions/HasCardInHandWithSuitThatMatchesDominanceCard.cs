@@ -65,7 +65,7 @@ public class HasCardInHandWithSuitThatMatchesDominanceCard : global::Canis.actio
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 268960, XrefRangeEnd = 268965, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+    public override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
     {
         unsafe
         {

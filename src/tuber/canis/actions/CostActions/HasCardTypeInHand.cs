@@ -59,7 +59,7 @@ public class HasCardTypeInHand : Canis.actions.CostAction
     return *(bool*) IL2CPP.il2cpp_object_unbox(num);
   }
 
-  public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+  public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
   {
     Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exc;

@@ -103,7 +103,7 @@ namespace tuber.canis.actions.CostActions
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269077, XrefRangeEnd = 269082, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        unsafe public override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+        unsafe public override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
         {
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             

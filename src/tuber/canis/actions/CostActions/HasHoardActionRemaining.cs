@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.CostActions
 {
@@ -77,7 +78,7 @@ namespace tuber.canis.actions.CostActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269102, XrefRangeEnd = 269107, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe IEnumerable<Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;

@@ -58,7 +58,7 @@ namespace tuber.canis.actions.CostActions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 269122L, XrefRangeEnd = 269127L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr;

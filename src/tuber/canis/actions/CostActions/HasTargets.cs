@@ -86,7 +86,7 @@ public class HasTargets : global::Canis.actions.CostAction
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269165, XrefRangeEnd = 269170, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
     {
         // Called for its check alone: it throws if this wrapper no longer has a native object,
         // before any native call is made.

@@ -86,7 +86,7 @@ public class HasTokensOfType : CostAction
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269209, XrefRangeEnd = 269214, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         IntPtr exc = default;
         var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0), ((Il2CppObjectBase)this).Pointer, (void**) null, out exc);

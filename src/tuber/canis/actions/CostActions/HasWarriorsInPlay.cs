@@ -2,17 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Canis;
-using Canis.cards;
-using Canis.state;
 using Canis.actions;
 using Soldedex.context;
-using Canis.keywords;
-using Canis.constants;
-using Canis.permanents;
-using Canis.constraints;
 
 using tuber.canis.entities;
-using tuber.canis.constants;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.CostActions
 {

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Object = Il2CppSystem.Object;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.CostActions;
 
@@ -285,7 +286,7 @@ public class ItemExistsToExhaust : CostAction
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269279, XrefRangeEnd = 269284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exception;

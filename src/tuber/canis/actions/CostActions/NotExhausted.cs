@@ -3,6 +3,7 @@ using Canis;
 using Canis.actions;
 using Soldedex.context;
 using Canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.CostActions;
 

@@ -11,7 +11,6 @@ using Canis;
 using Canis.actions;
 using Soldedex.context;
 using Canis.entities;
-using Canis.tiles;
 using Utils;
 using tuber.canis.entities.PlayableClasses;
 using Il2CppInterop.Common;
@@ -351,7 +350,7 @@ public class OtherCombatantsInVagabondPawnLocation : CostAction
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269338, XrefRangeEnd = 269343, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		IntPtr exc = default(IntPtr);
 		// Resolved virtually as well. Only the native call itself runs here; the actions are

@@ -49,7 +49,7 @@ namespace tuber.canis.actions.CostActions {
         
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269361, XrefRangeEnd = 269366, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute() {
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
             // No arguments are needed, so the argument pointer stays null.

@@ -269,7 +269,7 @@ public class RecruitOnlyOnce : global::Canis.actions.CostAction
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269429, XrefRangeEnd = 269435, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint val;

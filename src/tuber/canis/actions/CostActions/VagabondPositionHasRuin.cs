@@ -3,6 +3,7 @@ using Canis.actions;
 using Soldedex.context;
 using Canis.entities;
 using Il2CppSystem.Collections.Generic;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.CostActions
 {
@@ -16,7 +17,7 @@ namespace tuber.canis.actions.CostActions
             return base.board.entities.Exists(IsRuin);
         }
 
-        public override IEnumerable<Action> execute()
+        public override System.Collections.Generic.IEnumerable<Action> execute()
         {
             // Returns null, so callers must treat a null result as no follow-up actions.
             return null;

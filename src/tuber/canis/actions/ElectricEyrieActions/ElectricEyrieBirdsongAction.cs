@@ -8,9 +8,8 @@ using Canis.enums;
 using Canis.utils;
 using tuber.canis.entities;
 using tuber.canis.entities.RootboticClasses;
-using tuber.canis.loaders;
-using tuber.constants;
 using ixvevan.data;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.ElectricEyrieActions;
 

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using tuber.canis.entities;
 using ixvevan.data;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.ElectricEyrieActions;
 
@@ -358,6 +359,52 @@ public partial class ElectricEyrieDaylightAction : Action
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__execute_b__30_Internal_Boolean_TuberBoardNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public __c__DisplayClass3_0(System.IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    [ObfuscatedName("tuber.canis.actions.ElectricEyrieActions.ElectricEyrieDaylightAction+<>c__DisplayClass3_1")]
+    public sealed class __c__DisplayClass3_1 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass3_1()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass3_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ElectricEyrieDaylightAction>.NativeClassPtr, "<>c__DisplayClass3_1");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_1>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass3_1(System.IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    [ObfuscatedName("tuber.canis.actions.ElectricEyrieActions.ElectricEyrieDaylightAction+<>c__DisplayClass3_2")]
+    public sealed class __c__DisplayClass3_2 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass3_2()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass3_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ElectricEyrieDaylightAction>.NativeClassPtr, "<>c__DisplayClass3_2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_2>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass3_2(System.IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    [ObfuscatedName("tuber.canis.actions.ElectricEyrieActions.ElectricEyrieDaylightAction+<>c__DisplayClass3_3")]
+    public sealed class __c__DisplayClass3_3 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass3_3()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass3_3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ElectricEyrieDaylightAction>.NativeClassPtr, "<>c__DisplayClass3_3");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_3>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass3_3(System.IntPtr pointer) : base(pointer)
+        {
         }
     }
 }

@@ -17,6 +17,69 @@ public partial class ElectricEyrieDaylightAction : Canis.actions.Action
 {
 	public sealed partial class _execute_d__3 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr___7__wrap12;
+		private static readonly nint NativeFieldInfoPtr___7__wrap13;
+		private static readonly nint NativeFieldInfoPtr___7__wrap15;
+		private static readonly nint NativeFieldInfoPtr___7__wrap5;
+		private static readonly nint NativeFieldInfoPtr___7__wrap6;
+		private static readonly nint NativeFieldInfoPtr___8__1;
+		private static readonly nint NativeFieldInfoPtr___8__2;
+		private static readonly nint NativeFieldInfoPtr___8__3;
+		private static readonly nint NativeFieldInfoPtr___8__4;
+		private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+		private static readonly nint NativeFieldInfoPtr__bestRecruitClearing_5__9;
+		private static readonly nint NativeFieldInfoPtr__building_5__12;
+		private static readonly nint NativeFieldInfoPtr__decreeOrder_5__4;
+		private static readonly nint NativeFieldInfoPtr__defenselessBuildingsAndTokensToRemove_5__15;
+		private static readonly nint NativeFieldInfoPtr__defenselessPieces_5__17;
+		private static readonly nint NativeFieldInfoPtr__i_5__10;
+		private static readonly nint NativeFieldInfoPtr__numToRecruit_5__8;
+		private static readonly nint NativeFieldInfoPtr__sequence_5__11;
+		private static readonly nint NativeFieldInfoPtr__singleSuitHasHighestCount_5__5;
+		private static readonly nint NativeFieldInfoPtr__tm_5__2;
+		private static readonly nint NativeFieldInfoPtr__tp_5__3;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		static _execute_d__3()
+		{
+		    Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction>.NativeClassPtr, "<execute>d__3");
+		    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr);
+		    NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>1__state");
+		    NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>2__current");
+		    NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>4__this");
+		    NativeFieldInfoPtr___7__wrap12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>7__wrap12");
+		    NativeFieldInfoPtr___7__wrap13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>7__wrap13");
+		    NativeFieldInfoPtr___7__wrap15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>7__wrap15");
+		    NativeFieldInfoPtr___7__wrap5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>7__wrap5");
+		    NativeFieldInfoPtr___7__wrap6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>7__wrap6");
+		    NativeFieldInfoPtr___8__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>8__1");
+		    NativeFieldInfoPtr___8__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>8__2");
+		    NativeFieldInfoPtr___8__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>8__3");
+		    NativeFieldInfoPtr___8__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>8__4");
+		    NativeFieldInfoPtr___l__initialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<>l__initialThreadId");
+		    NativeFieldInfoPtr__bestRecruitClearing_5__9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<bestRecruitClearing>5__9");
+		    NativeFieldInfoPtr__building_5__12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<building>5__12");
+		    NativeFieldInfoPtr__decreeOrder_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<decreeOrder>5__4");
+		    NativeFieldInfoPtr__defenselessBuildingsAndTokensToRemove_5__15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<defenselessBuildingsAndTokensToRemove>5__15");
+		    NativeFieldInfoPtr__defenselessPieces_5__17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<defenselessPieces>5__17");
+		    NativeFieldInfoPtr__i_5__10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<i>5__10");
+		    NativeFieldInfoPtr__numToRecruit_5__8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<numToRecruit>5__8");
+		    NativeFieldInfoPtr__sequence_5__11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<sequence>5__11");
+		    NativeFieldInfoPtr__singleSuitHasHighestCount_5__5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<singleSuitHasHighestCount>5__5");
+		    NativeFieldInfoPtr__tm_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<tm>5__2");
+		    NativeFieldInfoPtr__tp_5__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, "<tp>5__3");
+		    NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+		    NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+		    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+		    NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+		    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElectricEyrieDaylightAction._execute_d__3>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
 		/// <summary>
 		/// Wraps a native object and exposes its methods and fields by calling into the IL2CPP
 		/// runtime. The managed side keeps no copy of any field, so every read and write goes to

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.ElectricEyrieActions
 {

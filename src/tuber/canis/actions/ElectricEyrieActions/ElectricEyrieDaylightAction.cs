@@ -143,6 +143,10 @@ public partial class ElectricEyrieDaylightAction : global::Canis.actions.Action
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
+
+	    public __c(System.IntPtr pointer) : base(pointer)
+	    {
+	    }
 	}
 
 	private static readonly nint NativeFieldInfoPtr_decrees;
@@ -243,7 +247,7 @@ public partial class ElectricEyrieDaylightAction : global::Canis.actions.Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 288352, XrefRangeEnd = 288358, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
 	{
 		// Fails early on a wrapper whose native object is gone, before any native call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

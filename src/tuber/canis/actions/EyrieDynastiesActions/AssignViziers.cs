@@ -59,7 +59,7 @@ namespace tuber.canis.actions.EyrieDynastiesActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 263491, XrefRangeEnd = 263497, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override IEnumerable<Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
         {
             // This call is kept for its null check on the managed wrapper: a wrapper with no
             // native object throws here before any native call is made.

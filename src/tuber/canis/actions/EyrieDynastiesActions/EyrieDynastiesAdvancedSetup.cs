@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.entities.PlayableClasses.ArbrePlayable.Factions.EyrieDynasties.Mechanics;
 using Tuber;
 using Tuber.Entity.ArbrePlayableClasses.Factions.EyrieDynasties.Symbols;
 using Tuber.Entity.PlayableClasses.ArbrePlayableClasses.Factions.EyrieDynasties;
@@ -81,7 +80,7 @@ public class EyrieDynastiesAdvancedSetup : Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 263678, XrefRangeEnd = 263684, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute() {
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute() {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this);
       IntPtr num;
       IntPtr* voidPP = (IntPtr*) null;

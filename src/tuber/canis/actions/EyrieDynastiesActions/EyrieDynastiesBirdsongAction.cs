@@ -99,7 +99,7 @@ public class EyrieDynastiesBirdsongAction : Action
     {
     }
 
-    protected override SerializedAction? MakeSerializedAction(Match match)
+    public override SerializedAction? MakeSerializedAction(Match match)
     {
         return null;
     }

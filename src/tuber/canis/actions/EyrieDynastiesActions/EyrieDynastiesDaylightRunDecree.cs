@@ -2,15 +2,13 @@ using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
 using Canis.entities.ai;
-using Canis.settings;
 using Canis.utils.localization;
-using Canis.utils.loggers;
 using ixvevan.data;
 using tuber.canis.entities;
-using tuber.canis.utils.PromptOption;
 
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.entities.PlayableClasses;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.EyrieDynastiesActions;
 

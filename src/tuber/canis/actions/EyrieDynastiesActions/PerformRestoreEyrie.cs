@@ -4,6 +4,7 @@ using Canis.actions.serialized;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using tuber.canis.entities.PlayableClasses;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.EyrieDynastiesActions;
 
@@ -75,7 +76,7 @@ public class PerformRestoreEyrie : Action
         set => *(bool*)FieldAddress(NativeFieldInfoPtr_picked) = value;
     }
 
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Looked up as a virtual method on the actual object, so a native subclass override runs

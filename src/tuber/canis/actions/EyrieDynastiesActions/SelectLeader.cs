@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using Canis;
 using Canis.actions.serialized;
 using tuber.canis.actions;
-using tuber.canis.actions.serialized;
-using tuber.canis.enums;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.services;
 
 namespace tuber.canis.actions.EyrieDynastiesActions;
 
@@ -172,7 +169,7 @@ public partial class SelectLeader : Canis.actions.Action
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 267625, XrefRangeEnd = 267631, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Looks the method up on the object's own vtable, so a native subclass override is the one

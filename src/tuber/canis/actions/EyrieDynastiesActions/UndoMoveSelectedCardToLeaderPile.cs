@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using Canis.actions;
-using Canis.cards;
 using Canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using tuber.match.actions.undo;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.EyrieDynastiesActions;
 

@@ -13,7 +13,6 @@ using tuber.canis.entities.Exploration;
 using tuber.canis.effects;
 using tuber.canis.effects.filters.Condition;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.enums;
 using tuber.match.actions.undo;
 
 namespace tuber.canis.actions.EyrieDynastiesActions

@@ -4,8 +4,6 @@ using Canis;
 using Canis.actions.serialized;
 using Canis.attributes;
 using Canis.entities;
-using tuber.canis.actions.serialized;
-using tuber.canis.enums;
 
 namespace tuber.canis.actions.EyrieDynastiesActions;
 

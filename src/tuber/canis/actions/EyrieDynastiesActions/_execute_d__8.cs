@@ -6,14 +6,7 @@ using Canis.attributes;
 using Canis.entities;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using tuber.canis.actions.serialized;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.entities.PlayableClasses.creatures;
-using tuber.canis.enums;
-using tuber.canis.helpers.TuberMatch.Board;
-using tuber.canis.services;
-using tuber.canis.traits.EyrieDynasties;
-using tuber.canis.traits.IdleTraits;
 
 namespace tuber.canis.actions.EyrieDynastiesActions;
 

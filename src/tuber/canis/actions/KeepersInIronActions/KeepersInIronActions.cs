@@ -4,6 +4,7 @@ using Canis.actions.serialized;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.KeepersInIronActions {
 
@@ -42,7 +43,7 @@ namespace tuber.canis.actions.KeepersInIronActions {
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 258243, XrefRangeEnd = 258248)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute() {
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute() {
       System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       System.IntPtr exception;
       // The method is resolved through the object's virtual table on each call, so a game-side

@@ -99,7 +99,7 @@ public class KeepersInIronDaylightAction(nint pointer) : TuberAction(pointer)
     /// enumerates it.
     /// </summary>
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 260065, XrefRangeEnd = 260071, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         var ___ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is resolved through the object's native vtable, so a native subclass override

@@ -1,10 +1,8 @@
-using Canis.actions.targetting;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis;
 using Canis.entities;
 using System.Runtime.CompilerServices;
-using Canis.entities.properties;
 using Networking.selection.messages.outgoing;
 using Canis.enums;
 using Canis.utils.ids;

@@ -808,7 +808,7 @@ public class KeepersInIronSetup : TuberAction
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 261678, XrefRangeEnd = 261684, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

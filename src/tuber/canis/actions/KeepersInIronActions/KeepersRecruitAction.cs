@@ -61,7 +61,7 @@ namespace tuber.canis.actions.KeepersInIronActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 262015, XrefRangeEnd = 262021, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
         {
             // Throws at once on a wrapper that has no native object, before anything is invoked.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

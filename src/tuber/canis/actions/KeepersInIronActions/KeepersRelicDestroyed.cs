@@ -82,7 +82,7 @@ public class KeepersRelicDestroyed : Action
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 262167, XrefRangeEnd = 262173,
         MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         // Throws early if this wrapper no longer has a native object, before any native call is
         // made.

@@ -333,7 +333,7 @@ public class PlaceStartingWarriorsForKeepers : TuberAction
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 262739, XrefRangeEnd = 262745, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         // Called only for its check: it throws if this wrapper has no native object, before any
         // pointer is passed to the runtime.

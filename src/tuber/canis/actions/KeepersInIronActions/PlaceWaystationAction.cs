@@ -7,13 +7,7 @@ using Il2CppSystem.Linq;
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
-using Canis.activations;
-using Canis.caches;
-using Canis.contexts;
 using Canis.entities;
-using Canis.entities.energy;
-using Canis.learn;
-using Canis.observations;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using Action = Canis.actions.Action;
@@ -85,7 +79,7 @@ public class PlaceWaystationAction : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 263078, XrefRangeEnd = 263084, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

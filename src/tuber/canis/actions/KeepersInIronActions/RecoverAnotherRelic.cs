@@ -1,6 +1,7 @@
 using Canis;
 using Canis.actions;
 using Canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.KeepersInIronActions;
 

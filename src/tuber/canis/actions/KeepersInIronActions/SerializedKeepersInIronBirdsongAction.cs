@@ -2,21 +2,9 @@ using System;
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
-using Canis.assertions;
-using Canis.display.objects;
-using Canis.display.objects.elements.progress;
-using Canis.systems;
-using Canis.systems.factions;
-using Canis.systems.map.height;
-using Canis.systems.map.path;
-using Canis.systems.map.region;
-using Canis.systems.map.tokens;
-using Canis.systems.near;
-using Canis.systems.turns;
 using Canis.utils;
 using Canis.utils.ids;
 using JsonFx.Json;
-using tuber.canis.systems.factions.keepers;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.KeepersInIronActions {

@@ -4,6 +4,7 @@ using Canis.actions;
 using Canis.actions.serialized;
 using Canis.actions.visitor;
 using Il2CppSystem.Collections.Generic;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.KeepersInIronActions
 {

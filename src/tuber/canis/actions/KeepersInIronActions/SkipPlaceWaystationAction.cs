@@ -37,7 +37,7 @@ public class SkipPlaceWaystationAction: Action
 [Serializable]
 public class SerializedSkipPlaceWaystationAction : SerializedAction
 {
-    protected override Action GenAction(Match match)
+    public override Action GenAction(Match match)
     {
         return new SkipPlaceWaystationAction(match);
     }

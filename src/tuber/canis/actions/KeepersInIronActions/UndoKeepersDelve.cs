@@ -4,6 +4,7 @@ using Canis.entities;
 using tuber.match.actions;
 using tuber.match.actions.undo;
 using System.Collections.Generic;
+using Action = Canis.actions.Action;
 namespace tuber.canis.actions.KeepersInIronActions
 {
     /// <summary>

@@ -89,7 +89,7 @@ public partial class PlaceRetainerInRetinue : TuberAction
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 262548, XrefRangeEnd = 262554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+	public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
 	{
 		// The result is discarded. The call is there so that a wrapper with no native object
 		// throws before anything is invoked.

@@ -30,7 +30,7 @@ namespace tuber.canis.actions.LizardCultActions {
 		//Methods
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256587, XrefRangeEnd = 256592, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+		public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 		{
 			IntPtr* __out_exc = null;
 			// The method is resolved against this object's own native class, so a native override

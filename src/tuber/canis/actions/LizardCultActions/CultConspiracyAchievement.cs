@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.statemachine;
 using Canis;
 using Soldedex.context;
 using Canis.entities;
@@ -10,7 +9,6 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using tuber.canis.managers.meta;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.LizardCultActions;
@@ -91,7 +89,7 @@ public class CultConspiracyAchievement : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 254211, XrefRangeEnd = 254217, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;

@@ -2,7 +2,6 @@ using System;
 using Il2CppSystem.Linq;
 using Canis;
 using Canis.actions;
-using Canis.actions.player;
 using Canis.actions.serialized;
 using tuber.canis.entities.PlayableClasses;
 using Il2CppSystem.Collections.Generic;
@@ -80,7 +79,7 @@ public class LizardCultAdvancedSetup : Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 254381, XrefRangeEnd = 254387, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = null;

@@ -128,7 +128,7 @@ namespace tuber.canis.actions.LizardCultActions
         /// nothing in the phase happens until it is enumerated.
         /// </summary>
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 254948, XrefRangeEnd = 254954, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe IEnumerable<Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
         {
             // The result is discarded; the call exists only to throw early when this wrapper has
             // no native object.
@@ -302,7 +302,7 @@ namespace tuber.canis.actions.LizardCultActions
             /// Cached predicate over ability definitions, used by the cost-setting step. Null until
             /// first built by native code.
             /// </summary>
-            public static unsafe Func<TuberAbilityDefinition, bool> __9__4_0
+            public static unsafe Il2CppSystem.Func<TuberAbilityDefinition, bool> __9__4_0
             {
                 get
                 {
@@ -311,14 +311,14 @@ namespace tuber.canis.actions.LizardCultActions
                     // yet.
                     IL2CPP.il2cpp_field_static_get_value(LizardCultBirdsongAction.__c.NativeFieldInfoPtr___9__4_0, (void*)(&intPtr));
                     IntPtr intPtr2 = intPtr;
-                    Func<TuberAbilityDefinition, bool> func;
+                    Il2CppSystem.Func<TuberAbilityDefinition, bool> func;
                     if (intPtr2 == global::System.IntPtr.Zero)
                     {
                         func = null;
                     }
                     else
                     {
-                        func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Func<TuberAbilityDefinition, bool>>(intPtr2);
+                        func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<TuberAbilityDefinition, bool>>(intPtr2);
                     }
                     return func;
                 }
@@ -333,21 +333,21 @@ namespace tuber.canis.actions.LizardCultActions
             /// <summary>
             /// Cached key selector that maps an entity to a suit, used when grouping in execute.
             /// </summary>
-            public static unsafe Func<Entity, Suits> __9__5_1
+            public static unsafe Il2CppSystem.Func<Entity, Suits> __9__5_1
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(LizardCultBirdsongAction.__c.NativeFieldInfoPtr___9__5_1, (void*)(&intPtr));
                     IntPtr intPtr2 = intPtr;
-                    Func<Entity, Suits> func;
+                    Il2CppSystem.Func<Entity, Suits> func;
                     if (intPtr2 == global::System.IntPtr.Zero)
                     {
                         func = null;
                     }
                     else
                     {
-                        func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Func<Entity, Suits>>(intPtr2);
+                        func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Entity, Suits>>(intPtr2);
                     }
                     return func;
                 }
@@ -360,21 +360,21 @@ namespace tuber.canis.actions.LizardCultActions
             /// <summary>
             /// Cached filter over suit groups, used in execute.
             /// </summary>
-            public static unsafe Func<IGrouping<Suits, Entity>, bool> __9__5_2
+            public static unsafe Il2CppSystem.Func<IGrouping<Suits, Entity>, bool> __9__5_2
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(LizardCultBirdsongAction.__c.NativeFieldInfoPtr___9__5_2, (void*)(&intPtr));
                     IntPtr intPtr2 = intPtr;
-                    Func<IGrouping<Suits, Entity>, bool> func;
+                    Il2CppSystem.Func<IGrouping<Suits, Entity>, bool> func;
                     if (intPtr2 == global::System.IntPtr.Zero)
                     {
                         func = null;
                     }
                     else
                     {
-                        func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Func<IGrouping<Suits, Entity>, bool>>(intPtr2);
+                        func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<IGrouping<Suits, Entity>, bool>>(intPtr2);
                     }
                     return func;
                 }
@@ -389,21 +389,21 @@ namespace tuber.canis.actions.LizardCultActions
             /// receives the running dictionary and one group, and returns the dictionary to carry
             /// forward.
             /// </summary>
-            public static unsafe Func<Dictionary<int, IEnumerable<Suits>>, IGrouping<Suits, Entity>, Dictionary<int, IEnumerable<Suits>>> __9__5_3
+            public static unsafe Il2CppSystem.Func<Dictionary<int, IEnumerable<Suits>>, IGrouping<Suits, Entity>, Dictionary<int, IEnumerable<Suits>>> __9__5_3
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(LizardCultBirdsongAction.__c.NativeFieldInfoPtr___9__5_3, (void*)(&intPtr));
                     IntPtr intPtr2 = intPtr;
-                    Func<Dictionary<int, IEnumerable<Suits>>, IGrouping<Suits, Entity>, Dictionary<int, IEnumerable<Suits>>> func;
+                    Il2CppSystem.Func<Dictionary<int, IEnumerable<Suits>>, IGrouping<Suits, Entity>, Dictionary<int, IEnumerable<Suits>>> func;
                     if (intPtr2 == global::System.IntPtr.Zero)
                     {
                         func = null;
                     }
                     else
                     {
-                        func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Func<Dictionary<int, IEnumerable<Suits>>, IGrouping<Suits, Entity>, Dictionary<int, IEnumerable<Suits>>>>(intPtr2);
+                        func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Dictionary<int, IEnumerable<Suits>>, IGrouping<Suits, Entity>, Dictionary<int, IEnumerable<Suits>>>>(intPtr2);
                     }
                     return func;
                 }
@@ -443,21 +443,21 @@ namespace tuber.canis.actions.LizardCultActions
             /// <summary>
             /// Cached selector that maps an entity to its id, used in execute.
             /// </summary>
-            public static unsafe Func<Entity, EntityID> __9__5_0
+            public static unsafe Il2CppSystem.Func<Entity, EntityID> __9__5_0
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(LizardCultBirdsongAction.__c.NativeFieldInfoPtr___9__5_0, (void*)(&intPtr));
                     IntPtr intPtr2 = intPtr;
-                    Func<Entity, EntityID> func;
+                    Il2CppSystem.Func<Entity, EntityID> func;
                     if (intPtr2 == global::System.IntPtr.Zero)
                     {
                         func = null;
                     }
                     else
                     {
-                        func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Func<Entity, EntityID>>(intPtr2);
+                        func = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Entity, EntityID>>(intPtr2);
                     }
                     return func;
                 }

@@ -7,6 +7,7 @@ using Canis.actions;
 using Canis.actions.serialized;
 using tuber.canis.Match;
 using tuber.canis.events.serialized;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.LizardCultActions;
 

@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.LizardCultActions;
 
@@ -122,7 +123,7 @@ public unsafe class PayAcolyteCost : CostAction
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 255705, XrefRangeEnd = 255711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override IEnumerable<Action> execute()
+    public override System.Collections.Generic.IEnumerable<Action> execute()
     {
         var result = InvokeVirtual(NativeMethodInfoPtr_execute_Public_Virtual_IEnumerable_1_Action_0, this, null);
         return FromPointer<IEnumerable<Action>>(result);

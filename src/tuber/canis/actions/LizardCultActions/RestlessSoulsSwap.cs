@@ -59,7 +59,7 @@ namespace tuber.canis.actions.LizardCultActions
       
       [CallerCount(0)]
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 255889, XrefRangeEnd = 255895, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-      public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+      public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
       {
           // Throws early if this wrapper no longer points at a native object, before anything is
           // sent to the runtime.

@@ -7,6 +7,7 @@ using Canis.utils.ids;
 using System.Linq;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.LizardCultActions {
     /// <summary>

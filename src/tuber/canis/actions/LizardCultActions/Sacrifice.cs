@@ -335,7 +335,7 @@ public class Sacrifice : Canis.actions.Action
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256787, XrefRangeEnd = 256793, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         // Called first so that a wrapper with no native object fails before any native call is
         // made.

@@ -51,7 +51,7 @@ namespace tuber.canis.actions.LizardCultActions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 257085, XrefRangeEnd = 257091, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe IEnumerable<Action> execute()
+		public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;

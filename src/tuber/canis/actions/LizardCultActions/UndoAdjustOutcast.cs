@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using tuber.canis.entities.PlayableClasses;
 using tuber.match.actions.undo;
 using ixvevan.data;
+using tuber.canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.LizardCultActions
 {

@@ -9,6 +9,7 @@ using tuber.canis.actions.onMoveActions;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using tuber.match.actions.undo;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.LizardCultActions
 {

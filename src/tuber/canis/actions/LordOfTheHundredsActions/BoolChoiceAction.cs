@@ -375,7 +375,7 @@ public class BoolChoiceAction : Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 273958, XrefRangeEnd = 273964)]
-    public override unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** intPtr2 = null;

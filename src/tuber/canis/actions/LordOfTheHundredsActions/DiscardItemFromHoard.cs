@@ -42,7 +42,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 274376, XrefRangeEnd = 274382, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+		public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

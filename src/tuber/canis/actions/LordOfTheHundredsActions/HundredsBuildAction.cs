@@ -72,7 +72,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 274704, XrefRangeEnd = 274710, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // Throws if this wrapper no longer refers to a native object, before any call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -34,7 +34,7 @@ public class HundredsStartingMobJustice : TuberAction
 	}
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 273802, XrefRangeEnd = 273808, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+	public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
 	{
 		// This result is discarded. The call makes a destroyed or unbound wrapper fail here,
 		// before any native call is made.

@@ -5,7 +5,6 @@ using Canis.actions.serialized;
 using analytics;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.entities;
-using tuber.canis.serialized;
 
 namespace tuber.canis.actions.LordOfTheHundredsActions
 {

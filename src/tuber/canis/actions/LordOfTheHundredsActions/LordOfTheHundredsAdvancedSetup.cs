@@ -326,20 +326,20 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
 			/// This is a match object cached by the iterator across steps. It can be null before
 			/// the first MoveNext.
 			/// </summary>
-			public unsafe global::TuberMatch _tm_5__2
+			public unsafe global::tuber.canis.TuberMatch _tm_5__2
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LordOfTheHundredsAdvancedSetup._execute_d__8.NativeFieldInfoPtr__tm_5__2)));
 					bool flag2 = *(IntPtr*)((void*)intPtr) == IntPtr.Zero;
-					global::TuberMatch result;
+					global::tuber.canis.TuberMatch result;
 					if (flag2)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<global::TuberMatch>(*(IntPtr*)((void*)intPtr));
+						result = Il2CppObjectPool.Get<global::tuber.canis.TuberMatch>(*(IntPtr*)((void*)intPtr));
 					}
 					return result;
 				}

@@ -982,7 +982,7 @@ public class LordOfTheHundredsResolveAction : TuberAction
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 278636, XrefRangeEnd = 278642, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is resolved against the runtime object, so an override in a native subclass

@@ -5,6 +5,7 @@ using Canis.entities;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using Canis;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.LordOfTheHundredsActions
 {

@@ -95,7 +95,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279426, XrefRangeEnd = 279432, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe override IEnumerable<Action> execute()
+        public unsafe override System.Collections.Generic.IEnumerable<Action> execute()
         {
             // The method takes no arguments, so a null argument array is passed.
             IntPtr* a = null;

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Canis;
-using Canis.actions.LordOfTheHundredsActions;
 using Canis.utils.ids;
 
 namespace tuber.canis.actions.LordOfTheHundredsActions;

@@ -3,7 +3,6 @@ using UnityEngine;
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
-using Canis.Attributes;
 using Canis.utils;
 using Canis.utils.ids;
 

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using tuber.canis.entities;
 using tuber.src.utils;
-using tuber.canis.utils;
 using tuber.canis.entities.PlayableClasses;
 using UnityEngine.TextCore;
 using System;

@@ -15,7 +15,7 @@ public class SkipLordOfTheHundredsResolveAction : ActionE {
 	/// </summary>
 	public SkipLordOfTheHundredsResolveAction(nint pointer) : base(pointer) { }
 
-	public override IEnumerable<ActionE> execute() {
+	public override System.Collections.Generic.IEnumerable<ActionE> execute() {
 		// Returns an empty list, so resolving this action queues no follow-up actions.
 		return new List<ActionE>().Cast<IEnumerable<ActionE>>();
 	}

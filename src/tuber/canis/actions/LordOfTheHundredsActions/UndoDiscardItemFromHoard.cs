@@ -11,7 +11,7 @@ public class UndoDiscardItemFromHoard : global::tuber.match.actions.undo.BrariTe
 {
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 274488, XrefRangeEnd = 274494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<global::TuberMatch> node)
+    public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> node)
     {
         // This throws if this wrapper has no native object behind it. That way a dead wrapper
         // fails before any native call is made.
@@ -281,20 +281,20 @@ public class UndoDiscardItemFromHoard : global::tuber.match.actions.undo.BrariTe
         /// <summary>
         /// This is the node argument that the current run of the sequence uses.
         /// </summary>
-        public unsafe global::Canis.entities.UndoNode<global::TuberMatch> node
+        public unsafe global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> node
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UndoDiscardItemFromHoard._RunAction_d__0.NativeFieldInfoPtr_node));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                global::Canis.entities.UndoNode<global::TuberMatch> undoNode;
+                global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> undoNode;
                 if (intPtr2 == (IntPtr)0)
                 {
                     undoNode = null;
                 }
                 else
                 {
-                    undoNode = Il2CppObjectPool.Get<global::Canis.entities.UndoNode<global::TuberMatch>>(intPtr2);
+                    undoNode = Il2CppObjectPool.Get<global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch>>(intPtr2);
                 }
                 return undoNode;
             }
@@ -309,20 +309,20 @@ public class UndoDiscardItemFromHoard : global::tuber.match.actions.undo.BrariTe
         /// This is the node as it was originally passed to RunAction, kept apart from the node
         /// field so that a new enumerator can be seeded from it.
         /// </summary>
-        public unsafe global::Canis.entities.UndoNode<global::TuberMatch> __3__node
+        public unsafe global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> __3__node
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UndoDiscardItemFromHoard._RunAction_d__0.NativeFieldInfoPtr___3__node));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                global::Canis.entities.UndoNode<global::TuberMatch> undoNode;
+                global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> undoNode;
                 if (intPtr2 == (IntPtr)0)
                 {
                     undoNode = null;
                 }
                 else
                 {
-                    undoNode = Il2CppObjectPool.Get<global::Canis.entities.UndoNode<global::TuberMatch>>(intPtr2);
+                    undoNode = Il2CppObjectPool.Get<global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch>>(intPtr2);
                 }
                 return undoNode;
             }

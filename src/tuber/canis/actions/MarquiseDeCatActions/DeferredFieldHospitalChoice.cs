@@ -1,3 +1,4 @@
+using Canis;
 using Canis.actions;
 using Canis.entities;
 using Canis.utils.ids;
@@ -5,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using tuber.canis.data;
 using tuber.canis.entities;
+using Action = Canis.actions.Action;
 namespace tuber.canis.actions.MarquiseDeCatActions;
 
 [Preamble("Marquise de Cat")]

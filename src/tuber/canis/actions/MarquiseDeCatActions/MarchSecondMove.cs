@@ -4,6 +4,7 @@ using Canis.actions.serialized;
 using Canis.entities;
 using Il2CppSystem.Collections.Generic;
 using ixvevan.actions;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.MarquiseDeCatActions
 {

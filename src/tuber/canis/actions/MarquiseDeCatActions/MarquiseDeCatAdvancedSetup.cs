@@ -144,7 +144,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
         /// <returns>Enumerable of actions to be executed after this one, or null if no follow-ups</returns>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 250533, XrefRangeEnd = 250539, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** intPtr = null;

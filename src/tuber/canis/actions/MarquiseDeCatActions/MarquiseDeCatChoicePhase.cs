@@ -6,6 +6,7 @@ using Il2CppSystem.Collections.Generic;
 using ixvevan.data;
 using tuber.canis.entities.PlayableClasses;
 using tuber.canis.data;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.MarquiseDeCatActions
 {

@@ -53,7 +53,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions {
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute() {
+        public override unsafe System.Collections.Generic.IEnumerable<Action> execute() {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The method is resolved against the object's runtime class, so an override in a
             // native subclass runs instead of this class's own body.

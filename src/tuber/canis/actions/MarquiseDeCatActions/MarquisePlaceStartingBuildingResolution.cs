@@ -10,6 +10,7 @@ using Canis.entities;
 using Canis.states;
 using Canis.utils;
 using Canis.utils.ids;
+using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using ixvevan.data;
 using Action = Canis.actions.Action;

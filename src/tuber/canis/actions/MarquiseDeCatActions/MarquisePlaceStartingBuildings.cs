@@ -110,7 +110,7 @@ public class MarquisePlaceStartingBuildings : global::Canis.actions.Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 252553, XrefRangeEnd = 252559, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute()
     {
 		var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The argument buffer has one slot even though no arguments are passed. This keeps the

@@ -8,6 +8,7 @@ using Canis.utils.ids;
 using tuber.canis.effect_handling;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.MarquiseDeCatActions
 {

@@ -6,16 +6,9 @@ using Il2CppInterop.Common.Attributes;
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
-using Canis.gamelogs;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.cards;
-using Canis.map;
-using Canis.entities.vagabond;
 using Canis.utils.ids;
 using Canis.entities;
-using Canis.views;
-using tuber.canis.views.interactions;
-using Canis.views.cards;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.MarquiseDeCatActions;
@@ -62,7 +55,7 @@ public class RemoveChosenWood : Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 253689, XrefRangeEnd = 253695, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         // This throws if the wrapper has no native object, so a dead wrapper never reaches the
         // native invoke.

@@ -150,7 +150,7 @@ namespace tuber.canis.actions.challenges {
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279918, XrefRangeEnd = 279924, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public override unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute() {
+		public override unsafe System.Collections.Generic.IEnumerable<global::Canis.actions.Action> execute() {
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr;
 			var __args = (void**) null;

@@ -43,7 +43,7 @@ public class DredgingTheLakeResolution : Action
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 280261, XrefRangeEnd = 280267, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<Action> execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Action> execute()
     {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(nint);

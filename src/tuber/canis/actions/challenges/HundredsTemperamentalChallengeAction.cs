@@ -63,7 +63,7 @@ public class HundredsTemperamentalChallengeAction : TuberAction
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>? execute()
+    public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Resolves the override on the object's actual native class, so a subclass's execute runs

@@ -56,7 +56,7 @@ namespace tuber.canis.actions.challenges
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 281029, XrefRangeEnd = 281035, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // This call only throws if the wrapper has no native object behind it, so a disposed
             // or unbound instance fails here before any native dispatch.

@@ -9,12 +9,12 @@ namespace tuber.canis.ai.evaluators
         {
             // Resolved by assembly, namespace and name. A rename on the native side breaks this
             // proxy.
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::tuber.canis.ai.evaluators.ChooseNoEvaluator>.NativeClassPtr = @global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.ai.evaluators", "ChooseNoEvaluator");
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::tuber.canis.ai.evaluators.ChooseNoEvaluator>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.ai.evaluators", "ChooseNoEvaluator");
             // Native static init must run before the method tokens are resolved.
-            @global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(@global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::tuber.canis.ai.evaluators.ChooseNoEvaluator>.NativeClassPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::tuber.canis.ai.evaluators.ChooseNoEvaluator>.NativeClassPtr);
             // Tokens must match the native build exactly.
-            NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0 = @global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(@global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::tuber.canis.ai.evaluators.ChooseNoEvaluator>.NativeClassPtr, 100672386);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = @global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(@global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::tuber.canis.ai.evaluators.ChooseNoEvaluator>.NativeClassPtr, 100672387);
+            NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::tuber.canis.ai.evaluators.ChooseNoEvaluator>.NativeClassPtr, 100672386);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::tuber.canis.ai.evaluators.ChooseNoEvaluator>.NativeClassPtr, 100672387);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -26,9 +26,9 @@ namespace tuber.canis.ai.evaluators
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             ((global::System.IntPtr*)__args)[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context);
             // Virtual dispatch, so a native override of Evaluate is honoured.
-            var __result = @global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(@global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(@global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             // Rethrows any native exception before the result is touched.
-            @global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A zero result becomes null, so callers must handle no choice.
             return __result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Canis.entities.ai.AIChoice>(__result);
         }
@@ -37,8 +37,8 @@ namespace tuber.canis.ai.evaluators
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1, RefRangeEnd = 460, XrefRangeStart = 1, XrefRangeEnd = 460, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe ChooseNoEvaluator() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::tuber.canis.ai.evaluators.ChooseNoEvaluator>.NativeClassPtr))
         {
-            var __result = @global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var __exception);
-            @global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var __exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }
 }

@@ -6,7 +6,6 @@ using canis.archetypes;
 using Canis.actions;
 using Canis.entities.ai;
 using Canis.messages;
-using Il2Cppcanis.Utils;
 
 namespace tuber.canis.entities.HirelingClasses;
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using canis.archetypes;
 using Canis.entities.ai;
 using Canis.messages;
-using Il2Cppcanis.Utils;
 
 namespace tuber.canis.entities.HirelingClasses;
 

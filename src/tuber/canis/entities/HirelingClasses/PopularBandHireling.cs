@@ -65,7 +65,7 @@ public class PopularBandHireling : tuber.canis.entities.TuberHirelingEntity {
 	
 	[Il2CppInterop.Common.Attributes.CallerCount(26)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 32224, RefRangeEnd = 32250, XrefRangeStart = 32224, XrefRangeEnd = 32250, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe PopularBandHireling(Canis.messages.SerializedEntity se, tuber.canis.entities.TuberMatch m, Canis.entities.Entity parent) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<tuber.canis.entities.HirelingClasses.PopularBandHireling>.NativeClassPtr)) {
+	public unsafe PopularBandHireling(Canis.messages.SerializedEntity se, tuber.canis.TuberMatch m, Canis.entities.Entity parent) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<tuber.canis.entities.HirelingClasses.PopularBandHireling>.NativeClassPtr)) {
 		System.IntPtr exc;
 		void** param_cast = stackalloc void*[3];
 		param_cast[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(se);

@@ -9,7 +9,6 @@ using Canis.rooms;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using tuber.canis.entities.ModifierClasses;
 using tuber.canis.messages;
 
 namespace tuber.canis.entities.HirelingClasses

@@ -3,20 +3,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using tuber.canis.analytics.exceptions;
 using tuber.canis.attributes;
-using tuber.canis.connectors.playerops.matchsetup;
-using tuber.canis.expression;
-using tuber.canis.expression.ast;
-using tuber.canis.extensions;
-using tuber.canis.game.gym;
-using tuber.canis.game.kernel.task;
 using tuber.canis.json;
-using tuber.canis.json.content;
-using tuber.canis.machine;
-using tuber.canis.utils;
-using tuber.canis.utils.misc;
-using tuber.canis.utils.random;
 
 namespace tuber.canis.entities.PlayableClasses
 {

@@ -1,8 +1,6 @@
 using System;
 
 
-using tuber.canis.List;
-using tuber.canis.resources;
 
 namespace tuber.canis.entities.PlayableClasses {
     public static class IMarquisePlayerPropertiesUtils {

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Networking.selection.targetinformation;
-using tuber.canis.entities.KeepingClearings;
 using tuber.canis.abilities;
 using Action = Canis.actions.Action;
 

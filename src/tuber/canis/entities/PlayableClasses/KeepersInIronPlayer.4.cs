@@ -10,7 +10,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using System.Collections.Generic;
-using tuber.canis.managers;
 using ixvevan.data;
 using Utils;
 

@@ -8,7 +8,7 @@ namespace tuber.canis.entities.PlayableClasses;
 /// Player entity for this faction. Every turn and rules override below hands off to
 /// TuberPlayerEntity unchanged, so the faction plays by the base rules.
 /// </summary>
-public class LordOfTheHundredsPlayer : TuberPlayerEntity
+public partial class LordOfTheHundredsPlayer : TuberPlayerEntity
 {
     public TuberPlayArea WarlordArea { get; set; }
     

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ixvevan.data;
-using tuber.entities;
-using tuber.canis.utils;
 using Canis.dataNodes;
 using Canis.entities.contexts;
 using Canis.entities;
@@ -12,9 +10,7 @@ using Canis.utils;
 using Canis.entities.factions;
 using Canis.utils.extension;
 using tuber.canis.entities;
-using tuber.utils;
 using tuber.canis.data;
-using tuber.canis.utils.locale;
 
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -23,14 +19,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
-using tuber.canis.data.moves;
 using Canis.utils.variables;
-using tuber.canis.entities.delegates;
-using tuber.canis.contexts;
-using tuber.canis.entities.factions;
-using tuber.canis.managerClasses;
-using tuber.canis.maps;
-using tuber.canis.utils.ids;
 using ixvevan.utils;
 
 using IL2CPPList = Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DwdJson;
 using Utils;
 using Canis;
 using Canis.entities;
@@ -8,11 +7,8 @@ using Canis.maps;
 using Canis.actions;
 using Canis.messages;
 using Networking;
-using tuber.canis.entities.ScorableActions;
-using tuber.canis.entities.generics;
 using Canis.features;
 using Canis.entities.generic;
-using tuber.canis.entities.ScorableActions.UD;
 using Utils.messages;
 
 namespace tuber.canis.entities.PlayableClasses {

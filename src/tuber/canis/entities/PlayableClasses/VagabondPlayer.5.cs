@@ -2,7 +2,6 @@ using System;
 using Canis;
 using Canis.entities;
 using Canis.entities.cards;
-using Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

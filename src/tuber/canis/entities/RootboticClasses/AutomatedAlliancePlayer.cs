@@ -12,7 +12,6 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
 using tuber.canis;
 using tuber.canis.data;
-using tuber.canis.data.boardpieces;
 using tuber.canis.data.matchinitdata;
 
 namespace tuber.canis.entities.RootboticClasses;

@@ -7,8 +7,6 @@ using Canis.entities;
 using Canis.messages;
 using Canis.utils.ids;
 using tuber.canis.data.matchinitdata;
-using tuber.canis.entities.matches;
-using tuber.canis.entities.players;
 using static Canis.defs.BuildingDefines;
 
 namespace tuber.canis.entities.RootboticClasses

@@ -362,43 +362,5 @@ namespace tuber.canis.entities.ai
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
-
-		/// <summary>
-		/// Each native method handle is a static readonly pointer set once when the type is
-		/// initialised, and every wrapper above invokes through one of them.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_AllRemovableEnemyWarriors_Public_Int32_TuberBoardNode_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_HighestEnemyWarrior_Public_ValueTuple_2_Int32_Factions_TuberBoardNode_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_AllEnemyScoringPieces_Public_Int32_TuberBoardNode_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_AllRemovableEnemyScoringPieces_Public_Int32_TuberBoardNode_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_AllFriendlyScoringPieces_Public_Int32_TuberBoardNode_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_AllEnemyPieces_Public_Int32_TuberBoardNode_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_AllRemovableEnemyPieces_Public_Int32_TuberBoardNode_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ClosestLocationWith_Protected_Int32_TuberBoardNode_Func_2_TuberBoardNode_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_FriendlyClearingValue_Public_Int32_TuberBoardNode_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_PossessedByRiverfolkThreshold_Public_Virtual_New_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_MakeChoice_Public_Virtual_New_ISelectionCounter_SelectionMessage_TuberAIChoiceContext_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetBestPossibleVPChoice_Public_Virtual_New_AbilityScore_SelectionWithTargetsRequired_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_LookupAbility_Public_TuberAbilityDefinition_EntityID_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetBestAbilityChoice_Public_AIChoice_SelectionWithTargetsRequired_TuberAIChoiceContext_AbilityID_EntityID_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetBestAbilityThreshold_Public_Virtual_New_Int32_SelectionWithTargetsRequired_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ValuationForMove_Public_Virtual_New_AIFloatSummer_TuberBoardNode_TuberBoardNode_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_DiscardPieceValue_Public_Virtual_New_Int32_Entity_0;
 	}
 }

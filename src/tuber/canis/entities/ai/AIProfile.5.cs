@@ -4,45 +4,35 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using tuber.canis.entities.hireling;
-using tuber.canis.networking.data.dto.hireling;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.entities;
 using Canis.entities.player;
 using Networking.data.chat;
 using tuber.canis.data;
-using tuber.canis.entities.move;
 using Canis.entities;
 using Canis.entities.player.deck;
 using Canis.net;
 using Canis.utils.ids;
 using tuber.canis.data.enums;
 using ixvevan.data;
-using tuber.canis.utils.ids;
 using Canis.entities.playmat;
 using Networking.data.dto.enums;
 using Networking.data.dto.move;
 using Networking.data;
-using tuber.canis.entities.advantage;
-using tuber.canis.ui.elements.checklist;
-using tuber.canis.ui.view;
 using Canis.entities.board.node;
-using tuber.canis.entities.board.node;
 
 namespace tuber.canis.entities.ai
 {
     /// <summary>
     /// Guidebook for how the AI should play.
     /// </summary>
-    public class AIProfile : Il2CppSystem.Object
+    public partial class AIProfile : Il2CppSystem.Object
     {
         // ----- Init START -----
 
         public AIProfile(nint pointer) : base(pointer)
         {
         }
-
-        private static readonly nint NativeFieldInfoPtr_player;
 
         public unsafe TuberPlayerEntity player
         {
@@ -69,8 +59,6 @@ namespace tuber.canis.entities.ai
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_tm;
-
         public unsafe TuberMatch tm
         {
             get
@@ -87,8 +75,6 @@ namespace tuber.canis.entities.ai
                 IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(AIProfile.NativeFieldInfoPtr_tm)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
-
-        private static readonly nint NativeFieldInfoPtr_tp;
 
         public unsafe TuberPlaymat tp
         {
@@ -107,8 +93,6 @@ namespace tuber.canis.entities.ai
                 IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(AIProfile.NativeFieldInfoPtr_tp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
-
-        private static readonly nint NativeFieldInfoPtr_FactionCountComparer;
 
         /// <summary>
         /// Shared by every profile; replacing it changes how faction counts are ordered for all AI
@@ -131,8 +115,6 @@ namespace tuber.canis.entities.ai
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_VALUABLE_CLEARING_SCALAR;
-
         /// <summary>
         /// Read-only here: the scoring constants expose only getters, so their values come from the
         /// native class and cannot be set through this bridge.
@@ -149,8 +131,6 @@ namespace tuber.canis.entities.ai
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_SUSPECTED_VALUABLE_CLEARING_SCALAR;
-
         public static unsafe double SUSPECTED_VALUABLE_CLEARING_SCALAR
         {
             get
@@ -160,8 +140,6 @@ namespace tuber.canis.entities.ai
                 return result;
             }
         }
-
-        private static readonly nint NativeFieldInfoPtr_POSSIBLY_VALUABLE_CLEARING_SCALAR;
 
         public static unsafe double POSSIBLY_VALUABLE_CLEARING_SCALAR
         {
@@ -173,8 +151,6 @@ namespace tuber.canis.entities.ai
             }
         }
 
-        private static readonly nint NativeFieldInfoPtr_VALUELESS_CLEARING;
-
         public static unsafe double VALUELESS_CLEARING
         {
             get
@@ -184,8 +160,6 @@ namespace tuber.canis.entities.ai
                 return result;
             }
         }
-
-        private static readonly nint NativeFieldInfoPtr_clockworkFactions;
 
         /// <summary>
         /// One array shared by all profiles; mutating its elements affects every reader of the
@@ -206,13 +180,6 @@ namespace tuber.canis.entities.ai
                 IL2CPP.il2cpp_field_static_set_value(AIProfile.NativeFieldInfoPtr_clockworkFactions, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
-
-        // ----- Init END -----
-
-        /// <summary>
-        /// Whether the profile considers the hireling as one of its preferred hirelings.
-        /// </summary>
-        private static readonly nint NativeMethodInfoPtr_IsPreferredHireling_Public_Abstract_Virtual_New_Boolean_TuberHirelingEntity_0;
 
         /// <summary>
         /// Virtual and abstract natively, so the call must resolve the override on the runtime type
@@ -236,11 +203,6 @@ namespace tuber.canis.entities.ai
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
-        /// <summary>
-        /// Calculates the current game stage.
-        /// </summary>
-        private static readonly nint NativeMethodInfoPtr_GetGameStage_Public_GameStage_0;
-
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 123019, RefRangeEnd = 123020, XrefRangeStart = 123000, XrefRangeEnd = 123019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe GameStage GetGameStage()
@@ -254,8 +216,6 @@ namespace tuber.canis.entities.ai
             return *(GameStage*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
-        private static readonly nint NativeMethodInfoPtr_IsClimax_Public_Boolean_0;
-
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 123062, RefRangeEnd = 123064, XrefRangeStart = 123043, XrefRangeEnd = 123062, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool IsClimax()
@@ -268,8 +228,6 @@ namespace tuber.canis.entities.ai
             // The boxed bool result is only read after any native exception has been raised.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
-
-        private static readonly nint NativeMethodInfoPtr__GetValueForHirelingChoice_b__10_0_Private_Int32_TuberHirelingEntity_0;
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -287,8 +245,6 @@ namespace tuber.canis.entities.ai
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
-        private static readonly nint NativeMethodInfoPtr__AllEnemyWarriors_b__25_0_Private_Boolean_Entity_0;
-
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123064, XrefRangeEnd = 123065, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool _AllEnemyWarriors_b__25_0(Entity child)
@@ -304,8 +260,6 @@ namespace tuber.canis.entities.ai
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
-        private static readonly nint NativeMethodInfoPtr__AllRemovableEnemyWarriors_b__26_0_Private_Boolean_Entity_0;
-
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123065, XrefRangeEnd = 123068, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool _AllRemovableEnemyWarriors_b__26_0(Entity child)
@@ -318,8 +272,6 @@ namespace tuber.canis.entities.ai
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
-
-        private static readonly nint NativeMethodInfoPtr__AllEnemyScoringPieces_b__30_0_Private_Boolean_Entity_0;
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123068, XrefRangeEnd = 123069, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -334,8 +286,6 @@ namespace tuber.canis.entities.ai
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
-        private static readonly nint NativeMethodInfoPtr__AllRemovableEnemyScoringPieces_b__31_0_Private_Boolean_Entity_0;
-
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123069, XrefRangeEnd = 123072, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool _AllRemovableEnemyScoringPieces_b__31_0(Entity child)
@@ -348,8 +298,6 @@ namespace tuber.canis.entities.ai
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
-
-        private static readonly nint NativeMethodInfoPtr__AllFriendlyScoringPieces_b__32_0_Private_Boolean_Entity_0;
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123072, XrefRangeEnd = 123073, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -364,8 +312,6 @@ namespace tuber.canis.entities.ai
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
-        private static readonly nint NativeMethodInfoPtr__AllEnemyPieces_b__33_0_Private_Boolean_Entity_0;
-
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123073, XrefRangeEnd = 123074, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool _AllEnemyPieces_b__33_0(Entity child)
@@ -378,8 +324,6 @@ namespace tuber.canis.entities.ai
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
-
-        private static readonly nint NativeMethodInfoPtr__AllRemovableEnemyPieces_b__34_0_Private_Boolean_Entity_0;
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123074, XrefRangeEnd = 123077, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -394,8 +338,6 @@ namespace tuber.canis.entities.ai
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
-        private static readonly nint NativeMethodInfoPtr__OutragePenalty_b__38_1_Private_Int32_TuberPlayable_0;
-
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123077, XrefRangeEnd = 123078, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe int _OutragePenalty_b__38_1(TuberPlayable card)
@@ -408,8 +350,6 @@ namespace tuber.canis.entities.ai
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
-
-        private static readonly nint NativeMethodInfoPtr__ValuableMoveTargetForDominanceBuff_b__70_0_Private_Boolean_EntityID_0;
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123078, XrefRangeEnd = 123081, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -424,8 +364,6 @@ namespace tuber.canis.entities.ai
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
-
-        private static readonly nint NativeMethodInfoPtr__StartingClearingValue_b__83_1_Private_Boolean_TuberBoardNode_0;
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123082, XrefRangeEnd = 123093, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

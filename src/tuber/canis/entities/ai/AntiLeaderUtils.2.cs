@@ -9,8 +9,6 @@ using ixvevan.data;
 
 namespace tuber.canis.entities.ai {
     public abstract partial class AntiLeaderUtils : Il2CppSystem.Object {
-        [Serializable]
-        [ObfuscatedName("tuber.canis.entities.ai.AntiLeaderUtils+<>c")]
         public sealed partial class __c : Il2CppSystem.Object {
             /// <summary>
             /// This wraps a native lambda that maps an entity to a minister type. The lambda's body

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 namespace tuber.canis.entities.ai;
-public abstract class AntiLeaderUtils : Il2CppSystem.Object
+public abstract partial class AntiLeaderUtils : Il2CppSystem.Object
 {
 	public unsafe static List<Intervention> AllInterventions
 	{
@@ -183,7 +183,7 @@ public abstract class AntiLeaderUtils : Il2CppSystem.Object
 
 	[Serializable]
 	[ObfuscatedName("tuber.canis.entities.ai.AntiLeaderUtils+<>c")]
-	public sealed class __c : Il2CppSystem.Object
+	public sealed partial class __c : Il2CppSystem.Object
 	{
 		static __c()
 		{

@@ -13,24 +13,8 @@ namespace tuber.canis.entities.ai
     /// through the static field and method handles, so the managed wrapper holds no state of its
     /// own beyond the pointer.
     /// </summary>
-    public class KeepersCachedMoveContext : Il2CppSystem.Object
+    public partial class KeepersCachedMoveContext : Il2CppSystem.Object
     {
-        // Fields
-        private static readonly IntPtr NativeFieldInfoPtr__player;
-        private static readonly IntPtr NativeFieldInfoPtr__origin;
-        private static readonly IntPtr NativeFieldInfoPtr__destination;
-        private static readonly IntPtr NativeFieldInfoPtr__ourWarriorsCurrentlyAtDestination;
-        private static readonly IntPtr NativeFieldInfoPtr__ourRelicsCurrentlyAtDestination;
-        private static readonly IntPtr NativeFieldInfoPtr__inPlayRelics;
-        private static readonly IntPtr NativeFieldInfoPtr__waystationsHere;
-        private static readonly IntPtr NativeFieldInfoPtr__waystationsAtDestination;
-        private static readonly IntPtr NativeFieldInfoPtr__matchingRelicsNearby;
-        private static readonly IntPtr NativeFieldInfoPtr__matchingRelicsNearbyDestination;
-        private static readonly IntPtr NativeFieldInfoPtr__enemyPlayers;
-        private static readonly IntPtr NativeFieldInfoPtr__nearbyClearings;
-
-        // Methods
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_KeepersInIronPlayer_TuberBoardNode_TuberBoardNode_0;
         [CallerCount(4)]
         [CachedScanResults(RefRangeStart = 127522, RefRangeEnd = 127526, XrefRangeStart = 127213, XrefRangeEnd = 127522, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
         public unsafe KeepersCachedMoveContext(KeepersInIronPlayer player, TuberBoardNode origin, TuberBoardNode destination) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeepersCachedMoveContext>.NativeClassPtr))
@@ -52,8 +36,6 @@ namespace tuber.canis.entities.ai
             if (exc != (IntPtr) 0)
                 throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
-
-        private static readonly IntPtr NativeMethodInfoPtr_OriginDistanceToGoal_Public_Int32_Entity_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127526, XrefRangeEnd = 127566, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
         public unsafe int OriginDistanceToGoal(Entity relic)
@@ -72,8 +54,6 @@ namespace tuber.canis.entities.ai
             // the wrong width.
             return *(int*) IL2CPP.il2cpp_object_unbox(ret);
         }
-
-        private static readonly IntPtr NativeMethodInfoPtr_DestinationDistanceToGoal_Public_Int32_Entity_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127566, XrefRangeEnd = 127606, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
         public unsafe int DestinationDistanceToGoal(Entity relic)
@@ -89,8 +69,6 @@ namespace tuber.canis.entities.ai
             // step nearer.
             return *(int*) IL2CPP.il2cpp_object_unbox(ret);
         }
-
-        private static readonly IntPtr NativeMethodInfoPtr_IsDestinationCloser_Public_Boolean_Entity_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127606, XrefRangeEnd = 127614, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
         public unsafe bool IsDestinationCloser(Entity relic)
@@ -104,8 +82,6 @@ namespace tuber.canis.entities.ai
             // The boxed result is read as a one-byte bool; any nonzero byte counts as true.
             return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
         }
-
-        private static readonly IntPtr NativeMethodInfoPtr_IsDestinationFurther_Public_Boolean_Entity_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127614, XrefRangeEnd = 127622, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
         public unsafe bool IsDestinationFurther(Entity relic)
@@ -121,8 +97,6 @@ namespace tuber.canis.entities.ai
             // distances.
             return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
         }
-
-        private static readonly IntPtr NativeMethodInfoPtr_IsRelicToDestination_Public_Boolean_Entity_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127622, XrefRangeEnd = 127630, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
         public unsafe bool IsRelicToDestination(Entity relic)
@@ -136,8 +110,6 @@ namespace tuber.canis.entities.ai
             // Unboxed as a one-byte bool like the other relic checks.
             return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
         }
-
-        private static readonly IntPtr NativeMethodInfoPtr_AverageRelicValueWithSetBonus_Public_Single_Entity_0;
         [CallerCount(3)]
         [CachedScanResults(RefRangeStart = 127637, RefRangeEnd = 127640, XrefRangeStart = 127630, XrefRangeEnd = 127637, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
         public unsafe float AverageRelicValueWithSetBonus(Entity relic)

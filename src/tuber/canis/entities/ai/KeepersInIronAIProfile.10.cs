@@ -7,11 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using tuber;
 using tuber.canis;
 using tuber.canis.entities;
-using tuber.canis.games;
-using tuber.canis.games.spider;
-using tuber.canis.gestures;
-using tuber.canis.level;
-using tuber.canis.utils;
 
 namespace tuber.canis.entities.ai
 {

@@ -13,15 +13,10 @@ using tuber.canis;
 using ixvevan.data;
 using tuber.canis.entities;
 using tuber.canis.entities.ai;
-using tuber.canis.entities.trackers;
-using tuber.canis.utils;
 using Utils;
 using Il2CppSystem.Collections.Generic;
 using Canis.utils.ids;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.entities.BuildingClasses;
-using tuber.canis.entities.PieceClasses;
-using tuber.canis.entities.PiecePoolClasses;
 
 namespace tuber.canis.entities.ai
 {

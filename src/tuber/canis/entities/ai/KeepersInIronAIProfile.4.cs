@@ -1,5 +1,4 @@
 using System;
-using tuber.entities.ai;
 using tuber;
 using Canis.entities;
 using Il2CppInterop.Common.Attributes;

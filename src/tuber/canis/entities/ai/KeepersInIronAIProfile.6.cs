@@ -3,9 +3,6 @@ using Canis.entities;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using tuber.canis.entities.modifiers;
-using tuber.canis.parameters.modifiers;
-using tuber.canis.parameters.reference;
 using ixvevan.data;
 
 namespace tuber.canis.entities.ai;

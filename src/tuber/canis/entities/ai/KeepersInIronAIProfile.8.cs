@@ -200,11 +200,6 @@ namespace tuber.canis.entities.ai
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
-            public __c__DisplayClass32_0(IntPtr pointer)
-                : base(pointer)
-            {
-            }
-
             static __c__DisplayClass32_0()
             {
                 Il2CppClassPointerStore<KeepersInIronAIProfile.__c__DisplayClass32_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersInIronAIProfile>.NativeClassPtr, "<>c__DisplayClass32_0");

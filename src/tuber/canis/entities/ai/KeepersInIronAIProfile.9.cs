@@ -356,14 +356,6 @@ namespace tuber.canis.entities.ai
         [ObfuscatedName("tuber.canis.entities.ai.KeepersInIronAIProfile+<>c__DisplayClass35_0")]
         public sealed partial class __c__DisplayClass35_0 : Il2CppSystem.Object
         {
-            /// <summary>
-            /// Field and method pointers for this closure are declared here; the static constructor
-            /// that fills them must run before any member that reads them is used.
-            /// </summary>
-            private static readonly IntPtr NativeFieldInfoPtr_recoverSuits;
-            private static readonly IntPtr NativeFieldInfoPtr_relicType;
-            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-            private static readonly IntPtr NativeMethodInfoPtr__RelicDistanceToMatchingWaystationWithRetinue_b__0_Internal_Boolean_Entity_0;
         }
     }
 }

@@ -8,7 +8,7 @@ using tuber.canis.entities.ai.combat;
 
 namespace tuber.canis.entities.ai
 {
-    public class MarquiseDeCatAIProfile : AIProfile
+    public partial class MarquiseDeCatAIProfile : AIProfile
 	{
         [ObfuscatedName("tuber.canis.entities.ai.MarquiseDeCatAIProfile+<AdditionalBattleScoreModifiers>d__63")]
 		public sealed class _AdditionalBattleScoreModifiers_d__63 : Il2CppSystem.Object

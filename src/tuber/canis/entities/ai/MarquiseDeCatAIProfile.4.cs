@@ -11,26 +11,6 @@ using Networking.selection.targetinformation;
 namespace tuber.canis.entities.ai {
     public partial class MarquiseDeCatAIProfile : AIProfile {
         
-        /// <summary>
-        /// Each field handle is passed to il2cpp_field_get_offset to find where that field sits
-        /// inside the native object.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr_player;
-        
-        private static readonly IntPtr NativeFieldInfoPtr_cachedPlan;
-        
-        private static readonly IntPtr NativeFieldInfoPtr_EntityMoveCache;
-        
-        private static readonly IntPtr NativeFieldInfoPtr_EntityMoveNodeCache;
-        
-        private static readonly IntPtr NativeFieldInfoPtr_MarquiseBuildingTypes;
-        
-        /// <summary>
-        /// The method handle is used only as the target of the virtual lookup in
-        /// IsPreferredHireling.
-        /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_IsPreferredHireling_Public_Virtual_Boolean_TuberHirelingEntity_0;
-        
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134133, XrefRangeEnd = 134134, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe bool IsPreferredHireling(TuberHirelingEntity hireling) {
@@ -58,8 +38,6 @@ namespace tuber.canis.entities.ai {
             il2cpp_object_unbox(retPtr)));
         }
         
-        private static readonly IntPtr NativeMethodInfoPtr_StartingClearingValue_Public_Virtual_AIFloatSummer_TuberBoardNode_0;
-        
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134134, XrefRangeEnd = 134218, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe AIFloatSummer StartingClearingValue(TuberBoardNode node) {
@@ -76,8 +54,6 @@ namespace tuber.canis.entities.ai {
             // the object pool.
             return retPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<AIFloatSummer>(retPtr);
         }
-        
-        private static readonly IntPtr NativeMethodInfoPtr__HasRecruited_b__25_0_Private_Boolean_KeyValuePair_2_EntityID_Il2CppReferenceArray_1_TargetInformation_0;
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134218, XrefRangeEnd = 134222, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -97,8 +73,6 @@ namespace tuber.canis.entities.ai {
             il2cpp_object_unbox(retPtr)));
         }
         
-        private static readonly IntPtr NativeMethodInfoPtr__GetAttackWeight_b__27_0_Private_Boolean_TuberBoardNode_0;
-        
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134222, XrefRangeEnd = 134224, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool _GetAttackWeight_b__27_0(TuberBoardNode neighbor) {
@@ -116,8 +90,6 @@ namespace tuber.canis.entities.ai {
             il2cpp_object_unbox(retPtr)));
         }
         
-        private static readonly IntPtr NativeMethodInfoPtr__OrderBuildingChoices_b__29_0_Private_Boolean_TuberBoardNode_0;
-        
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134224, XrefRangeEnd = 134226, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool _OrderBuildingChoices_b__29_0(TuberBoardNode node) {
@@ -133,8 +105,6 @@ namespace tuber.canis.entities.ai {
             il2cpp_object_unbox(retPtr)));
         }
         
-        private static readonly IntPtr NativeMethodInfoPtr__RecruitWeightScore_b__36_6_Private_Boolean_TuberBoardNode_0;
-        
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134228, XrefRangeEnd = 134232, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool _RecruitWeightScore_b__36_6(TuberBoardNode clearing) {
@@ -149,8 +119,6 @@ namespace tuber.canis.entities.ai {
             return *((bool*)(IL2CPP.
             il2cpp_object_unbox(retPtr)));
         }
-        
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_MarchOrders_byref___c__DisplayClass42_0_0;
         
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 134250, RefRangeEnd = 134251, XrefRangeStart = 134233, XrefRangeEnd = 134250, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -176,8 +144,6 @@ namespace tuber.canis.entities.ai {
             il2cpp_object_unbox(retPtr)));
         }
         
-        private static readonly IntPtr NativeMethodInfoPtr__PlanMarchAndAttackForRestoration_b__43_0_Private_Boolean_TuberBoardNode_0;
-        
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134251, XrefRangeEnd = 134253, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool _PlanMarchAndAttackForRestoration_b__43_0(TuberBoardNode node) {
@@ -192,8 +158,6 @@ namespace tuber.canis.entities.ai {
             return *((bool*)(IL2CPP.
             il2cpp_object_unbox(retPtr)));
         }
-        
-        private static readonly IntPtr NativeMethodInfoPtr__PlanMarchAndAttackForRestoration_b__43_1_Private_ValueTuple_4_TuberBoardNode_Decimal_Int32_Nullable_1_AttackOrders_TuberBoardNode_0;
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134253, XrefRangeEnd = 134318, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -211,8 +175,6 @@ namespace tuber.canis.entities.ai {
             return new Il2CppSystem.ValueTuple<TuberBoardNode, Il2CppSystem.Decimal, int, Il2CppSystem.Nullable<AttackOrders>>(retPtr);
         }
         
-        private static readonly IntPtr NativeMethodInfoPtr__get_FindSupplyClearings_b__55_0_Private_Boolean_TuberBoardNode_0;
-        
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134318, XrefRangeEnd = 134328, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool _get_FindSupplyClearings_b__55_0(TuberBoardNode node) {
@@ -228,8 +190,6 @@ namespace tuber.canis.entities.ai {
             il2cpp_object_unbox(retPtr)));
         }
         
-        private static readonly IntPtr NativeMethodInfoPtr__get_FindSupplyClearings_b__55_1_Private_Boolean_Entity_0;
-        
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134328, XrefRangeEnd = 134330, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool _get_FindSupplyClearings_b__55_1(Canis.entities.Entity child) {
@@ -244,8 +204,6 @@ namespace tuber.canis.entities.ai {
             return *((bool*)(IL2CPP.
             il2cpp_object_unbox(retPtr)));
         }
-        
-        private static readonly IntPtr NativeMethodInfoPtr__get_VulnerableClearings_b__58_0_Private_IEnumerable_1_ValueTuple_2_TuberBoardNode_Decimal_TuberBoardNode_0;
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134330, XrefRangeEnd = 134353, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -263,8 +221,6 @@ namespace tuber.canis.entities.ai {
             // both.
             return retPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<TuberBoardNode, Il2CppSystem.Decimal>>>(retPtr);
         }
-        
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Single_TuberBoardNode_0;
         
         [Il2CppInterop.Common.Attributes.CallerCount(2)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 134393, RefRangeEnd = 134395, XrefRangeStart = 134355, XrefRangeEnd = 134393, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

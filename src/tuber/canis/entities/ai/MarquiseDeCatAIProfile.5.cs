@@ -1,4 +1,3 @@
-using tuber.canis.algo;
 using System;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Common.Attributes;

@@ -14,7 +14,7 @@ namespace tuber.canis.entities.ai
     /// pass these handles to the runtime to read fields or invoke methods, so every handle must
     /// refer to the same class this type mirrors.
     /// </summary>
-    public class MarquiseDeCatAIProfile : AIProfile
+    public partial class MarquiseDeCatAIProfile : AIProfile
     {
         /// <summary>
         /// Field handles are static readonly, so only this class's static initialization can assign

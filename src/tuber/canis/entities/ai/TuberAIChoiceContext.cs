@@ -18,17 +18,17 @@ public class TuberAIChoiceContext : Canis.entities.ai.AIChoiceContext
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_TuberMatch_TuberPlayerEntity_SelectionMessage_0;
 
-    public unsafe tuber.canis.entities.TuberMatch TuberMatch
+    public unsafe tuber.canis.TuberMatch TuberMatch
     {
         get
         {
             // The match reference lives in the native object; zero is reported as null.
             nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TuberMatch));
             nint num2 = *(nint*)num;
-            tuber.canis.entities.TuberMatch result;
+            tuber.canis.TuberMatch result;
             if (num2 != 0)
             {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.canis.entities.TuberMatch>(num2);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.canis.TuberMatch>(num2);
                 return result;
             }
 
@@ -110,7 +110,7 @@ public class TuberAIChoiceContext : Canis.entities.ai.AIChoiceContext
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 135378, RefRangeEnd = 135380, XrefRangeStart = 135375, XrefRangeEnd = 135378, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe TuberAIChoiceContext(tuber.canis.entities.TuberMatch m, tuber.canis.entities.TuberPlayerEntity p, Networking.selection.messages.SelectionMessage s)
+    public unsafe TuberAIChoiceContext(tuber.canis.TuberMatch m, tuber.canis.entities.TuberPlayerEntity p, Networking.selection.messages.SelectionMessage s)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TuberAIChoiceContext>.NativeClassPtr))
     {
         // The native constructor takes its three arguments as an array of object pointers in this

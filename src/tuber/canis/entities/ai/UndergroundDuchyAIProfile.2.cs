@@ -10,9 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using System;
 using tuber.canis.data;
-using tuber.canis.entities.tuber_card;
 using ixvevan.data;
-using ixvevan.entities.tuber_card;
 
 #nullable enable
 namespace tuber.canis.entities.ai

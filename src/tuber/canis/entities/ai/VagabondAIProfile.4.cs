@@ -14,7 +14,6 @@ using tuber.canis;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using ixvevan.data;
-using ixvevan.data.activities;
 
 namespace tuber.canis.entities.ai
 {

@@ -2,8 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using tuber.canis.entities;
-using tuber.canis.entities.utils;
-using tuber.canis.entities.utils.losses;
 
 namespace tuber.canis.entities.ai;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Components;
-using Code;
 namespace tuber.canis.entities.ai;
 
 public partial class WarriorBoardState : Il2CppSystem.Object

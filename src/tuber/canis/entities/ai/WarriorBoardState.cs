@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
-using Components;
-using Coordinates;
-using Code;
 namespace tuber.canis.entities.ai;
 
 public partial class WarriorBoardState : Il2CppSystem.Object

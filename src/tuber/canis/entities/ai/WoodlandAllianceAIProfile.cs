@@ -7,9 +7,6 @@ using Canis.entities.ai;
 using Canis.utils.ids;
 using System;
 using tuber.canis.entities;
-using tuber.canis.match;
-using tuber.canis.messages.hirelings;
-using tuber.canis.pieces;
 
 namespace tuber.canis.entities.ai
 {

@@ -14,7 +14,7 @@ namespace tuber.canis.entities.ai;
 public partial class KeepersInIronAIProfile : AIProfile
 {
     [ObfuscatedName("tuber.canis.entities.ai.KeepersInIronAIProfile+<>c__DisplayClass35_0")]
-    public sealed class __c__DisplayClass35_0 : Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass35_0 : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_recoverSuits;
 
@@ -235,7 +235,7 @@ public partial class KeepersInIronAIProfile : AIProfile
     }
 
     [ObfuscatedName("tuber.canis.entities.ai.KeepersInIronAIProfile+<>c__DisplayClass37_0")]
-    public sealed class __c__DisplayClass37_0 : Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass37_0 : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_source;
 
@@ -274,60 +274,6 @@ public partial class KeepersInIronAIProfile : AIProfile
             {
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
-            }
-        }
-
-        public unsafe TuberBoardNode destination
-        {
-            get
-            {
-                IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destination));
-                return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<TuberBoardNode>(intPtr) : null;
-            }
-            set
-            {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destination), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
-            }
-        }
-
-        public unsafe int warriorsMoving
-        {
-            get
-            {
-                // Integer fields are read and written in place at the native field offset.
-                return *(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warriorsMoving));
-            }
-            set
-            {
-                *(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warriorsMoving)) = value;
-            }
-        }
-
-        public unsafe int remainingWarriors
-        {
-            get
-            {
-                return *(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_remainingWarriors));
-            }
-            set
-            {
-                *(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_remainingWarriors)) = value;
-            }
-        }
-
-        public unsafe KeepersCachedMoveContext ctxt
-        {
-            get
-            {
-                IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctxt));
-                // A zero pointer in the native context field is returned as null.
-                return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<KeepersCachedMoveContext>(intPtr) : null;
-            }
-            set
-            {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctxt), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
 

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using tuber.soldedex.entities.boards;
 
 namespace tuber.canis.entities.boards
 {

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
+using tuber.soldedex.entities.boards;
 
 namespace tuber.canis.entities.boards;
 

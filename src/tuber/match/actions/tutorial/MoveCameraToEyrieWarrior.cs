@@ -7,7 +7,6 @@ using Action = Canis.actions.Action;
 using entities = Canis.entities;
 using Input = Canis.input.Input;
 using Match = Canis.Match;
-using tuber.canis.match.actions;
 using tuber.canis.entities;
 
 namespace tuber.match.actions.tutorial

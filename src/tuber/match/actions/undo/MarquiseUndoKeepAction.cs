@@ -8,7 +8,6 @@ using Canis.entities;
 using tuber.canis;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.entities.UndoActions;
 using Action = Canis.actions.Action;
 
 namespace tuber.match.actions.undo;

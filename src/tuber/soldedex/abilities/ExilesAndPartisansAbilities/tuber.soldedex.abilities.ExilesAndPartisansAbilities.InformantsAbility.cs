@@ -3,6 +3,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Collections.Generic;
+using tuber.canis;
+using tuber.canis.abilities;
 
 namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
 {
@@ -58,7 +60,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// native override runs instead of this class's body.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352285, XrefRangeEnd = 352289, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe global::Soldedex.utils.ids.AbilityID GetAbilityID()
+        public override unsafe global::Canis.utils.ids.AbilityID GetAbilityID()
         {
             // Throws before any native call when this wrapper holds no native object, so a
             // detached wrapper never reaches il2cpp_runtime_invoke.
@@ -74,7 +76,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero pointer maps to null. Any other pointer is wrapped through the object pool,
             // which can return an existing wrapper for the same native object.
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.utils.ids.AbilityID>(intPtr3);
+            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.utils.ids.AbilityID>(intPtr3);
         }
 
         /// <summary>
@@ -83,7 +85,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// the native fields unset.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 352318, RefRangeEnd = 352319, XrefRangeStart = 352289, XrefRangeEnd = 352318, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe InformantsAbility(global::Soldedex.Match m) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InformantsAbility>.NativeClassPtr))
+        public unsafe InformantsAbility(global::Canis.Match m) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InformantsAbility>.NativeClassPtr))
         {
             IntPtr intPtr;
             // One slot for the single native parameter. Il2CppObjectBaseToPtr lets a null match
@@ -102,7 +104,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// entity, using the same allocate-then-construct order as the other constructor.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 352327, RefRangeEnd = 352328, XrefRangeStart = 352319, XrefRangeEnd = 352327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe InformantsAbility(global::Soldedex.messages.SerializedEntity se, global::Soldedex.Match m, global::Soldedex.entities.Entity parent) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InformantsAbility>.NativeClassPtr))
+        public unsafe InformantsAbility(global::Canis.messages.SerializedEntity se, global::Canis.Match m, global::Canis.entities.Entity parent) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InformantsAbility>.NativeClassPtr))
         {
             IntPtr intPtr;
             // Argument slots are filled in native parameter order: se, m, parent. Reordering them
@@ -119,7 +121,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// The card entity this ability belongs to, read through the native getter on every access.
         /// The result is not cached here.
         /// </summary>
-        public unsafe global::Soldedex.entities.Entity SourceCard
+        public unsafe global::Canis.entities.Entity SourceCard
         {
             [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 290571, RefRangeEnd = 290572, XrefRangeStart = 290571, XrefRangeEnd = 290572, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
@@ -132,7 +134,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceCard_Private_get_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Null when the native getter returns no entity.
-                return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.entities.Entity>(intPtr3);
+                return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.entities.Entity>(intPtr3);
             }
         }
 
@@ -140,7 +142,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// The player entity that owns this ability, read through the native getter on every
         /// access.
         /// </summary>
-        public unsafe global::tuber.soldedex.entities.TuberPlayerEntity SourcePlayer
+        public unsafe global::tuber.canis.entities.TuberPlayerEntity SourcePlayer
         {
             [Il2CppInterop.Common.Attributes.CallerCount(13)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 352329, RefRangeEnd = 352342, XrefRangeStart = 352328, XrefRangeEnd = 352329, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
@@ -152,7 +154,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourcePlayer_Private_get_TuberPlayerEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Null when the native getter returns no player, so callers must check before use.
-                return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.soldedex.entities.TuberPlayerEntity>(intPtr3);
+                return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.canis.entities.TuberPlayerEntity>(intPtr3);
             }
         }
 
@@ -161,7 +163,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// enumerated lazily on the native side.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352342, XrefRangeEnd = 352348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Networking.selection.targetinformation.TargetInformation> Targets(global::Soldedex.Match match, global::Soldedex.context.Context context)
+        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Networking.selection.targetinformation.TargetInformation> Targets(global::Canis.Match match, global::Soldedex.context.Context context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -182,7 +184,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// returns none.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352348, XrefRangeEnd = 352384, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe global::Soldedex.actions.CostAction Cost(global::Soldedex.Match match, global::Soldedex.context.Context context)
+        public override unsafe global::Canis.actions.CostAction Cost(global::Canis.Match match, global::Soldedex.context.Context context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -193,7 +195,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             // Virtual lookup, as with Targets.
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Cost_Public_Virtual_CostAction_Match_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.actions.CostAction>(intPtr3);
+            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.actions.CostAction>(intPtr3);
         }
 
         /// <summary>
@@ -201,7 +203,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// result unchanged.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352384, XrefRangeEnd = 352387, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe int ResumeExecution(global::tuber.soldedex.actions.ResolutionStateData stateData)
+        public override unsafe int ResumeExecution(global::tuber.canis.actions.ResolutionStateData stateData)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -224,7 +226,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// returns.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352387, XrefRangeEnd = 352393, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action> BeginExecution(global::tuber.soldedex.actions.ResolutionStateData stateData, global::Soldedex.Match match, global::Soldedex.context.Context context)
+        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> BeginExecution(global::tuber.canis.actions.ResolutionStateData stateData, global::Canis.Match match, global::Soldedex.context.Context context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -239,7 +241,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Null only if the native method returns null. The sequence itself is normally an
             // iterator object of the type _BeginExecution_d__15 below.
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action>>(intPtr3);
+            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action>>(intPtr3);
         }
 
         /// <summary>
@@ -247,7 +249,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// happens until the returned sequence is enumerated.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352393, XrefRangeEnd = 352401, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action> SuccessfulDrawAmbush(global::tuber.soldedex.actions.ResolutionStateData stateData, global::Soldedex.Match match, global::Soldedex.context.Context context)
+        public unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> SuccessfulDrawAmbush(global::tuber.canis.actions.ResolutionStateData stateData, global::Canis.Match match, global::Soldedex.context.Context context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -260,7 +262,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             // non-virtual declaration.
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SuccessfulDrawAmbush_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action>>(intPtr3);
+            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action>>(intPtr3);
         }
 
         /// <summary>
@@ -268,7 +270,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// player.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352401, XrefRangeEnd = 352419, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe bool CanProtectClearing(global::tuber.soldedex.entities.TuberPlayable ambush, global::tuber.soldedex.entities.TuberPlayerEntity player)
+        public unsafe bool CanProtectClearing(global::tuber.canis.entities.TuberPlayable ambush, global::tuber.canis.entities.TuberPlayerEntity player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -291,7 +293,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// same native method.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352419, XrefRangeEnd = 352427, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action> Undo(global::Soldedex.entities.UndoNode<TuberMatch> node, global::Soldedex.Match match, global::Soldedex.context.Context context)
+        public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> Undo(global::Canis.entities.UndoNode<TuberMatch> node, global::Canis.Match match, global::Soldedex.context.Context context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -306,7 +308,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Null only if the native side returns null. The sequence is normally an _Undo_d__18
             // object.
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Soldedex.actions.Action>>(intPtr3);
+            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action>>(intPtr3);
         }
 
         /// <summary>
@@ -314,7 +316,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// side returns none.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352427, XrefRangeEnd = 352475, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe global::Soldedex.entities.ai.AIChoice Evaluate(global::Soldedex.entities.ai.AIChoiceContext context)
+        public override unsafe global::Canis.entities.ai.AIChoice Evaluate(global::Canis.entities.ai.AIChoiceContext context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -324,7 +326,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             // Virtual lookup, so a subclass's AI evaluation is used.
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.entities.ai.AIChoice>(intPtr3);
+            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.entities.ai.AIChoice>(intPtr3);
         }
 
         /// <summary>
@@ -360,14 +362,14 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
         /// Static native ability identifier, shared by all instances. Writing it replaces the
         /// identifier for every instance in the process.
         /// </summary>
-        public static unsafe global::Soldedex.utils.ids.AbilityID AbilityID
+        public static unsafe global::Canis.utils.ids.AbilityID AbilityID
         {
             get
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AbilityID, (void*)(&intPtr));
                 // A zero static value reads as null.
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.utils.ids.AbilityID>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.utils.ids.AbilityID>(intPtr);
             }
             set
             {
@@ -483,7 +485,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// entity.
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 351900, XrefRangeEnd = 351919, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _Cost_b__13_0(global::Soldedex.entities.Entity child)
+            public unsafe bool _Cost_b__13_0(global::Canis.entities.Entity child)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
@@ -500,7 +502,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// Card filter used during Evaluate. It returns the native bool for the given card.
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 351919, XrefRangeEnd = 351938, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _Evaluate_b__19_0(global::tuber.soldedex.entities.TuberPlayable card)
+            public unsafe bool _Evaluate_b__19_0(global::tuber.canis.entities.TuberPlayable card)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
@@ -541,13 +543,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// Static delegate slot, null until the native side stores a delegate. Writing it
             /// replaces the delegate for every later native use of this slot.
             /// </summary>
-            public static unsafe global::Il2CppSystem.Func<global::tuber.soldedex.data.enums.CardTrait, bool> __9__13_1
+            public static unsafe global::Il2CppSystem.Func<global::tuber.canis.data.enums.CardTrait, bool> __9__13_1
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_1, (void*)(&intPtr));
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::tuber.soldedex.data.enums.CardTrait, bool>>(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::tuber.canis.data.enums.CardTrait, bool>>(intPtr);
                 }
                 set
                 {
@@ -558,13 +560,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Static predicate slot over entities, with the same null-until-set rule.
             /// </summary>
-            public static unsafe global::Il2CppSystem.Predicate<global::Soldedex.entities.Entity> __9__13_0
+            public static unsafe global::Il2CppSystem.Predicate<global::Canis.entities.Entity> __9__13_0
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_0, (void*)(&intPtr));
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<global::Soldedex.entities.Entity>>(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<global::Canis.entities.Entity>>(intPtr);
                 }
                 set
                 {
@@ -575,13 +577,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Static trait filter slot used by Evaluate. It reads as null until it is set.
             /// </summary>
-            public static unsafe global::Il2CppSystem.Func<global::tuber.soldedex.data.enums.CardTrait, bool> __9__19_2
+            public static unsafe global::Il2CppSystem.Func<global::tuber.canis.data.enums.CardTrait, bool> __9__19_2
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__19_2, (void*)(&intPtr));
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::tuber.soldedex.data.enums.CardTrait, bool>>(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::tuber.canis.data.enums.CardTrait, bool>>(intPtr);
                 }
                 set
                 {
@@ -592,13 +594,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Static card filter slot used by Evaluate. It reads as null until it is set.
             /// </summary>
-            public static unsafe global::Il2CppSystem.Func<global::tuber.soldedex.entities.TuberPlayable, bool> __9__19_0
+            public static unsafe global::Il2CppSystem.Func<global::tuber.canis.entities.TuberPlayable, bool> __9__19_0
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__19_0, (void*)(&intPtr));
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::tuber.soldedex.entities.TuberPlayable, bool>>(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::tuber.canis.entities.TuberPlayable, bool>>(intPtr);
                 }
                 set
                 {
@@ -671,7 +673,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// should be set before it is called.
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 351938, XrefRangeEnd = 351949, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _CanProtectClearing_b__0(global::tuber.soldedex.entities.TuberBoardNode clearing)
+            public unsafe bool _CanProtectClearing_b__0(global::tuber.canis.entities.TuberBoardNode clearing)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
@@ -687,7 +689,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// Child entity filter on the same instance.
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _CanProtectClearing_b__1(global::Soldedex.entities.Entity child)
+            public unsafe bool _CanProtectClearing_b__1(global::Canis.entities.Entity child)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
@@ -709,13 +711,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// Reference field read from the instance memory at its offset. A zero pointer reads as
             /// null.
             /// </summary>
-            public unsafe global::tuber.soldedex.entities.TuberPlayable ambush
+            public unsafe global::tuber.canis.entities.TuberPlayable ambush
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ambush);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.soldedex.entities.TuberPlayable>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.canis.entities.TuberPlayable>(intPtr2);
                 }
                 set
                 {
@@ -730,13 +732,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Player reference read and written like ambush.
             /// </summary>
-            public unsafe global::tuber.soldedex.entities.TuberPlayerEntity player
+            public unsafe global::tuber.canis.entities.TuberPlayerEntity player
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.soldedex.entities.TuberPlayerEntity>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.canis.entities.TuberPlayerEntity>(intPtr2);
                 }
                 set
                 {
@@ -749,13 +751,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Per-instance cached predicate. It reads as null until it is first stored.
             /// </summary>
-            public unsafe global::Il2CppSystem.Predicate<global::Soldedex.entities.Entity> __9__1
+            public unsafe global::Il2CppSystem.Predicate<global::Canis.entities.Entity> __9__1
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__1);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<global::Soldedex.entities.Entity>>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<global::Canis.entities.Entity>>(intPtr2);
                 }
                 set
                 {
@@ -818,7 +820,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// natively.
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 351949, XrefRangeEnd = 352030, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _Evaluate_b__1(global::tuber.soldedex.entities.TuberPlayable ambush)
+            public unsafe bool _Evaluate_b__1(global::tuber.canis.entities.TuberPlayable ambush)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
@@ -859,13 +861,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Player for the filter, or null when unset.
             /// </summary>
-            public unsafe global::tuber.soldedex.entities.TuberPlayerEntity player
+            public unsafe global::tuber.canis.entities.TuberPlayerEntity player
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_player);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.soldedex.entities.TuberPlayerEntity>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.canis.entities.TuberPlayerEntity>(intPtr2);
                 }
                 set
                 {
@@ -939,7 +941,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// The action yielded by the last successful MoveNext. Its value before the first
             /// MoveNext or after the end is whatever the native field holds.
             /// </summary>
-            public unsafe global::Soldedex.actions.Action System_Collections_Generic_IEnumerator_Soldedex_actions_Action__Current
+            public unsafe global::Canis.actions.Action System_Collections_Generic_IEnumerator_Soldedex_actions_Action__Current
             {
                 [Il2CppInterop.Common.Attributes.CallerCount(13)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
@@ -949,7 +951,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
                     void** intPtr2 = null;
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr3);
+                    return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.actions.Action>(intPtr3);
                 }
             }
 
@@ -981,14 +983,14 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352042, XrefRangeEnd = 352044, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.actions.Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<global::Canis.actions.Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 void** intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.actions.Action>>(intPtr3);
+                return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Canis.actions.Action>>(intPtr3);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1031,13 +1033,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Current action slot. It reads as null when unset.
             /// </summary>
-            public unsafe global::Soldedex.actions.Action __2__current
+            public unsafe global::Canis.actions.Action __2__current
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.actions.Action>(intPtr2);
                 }
                 set
                 {
@@ -1173,7 +1175,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// The action yielded by the last successful MoveNext.
             /// </summary>
-            public unsafe global::Soldedex.actions.Action System_Collections_Generic_IEnumerator_Soldedex_actions_Action__Current
+            public unsafe global::Canis.actions.Action System_Collections_Generic_IEnumerator_Soldedex_actions_Action__Current
             {
                 [Il2CppInterop.Common.Attributes.CallerCount(13)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
@@ -1183,7 +1185,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
                     void** intPtr2 = null;
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr3);
+                    return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.actions.Action>(intPtr3);
                 }
             }
 
@@ -1215,14 +1217,14 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352240, XrefRangeEnd = 352250, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.actions.Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<global::Canis.actions.Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 void** intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.actions.Action>>(intPtr3);
+                return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Canis.actions.Action>>(intPtr3);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1263,13 +1265,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Current action slot.
             /// </summary>
-            public unsafe global::Soldedex.actions.Action __2__current
+            public unsafe global::Canis.actions.Action __2__current
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.actions.Action>(intPtr2);
                 }
                 set
                 {
@@ -1299,13 +1301,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Working copy of stateData read by the iterator body.
             /// </summary>
-            public unsafe global::tuber.soldedex.actions.ResolutionStateData stateData
+            public unsafe global::tuber.canis.actions.ResolutionStateData stateData
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stateData);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.soldedex.actions.ResolutionStateData>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.canis.actions.ResolutionStateData>(intPtr2);
                 }
                 set
                 {
@@ -1319,13 +1321,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// Original stateData argument, copied into the working field when a new enumerator is
             /// handed out.
             /// </summary>
-            public unsafe global::tuber.soldedex.actions.ResolutionStateData __3__stateData
+            public unsafe global::tuber.canis.actions.ResolutionStateData __3__stateData
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__stateData);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.soldedex.actions.ResolutionStateData>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::tuber.canis.actions.ResolutionStateData>(intPtr2);
                 }
                 set
                 {
@@ -1392,13 +1394,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// Card drawn in an earlier step, kept for later steps. It reads as null until the draw
             /// has run.
             /// </summary>
-            public unsafe global::Soldedex.entities.Entity _drawCard_5__2
+            public unsafe global::Canis.entities.Entity _drawCard_5__2
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__drawCard_5__2);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.entities.Entity>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.entities.Entity>(intPtr2);
                 }
                 set
                 {
@@ -1411,13 +1413,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// Undo node recorded for this draw. It reads as null until the step that creates it
             /// has run.
             /// </summary>
-            public unsafe global::Soldedex.entities.UndoNode<TuberMatch> _undoNode_5__3
+            public unsafe global::Canis.entities.UndoNode<TuberMatch> _undoNode_5__3
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__undoNode_5__3);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.entities.UndoNode<TuberMatch>>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.entities.UndoNode<TuberMatch>>(intPtr2);
                 }
                 set
                 {
@@ -1524,7 +1526,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// The action yielded by the last successful MoveNext.
             /// </summary>
-            public unsafe global::Soldedex.actions.Action System_Collections_Generic_IEnumerator_Soldedex_actions_Action__Current
+            public unsafe global::Canis.actions.Action System_Collections_Generic_IEnumerator_Soldedex_actions_Action__Current
             {
                 [Il2CppInterop.Common.Attributes.CallerCount(13)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
@@ -1534,7 +1536,7 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
                     void** intPtr2 = null;
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr3);
+                    return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.actions.Action>(intPtr3);
                 }
             }
 
@@ -1566,14 +1568,14 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 352275, XrefRangeEnd = 352285, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.actions.Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<global::Canis.actions.Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 void** intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Soldedex.actions.Action>>(intPtr3);
+                return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Canis.actions.Action>>(intPtr3);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1614,13 +1616,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Current action slot.
             /// </summary>
-            public unsafe global::Soldedex.actions.Action __2__current
+            public unsafe global::Canis.actions.Action __2__current
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.actions.Action>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.actions.Action>(intPtr2);
                 }
                 set
                 {
@@ -1649,13 +1651,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Working undo node read by the iterator body.
             /// </summary>
-            public unsafe global::Soldedex.entities.UndoNode<TuberMatch> node
+            public unsafe global::Canis.entities.UndoNode<TuberMatch> node
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_node);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.entities.UndoNode<TuberMatch>>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.entities.UndoNode<TuberMatch>>(intPtr2);
                 }
                 set
                 {
@@ -1667,13 +1669,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Original undo node argument.
             /// </summary>
-            public unsafe global::Soldedex.entities.UndoNode<TuberMatch> __3__node
+            public unsafe global::Canis.entities.UndoNode<TuberMatch> __3__node
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__node);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.entities.UndoNode<TuberMatch>>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.entities.UndoNode<TuberMatch>>(intPtr2);
                 }
                 set
                 {
@@ -1685,13 +1687,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Working match read by the iterator body.
             /// </summary>
-            public unsafe global::Soldedex.Match match
+            public unsafe global::Canis.Match match
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_match);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.Match>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.Match>(intPtr2);
                 }
                 set
                 {
@@ -1703,13 +1705,13 @@ namespace tuber.soldedex.abilities.ExilesAndPartisansAbilities
             /// <summary>
             /// Original match argument.
             /// </summary>
-            public unsafe global::Soldedex.Match __3__match
+            public unsafe global::Canis.Match __3__match
             {
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__match);
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Soldedex.Match>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.Match>(intPtr2);
                 }
                 set
                 {

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 namespace tuber.soldedex.actions.BattleActions
 {
-    public class SerializedRunPostCostBattleTriggers : Soldedex.actions.serialized.SerializedAction
+    public class SerializedRunPostCostBattleTriggers : Canis.actions.serialized.SerializedAction
     {
         private static readonly IntPtr NativeFieldInfoPtr_AttackerID;
         private static readonly IntPtr NativeFieldInfoPtr_DefenderID;
@@ -18,7 +18,7 @@ namespace tuber.soldedex.actions.BattleActions
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe global::Soldedex.actions.Action GenAction(global::Soldedex.Match match)
+        public override unsafe global::Canis.actions.Action GenAction(global::Canis.Match match)
         {
             // Throws at once if this wrapper has no native object, before any arguments are
             // marshalled.
@@ -35,7 +35,7 @@ namespace tuber.soldedex.actions.BattleActions
             IntPtr val = __result;
             // A null native result becomes a C# null. Any other pointer is wrapped through the
             // object pool rather than built fresh.
-            return (val != (IntPtr)0) ? Il2CppObjectPool.Get<global::Soldedex.actions.Action>(val) : null;
+            return (val != (IntPtr)0) ? Il2CppObjectPool.Get<global::Canis.actions.Action>(val) : null;
         }
 
         [CachedScanResults(RefRangeStart = 1, RefRangeEnd = 460, XrefRangeStart = 1, XrefRangeEnd = 460, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -73,14 +73,14 @@ namespace tuber.soldedex.actions.BattleActions
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SerializedRunPostCostBattleTriggers>.NativeClassPtr, 100681902);
         }
 
-        public unsafe global::Soldedex.utils.ids.EntityID AttackerID
+        public unsafe global::Canis.utils.ids.EntityID AttackerID
         {
             get
             {
                 // Field offsets are read from the runtime on every access. A zero pointer is
                 // returned as null.
                 IntPtr value = *(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_AttackerID));
-                return (value != (IntPtr)0) ? Il2CppObjectPool.Get<global::Soldedex.utils.ids.EntityID>(value) : null;
+                return (value != (IntPtr)0) ? Il2CppObjectPool.Get<global::Canis.utils.ids.EntityID>(value) : null;
             }
             set
             {
@@ -91,12 +91,12 @@ namespace tuber.soldedex.actions.BattleActions
             }
         }
 
-        public unsafe global::Soldedex.utils.ids.EntityID DefenderID
+        public unsafe global::Canis.utils.ids.EntityID DefenderID
         {
             get
             {
                 IntPtr value = *(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_DefenderID));
-                return (value != (IntPtr)0) ? Il2CppObjectPool.Get<global::Soldedex.utils.ids.EntityID>(value) : null;
+                return (value != (IntPtr)0) ? Il2CppObjectPool.Get<global::Canis.utils.ids.EntityID>(value) : null;
             }
             set
             {
@@ -105,12 +105,12 @@ namespace tuber.soldedex.actions.BattleActions
             }
         }
 
-        public unsafe global::Soldedex.utils.ids.EntityID ClearingID
+        public unsafe global::Canis.utils.ids.EntityID ClearingID
         {
             get
             {
                 IntPtr value = *(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_ClearingID));
-                return (value != (IntPtr)0) ? Il2CppObjectPool.Get<global::Soldedex.utils.ids.EntityID>(value) : null;
+                return (value != (IntPtr)0) ? Il2CppObjectPool.Get<global::Canis.utils.ids.EntityID>(value) : null;
             }
             set
             {

@@ -1,6 +1,6 @@
 namespace tuber.soldedex.actions.ElectricEyrieActions
 {
-    public class ElectricEyrieTurmoil : Soldedex.actions.Action
+    public class ElectricEyrieTurmoil : Canis.actions.Action
     {
         // Fields
         private static readonly nint NativeFieldInfoPtr_player;
@@ -31,7 +31,7 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289079, XrefRangeEnd = 289085, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.actions.Action> execute()
+        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute()
         {
             // This throws early if the wrapper has no native object behind it, before any native
             // call is made.
@@ -48,7 +48,7 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
             // A zero pointer maps to null. Otherwise the pool returns a wrapper for the native
             // sequence. Nothing runs until that sequence is enumerated, because execute is an
             // iterator.
-            return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Soldedex.actions.Action>>(result);
+            return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>(result);
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
-            public unsafe Soldedex.actions.Action System_Collections_Generic_IEnumerator_Soldedex_actions_Action__Current
+            public unsafe Canis.actions.Action System_Collections_Generic_IEnumerator_Soldedex_actions_Action__Current
             {
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(13)]
                 [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -239,7 +239,7 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
                     // the state field holds.
                     nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Soldedex_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                    return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.actions.Action>(result);
+                    return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Canis.actions.Action>(result);
                 }
             }
 
@@ -273,7 +273,7 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
 
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289072, XrefRangeEnd = 289074, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Soldedex.actions.Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Canis.actions.Action> System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator()
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception;
@@ -282,7 +282,7 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
                 // and thread id fields, so callers should not assume either.
                 nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Soldedex_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Soldedex.actions.Action>>(result);
+                return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Canis.actions.Action>>(result);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -317,13 +317,13 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
                 }
             }
 
-            public unsafe Soldedex.actions.Action __2__current
+            public unsafe Canis.actions.Action __2__current
             {
                 get
                 {
                     nint fieldPtr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     nint objectPtr = *(nint*)fieldPtr;
-                    return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.actions.Action>(objectPtr);
+                    return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Canis.actions.Action>(objectPtr);
                 }
                 set
                 {
@@ -365,13 +365,13 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
                 }
             }
 
-            public unsafe tuber.soldedex.TuberMatch _tm_5__2
+            public unsafe tuber.canis.TuberMatch _tm_5__2
             {
                 get
                 {
                     nint fieldPtr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tm_5__2));
                     nint objectPtr = *(nint*)fieldPtr;
-                    return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.soldedex.TuberMatch>(objectPtr);
+                    return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.canis.TuberMatch>(objectPtr);
                 }
                 set
                 {
@@ -380,13 +380,13 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
                 }
             }
 
-            public unsafe Soldedex.actions.SequenceHelper _sequence_5__3
+            public unsafe Canis.actions.SequenceHelper _sequence_5__3
             {
                 get
                 {
                     nint fieldPtr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sequence_5__3));
                     nint objectPtr = *(nint*)fieldPtr;
-                    return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.actions.SequenceHelper>(objectPtr);
+                    return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Canis.actions.SequenceHelper>(objectPtr);
                 }
                 set
                 {
@@ -409,13 +409,13 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
                 }
             }
 
-            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Soldedex.actions.Action> __7__wrap4
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Canis.actions.Action> __7__wrap4
             {
                 get
                 {
                     nint fieldPtr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap4));
                     nint objectPtr = *(nint*)fieldPtr;
-                    return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Soldedex.actions.Action>>(objectPtr);
+                    return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Canis.actions.Action>>(objectPtr);
                 }
                 set
                 {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace tuber.soldedex.actions.VagabotActions;
 
 [Serializable]
-public class SerializedVagabotDaylightAction : Soldedex.actions.serialized.SerializedAction
+public class SerializedVagabotDaylightAction : Canis.actions.serialized.SerializedAction
 {
     private static readonly IntPtr PlayerIdField;
     private static readonly IntPtr CurrentIndexField;
@@ -43,13 +43,13 @@ public class SerializedVagabotDaylightAction : Soldedex.actions.serialized.Seria
     {
     }
 
-    public unsafe Soldedex.utils.ids.EntityID PlayerID
+    public unsafe Canis.utils.ids.EntityID PlayerID
     {
         get
         {
             IntPtr value = *(IntPtr*)FieldAddress(PlayerIdField);
             // A zero native field maps to null rather than a wrapper.
-            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Soldedex.utils.ids.EntityID>(value);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(value);
         }
         set
         {
@@ -72,7 +72,7 @@ public class SerializedVagabotDaylightAction : Soldedex.actions.serialized.Seria
         set => *(bool*)FieldAddress(DidActionField) = value;
     }
 
-    public override unsafe Soldedex.actions.Action GenAction(Soldedex.Match match)
+    public override unsafe Canis.actions.Action GenAction(Canis.Match match)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = stackalloc IntPtr[1];
@@ -82,7 +82,7 @@ public class SerializedVagabotDaylightAction : Soldedex.actions.serialized.Seria
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GenActionMethod);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Soldedex.actions.Action>(result);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Canis.actions.Action>(result);
     }
 
     private IntPtr FieldAddress(IntPtr field)

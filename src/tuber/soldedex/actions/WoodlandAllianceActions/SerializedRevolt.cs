@@ -10,7 +10,7 @@ namespace tuber.soldedex.actions.WoodlandAllianceActions {
     /// Managed proxy over a native IL2CPP object; every property reads or writes the native
     /// instance's memory directly, so the wrapper holds no state of its own.
     /// </summary>
-    [Serializable] public class SerializedRevolt : Soldedex.actions.serialized.SerializedAction {
+    [Serializable] public class SerializedRevolt : Canis.actions.serialized.SerializedAction {
         private static readonly IntPtr NativeFieldInfoPtr_playerID;
         private static readonly IntPtr NativeFieldInfoPtr_doingVagabondDamage;
         private static readonly IntPtr NativeFieldInfoPtr_CurrentState;
@@ -41,7 +41,7 @@ namespace tuber.soldedex.actions.WoodlandAllianceActions {
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 223871, XrefRangeEnd = 223872, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override Soldedex.actions.Action GenAction(Soldedex.Match match) {
+		public unsafe override Canis.actions.Action GenAction(Canis.Match match) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr* __params = stackalloc IntPtr[1];
 			__params[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)match);
@@ -56,7 +56,7 @@ namespace tuber.soldedex.actions.WoodlandAllianceActions {
 			var returnObject = ret;
 			// A zero return maps to null; otherwise the pool hands back a wrapper for the same
 			// native object rather than a copy.
-			Soldedex.actions.Action returnValue = returnObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Soldedex.actions.Action>(returnObject);
+			Canis.actions.Action returnValue = returnObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Canis.actions.Action>(returnObject);
 			return returnValue;
 		}
 
@@ -68,12 +68,12 @@ namespace tuber.soldedex.actions.WoodlandAllianceActions {
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
-		public unsafe Soldedex.utils.ids.EntityID playerID {
+		public unsafe Canis.utils.ids.EntityID playerID {
 			get {
 				var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerID));
 				var pointer = *(IntPtr*)ptr;
 				var returnObject = pointer;
-				Soldedex.utils.ids.EntityID returnValue = returnObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Soldedex.utils.ids.EntityID>(returnObject);
+				Canis.utils.ids.EntityID returnValue = returnObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(returnObject);
 				return returnValue;
 			}
 			set {
@@ -106,13 +106,13 @@ namespace tuber.soldedex.actions.WoodlandAllianceActions {
 			}
 		}
 
-		public unsafe IL2Cpp.List<Soldedex.utils.ids.EntityID> DamagedVagabondPlayerIDs {
+		public unsafe IL2Cpp.List<Canis.utils.ids.EntityID> DamagedVagabondPlayerIDs {
 			get {
 				var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DamagedVagabondPlayerIDs));
 				var pointer = *(IntPtr*)ptr;
 				var returnObject = pointer;
 				// A zero field yields null, so callers must handle a list that was never created.
-				IL2Cpp.List<Soldedex.utils.ids.EntityID> returnValue = returnObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<IL2Cpp.List<Soldedex.utils.ids.EntityID>>(returnObject);
+				IL2Cpp.List<Canis.utils.ids.EntityID> returnValue = returnObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<IL2Cpp.List<Canis.utils.ids.EntityID>>(returnObject);
 				return returnValue;
 			}
 			set {

@@ -1,14 +1,17 @@
 using System.Collections.Generic;
 using System.Linq;
-using Soldedex.actions;
-using Soldedex.attr;
-using Soldedex.entities;
-using Soldedex.entities.PlayableClasses;
-using Soldedex.io;
-using Soldedex.match;
-using Soldedex.utils;
-using Soldedex.utils.ids;
-using Action = Soldedex.actions.Action;
+using Canis.actions;
+using Canis.attr;
+using Canis.entities;
+using Canis.entities.PlayableClasses;
+using Canis.io;
+using Canis.match;
+using Canis.utils;
+using Canis.utils.ids;
+using Action = Canis.actions.Action;
+using tuber.canis;
+using tuber.canis.entities;
+using tuber.canis.entities.PlayableClasses;
 
 namespace tuber.soldedex.entities.PlayableClasses {
     public static class IVagabondPlayerPropertiesUtils {

@@ -1,14 +1,12 @@
 using System;
-using Attributes;
 using Soldedex;
-using Solnerex;
-using Solnerex.Utils;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using tuber.canis.entities;
 
 namespace tuber.soldedex.entities.PlayableClasses;
 

@@ -1,4 +1,5 @@
 using tuber.soldedex.entities;
+using tuber.canis.entities;
 
 namespace tuber.soldedex.entities.PlayableClasses;
 

@@ -1,10 +1,11 @@
 using System;
-using Soldedex.entities;
+using Canis.entities;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using tuber.soldedex.data.matchinitdata;
 using ixvevan.data;
+using tuber.canis.data.matchinitdata;
+using tuber.canis.entities;
 
 namespace tuber.soldedex.entities.ai;
 

@@ -1,4 +1,5 @@
 using Il2CppInterop.Runtime;
+using tuber.canis.entities;
 
 namespace tuber.soldedex.entities.ai;
 

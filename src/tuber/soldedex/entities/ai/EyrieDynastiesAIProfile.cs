@@ -1,8 +1,9 @@
-using Soldedex.entities;
+using Canis.entities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using ixvevan.data;
+using tuber.canis.entities;
 
 namespace tuber.soldedex.entities.ai
 {

@@ -14,6 +14,9 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.Field;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using Il2CppInterop.Runtime.Startup;
+using tuber.canis;
+using tuber.canis.entities;
+using tuber.canis.entities.ai;
 
 namespace tuber.soldedex.entities.ai;
 
@@ -67,13 +70,13 @@ public class LordOfTheHundredsAIProfile : AIProfile
 			}
 		}
 
-		public static unsafe Il2CppSystem.Func<Soldedex.entities.Entity, ixvevan.data.Factions> __9__19_2
+		public static unsafe Il2CppSystem.Func<Canis.entities.Entity, ixvevan.data.Factions> __9__19_2
 		{
 			get
 			{
 				System.IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__19_2, (void*)(&intPtr));
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Soldedex.entities.Entity, ixvevan.data.Factions>>(intPtr);
+				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Canis.entities.Entity, ixvevan.data.Factions>>(intPtr);
 			}
 			set
 			{
@@ -132,7 +135,7 @@ public class LordOfTheHundredsAIProfile : AIProfile
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe ixvevan.data.Factions _StartingClearingValue_b__19_2(Soldedex.entities.Entity child)
+		public unsafe ixvevan.data.Factions _StartingClearingValue_b__19_2(Canis.entities.Entity child)
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)child);
@@ -196,7 +199,7 @@ public class LordOfTheHundredsAIProfile : AIProfile
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe bool _GetItemValueForHoard_b__0(Soldedex.entities.Entity hoardItem)
+		public unsafe bool _GetItemValueForHoard_b__0(Canis.entities.Entity hoardItem)
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)hoardItem);
@@ -495,27 +498,27 @@ public class LordOfTheHundredsAIProfile : AIProfile
 			}
 		}
 
-		public unsafe tuber.soldedex.entities.ai.combat.BattlePredictions targetPredictions
+		public unsafe tuber.canis.entities.ai.combat.BattlePredictions targetPredictions
 		{
 			get
 			{
-				return *(tuber.soldedex.entities.ai.combat.BattlePredictions*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPredictions));
+				return *(tuber.canis.entities.ai.combat.BattlePredictions*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPredictions));
 			}
 			set
 			{
-				*(tuber.soldedex.entities.ai.combat.BattlePredictions*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPredictions)) = value;
+				*(tuber.canis.entities.ai.combat.BattlePredictions*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPredictions)) = value;
 			}
 		}
 
-		public unsafe tuber.soldedex.entities.ai.combat.BattlePredictions __3__targetPredictions
+		public unsafe tuber.canis.entities.ai.combat.BattlePredictions __3__targetPredictions
 		{
 			get
 			{
-				return *(tuber.soldedex.entities.ai.combat.BattlePredictions*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__targetPredictions));
+				return *(tuber.canis.entities.ai.combat.BattlePredictions*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__targetPredictions));
 			}
 			set
 			{
-				*(tuber.soldedex.entities.ai.combat.BattlePredictions*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__targetPredictions)) = value;
+				*(tuber.canis.entities.ai.combat.BattlePredictions*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__targetPredictions)) = value;
 			}
 		}
 
@@ -736,12 +739,12 @@ public class LordOfTheHundredsAIProfile : AIProfile
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<Soldedex.entities.Entity> MoveSourcesThisTurn
+	public unsafe Il2CppSystem.Collections.Generic.List<Canis.entities.Entity> MoveSourcesThisTurn
 	{
 		get
 		{
 			System.IntPtr intPtr = *(IntPtr*)(void*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveSourcesThisTurn));
-			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Soldedex.entities.Entity>>(intPtr);
+			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Canis.entities.Entity>>(intPtr);
 		}
 		set
 		{
@@ -775,13 +778,13 @@ public class LordOfTheHundredsAIProfile : AIProfile
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 130669, XrefRangeEnd = 130673, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Soldedex.entities.ai.AISelectionEvaluator GetOverrideTakeItemEvaluator()
+	public override unsafe Canis.entities.ai.AISelectionEvaluator GetOverrideTakeItemEvaluator()
 	{
 		System.IntPtr intPtr = default(IntPtr);
 		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetOverrideTakeItemEvaluator_Public_Virtual_AISelectionEvaluator_0), ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		System.IntPtr intPtr3 = intPtr2;
-		return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Soldedex.entities.ai.AISelectionEvaluator>(intPtr3);
+		return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Canis.entities.ai.AISelectionEvaluator>(intPtr3);
 	}
 
 	[CallerCount(0)]
@@ -812,55 +815,55 @@ public class LordOfTheHundredsAIProfile : AIProfile
 
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 130775, RefRangeEnd = 130779, XrefRangeStart = 130728, XrefRangeEnd = 130775, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Soldedex.entities.ai.AIFloatSummer ClearingValueForMob(TuberBoardNode clearing)
+	public unsafe Canis.entities.ai.AIFloatSummer ClearingValueForMob(TuberBoardNode clearing)
 	{
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)clearing);
 		System.IntPtr intPtr2 = default(IntPtr);
 		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearingValueForMob_Public_AIFloatSummer_TuberBoardNode_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Soldedex.entities.ai.AIFloatSummer>(intPtr3);
+		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Canis.entities.ai.AIFloatSummer>(intPtr3);
 	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 130858, RefRangeEnd = 130859, XrefRangeStart = 130779, XrefRangeEnd = 130858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Soldedex.entities.ai.AIFloatSummer GetStrongholdValue(TuberBoardNode clearing)
+	public unsafe Canis.entities.ai.AIFloatSummer GetStrongholdValue(TuberBoardNode clearing)
 	{
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)clearing);
 		System.IntPtr intPtr2 = default(IntPtr);
 		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStrongholdValue_Public_AIFloatSummer_TuberBoardNode_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Soldedex.entities.ai.AIFloatSummer>(intPtr3);
+		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Canis.entities.ai.AIFloatSummer>(intPtr3);
 	}
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 130888, RefRangeEnd = 130890, XrefRangeStart = 130859, XrefRangeEnd = 130888, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Soldedex.entities.ai.AIIntSummer GetItemValueForHoard(Soldedex.entities.Entity item)
+	public unsafe Canis.entities.ai.AIIntSummer GetItemValueForHoard(Canis.entities.Entity item)
 	{
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)item);
 		System.IntPtr intPtr2 = default(IntPtr);
 		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemValueForHoard_Public_AIIntSummer_Entity_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Soldedex.entities.ai.AIIntSummer>(intPtr3);
+		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Canis.entities.ai.AIIntSummer>(intPtr3);
 	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 130907, RefRangeEnd = 130908, XrefRangeStart = 130890, XrefRangeEnd = 130907, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Soldedex.entities.ai.AIFloatSummer GetRecruitValue(TuberBoardNode clearing)
+	public unsafe Canis.entities.ai.AIFloatSummer GetRecruitValue(TuberBoardNode clearing)
 	{
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)clearing);
 		System.IntPtr intPtr2 = default(IntPtr);
 		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRecruitValue_Public_AIFloatSummer_TuberBoardNode_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Soldedex.entities.ai.AIFloatSummer>(intPtr3);
+		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Canis.entities.ai.AIFloatSummer>(intPtr3);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 130908, XrefRangeEnd = 130965, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Soldedex.entities.ai.AIFloatSummer ValuationForMove(TuberBoardNode origin, TuberBoardNode destination)
+	public override unsafe Canis.entities.ai.AIFloatSummer ValuationForMove(TuberBoardNode origin, TuberBoardNode destination)
 	{
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)origin);
@@ -869,12 +872,12 @@ public class LordOfTheHundredsAIProfile : AIProfile
 		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ValuationForMove_Public_Virtual_AIFloatSummer_TuberBoardNode_TuberBoardNode_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		System.IntPtr intPtr4 = intPtr3;
-		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Soldedex.entities.ai.AIFloatSummer>(intPtr4);
+		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Canis.entities.ai.AIFloatSummer>(intPtr4);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 130975, XrefRangeEnd = 130980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe int DefendersForAssetProtection(Soldedex.entities.Entity asset)
+	public override unsafe int DefendersForAssetProtection(Canis.entities.Entity asset)
 	{
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)asset);
@@ -886,7 +889,7 @@ public class LordOfTheHundredsAIProfile : AIProfile
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 130980, XrefRangeEnd = 130981, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe int DiscardPieceValue(Soldedex.entities.Entity ent)
+	public override unsafe int DiscardPieceValue(Canis.entities.Entity ent)
 	{
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)ent);
@@ -920,7 +923,7 @@ public class LordOfTheHundredsAIProfile : AIProfile
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 130991, XrefRangeEnd = 131065, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Soldedex.entities.ai.AIFloatSummer StartingClearingValue(TuberBoardNode node)
+	public override unsafe Canis.entities.ai.AIFloatSummer StartingClearingValue(TuberBoardNode node)
 	{
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)node);
@@ -928,7 +931,7 @@ public class LordOfTheHundredsAIProfile : AIProfile
 		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_StartingClearingValue_Public_Virtual_AIFloatSummer_TuberBoardNode_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		System.IntPtr intPtr4 = intPtr3;
-		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Soldedex.entities.ai.AIFloatSummer>(intPtr4);
+		return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Canis.entities.ai.AIFloatSummer>(intPtr4);
 	}
 
 	public LordOfTheHundredsAIProfile(System.IntPtr pointer)

@@ -1,5 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using tuber.canis.entities.ai;
 
 namespace tuber.soldedex.entities.ai
 {

@@ -2,12 +2,15 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Soldedex.entities;
-using Soldedex.entities.ai;
-using tuber.soldedex.abilities.RiverfolkCompanyAbilities;
+using Canis.entities;
+using Canis.entities.ai;
 using tuber.soldedex.entities.PlayableClasses;
 using ixvevan.data;
 using Factions = ixvevan.data.Factions;
+using tuber.canis;
+using tuber.canis.abilities.RiverfolkCompanyAbilities;
+using tuber.canis.entities;
+using tuber.canis.entities.PlayableClasses;
 
 namespace tuber.soldedex.entities.ai
 {

@@ -3,11 +3,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using lib.entities.ai.combat;
-using tuber.soldedex.entities.ai.combat;
-using tuber.soldedex.entities.deckbuilding;
-using tuber.soldedex.entities.units.cards;
-using tuber.soldedex.combat;
 using ixvevan.data;
+using tuber.canis.entities;
 
 namespace tuber.soldedex.entities.ai
 {

@@ -6,6 +6,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
+using tuber.canis;
+using tuber.canis.entities.boards;
 
 namespace tuber.soldedex.entities.boards;
 

@@ -5,7 +5,6 @@ using Canis.utils.ids;
 using Canis.health;
 using Canis.effects;
 
-using DwdJson;
 using Canis;
 using Canis.actions;
 using Canis.random;

@@ -6,11 +6,6 @@ using Canis.events;
 using Canis.utils.ids;
 using Il2CppSystem.Collections.Generic;
 using Soldedex.context;
-using Canis.data.states;
-using Canis.extensions;
-using Canis.extensions.action;
-using Canis.structs;
-using Canis.utils.Random;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -21,6 +16,7 @@ using tuber.canis.actions;
 using tuber.canis.entities;
 using ixvevan.actions;
 using ixvevan.data;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.HirelingAbilities.FlameBearersAbilities;
 

@@ -5,6 +5,46 @@ namespace tuber.canis.abilities.HirelingAbilities.FlameBearersAbilities;
 
 public partial class FlameBearersBirdsongAbility : TuberAbilityStateMachine {
 	public sealed partial class _Cleanup_d__27: global::Il2CppSystem.Object {
+		private static readonly nint NativeFieldInfoPtr___1__state;
+
+		private static readonly nint NativeFieldInfoPtr___2__current;
+
+		private static readonly nint NativeFieldInfoPtr___3__match;
+
+		private static readonly nint NativeFieldInfoPtr___3__stateData;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+		private static readonly nint NativeFieldInfoPtr__undoNode_5__2;
+
+		private static readonly nint NativeFieldInfoPtr_match;
+
+		private static readonly nint NativeFieldInfoPtr_stateData;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+		static _Cleanup_d__27()
+		{
+			Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FlameBearersBirdsongAbility>.NativeClassPtr, "<Cleanup>d__27");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr, "<>3__match");
+			NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr, "<>3__stateData");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr, "<>l__initialThreadId");
+			NativeFieldInfoPtr__undoNode_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr, "<undoNode>5__2");
+			NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr, "match");
+			NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr, "stateData");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Cleanup_d__27>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+		}
+
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 348676, XrefRangeEnd = 348686, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe global::Il2CppSystem.Collections.Generic.IEnumerator<global::Canis.actions.Action> System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator() {

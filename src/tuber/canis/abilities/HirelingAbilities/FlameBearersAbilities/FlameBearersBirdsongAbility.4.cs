@@ -11,6 +11,22 @@ public partial class FlameBearersBirdsongAbility : TuberAbilityStateMachine
 {
     public sealed partial class _PickRemovalTarget_d__22 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___3__match;
+
+        private static readonly nint NativeFieldInfoPtr___4__this;
+
+        private static readonly nint NativeFieldInfoPtr_match;
+
+        static _PickRemovalTarget_d__22()
+        {
+            Il2CppClassPointerStore<_PickRemovalTarget_d__22>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FlameBearersBirdsongAbility>.NativeClassPtr, "<PickRemovalTarget>d__22");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PickRemovalTarget_d__22>.NativeClassPtr);
+            NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PickRemovalTarget_d__22>.NativeClassPtr, "<>3__match");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PickRemovalTarget_d__22>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PickRemovalTarget_d__22>.NativeClassPtr, "match");
+        }
+
+
         public unsafe FlameBearersBirdsongAbility __4__this
         {
             get

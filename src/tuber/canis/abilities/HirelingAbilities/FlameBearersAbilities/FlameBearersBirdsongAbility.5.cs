@@ -523,54 +523,6 @@ namespace tuber.canis.abilities.HirelingAbilities.FlameBearersAbilities
         [ObfuscatedName("tuber.canis.abilities.HirelingAbilities.FlameBearersAbilities.FlameBearersBirdsongAbility+<SecondRecruit>d__26")]
         public sealed partial class _SecondRecruit_d__26 : Il2CppSystem.Object
         {
-            /// <summary>
-            /// Binds the second-recruit sequence. The same ordering rules apply as for the undo
-            /// sequence: the owning class pointer first, then class initialisation, then field and
-            /// method lookups.
-            /// </summary>
-            static _SecondRecruit_d__26()
-            {
-                Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr =
-                    Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FlameBearersBirdsongAbility>.NativeClassPtr,
-                        "<SecondRecruit>d__26");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr);
-                _SecondRecruit_d__26.NativeFieldInfoPtr___1__state  =
-                        IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr, "<>1__state");
-                _SecondRecruit_d__26.NativeFieldInfoPtr___2__current =
-                        IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr, "<>2__current");
-                _SecondRecruit_d__26.NativeFieldInfoPtr___l__initialThreadId =
-                        IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr,
-                            "<>l__initialThreadId");
-
-                // Only the owner reference is bound here, besides the shared state, current and
-                // thread fields. This sequence has no context or stateData fields to read.
-                _SecondRecruit_d__26.NativeFieldInfoPtr___4__this =
-                        IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr, "<>4__this");
-
-                
-                // The method tokens here are consecutive, in a block separate from those of the
-                // undo sequence. Each pointer depends on its token matching the loaded metadata.
-                _SecondRecruit_d__26.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr, 100688045);
-                _SecondRecruit_d__26.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr, 100688046);
-                _SecondRecruit_d__26.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr, 100688047);
-                _SecondRecruit_d__26
-                        .NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 =
-                    IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr, 100688048);
-                _SecondRecruit_d__26.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 =
-                    IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr, 100688049);
-                _SecondRecruit_d__26
-                        .NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 =
-                    IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr, 100688050);
-                _SecondRecruit_d__26
-                        .NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 =
-                    IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr, 100688051);
-                _SecondRecruit_d__26
-                        .NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 =
-                    IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_SecondRecruit_d__26>.NativeClassPtr, 100688052);
-            }
             // Added by Il2CppInterop
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
 

@@ -16,6 +16,7 @@ using Canis.utils.ids;
 using tuber.canis.actions;
 using tuber.canis.entities;
 using Action = Canis.actions.Action;
+using Object = Il2CppSystem.Object;
 
 namespace tuber.canis.abilities.HirelingAbilities.LastDynastyAbilities
 {
@@ -421,11 +422,11 @@ namespace tuber.canis.abilities.HirelingAbilities.LastDynastyAbilities
             /// Cached predicate over entities. Replacing it changes what Evaluate filters on for
             /// every instance.
             /// </summary>
-            public static unsafe Func<Entity, bool> __9__22_0
+            public static unsafe Il2CppSystem.Func<Entity, bool> __9__22_0
             {
                 get
                 {
-                    return ToManaged<Func<Entity, bool>>(GetStaticField(NativeFieldInfoPtr___9__22_0));
+                    return ToManaged<Il2CppSystem.Func<Entity, bool>>(GetStaticField(NativeFieldInfoPtr___9__22_0));
                 }
                 set
                 {

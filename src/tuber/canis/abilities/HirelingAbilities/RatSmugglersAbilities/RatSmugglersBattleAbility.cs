@@ -12,6 +12,7 @@ using Networking.selection.targetinformation;
 using tuber.canis;
 using tuber.canis.actions;
 using tuber.canis.entities;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.HirelingAbilities.RatSmugglersAbilities;
 

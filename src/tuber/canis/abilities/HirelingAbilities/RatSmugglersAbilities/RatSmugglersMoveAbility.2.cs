@@ -20,6 +20,28 @@ namespace tuber.canis.abilities.HirelingAbilities.RatSmugglersAbilities
 {
     public partial class RatSmugglersMoveAbility : TuberAbilityStateMachine
     {
+        private static readonly IntPtr NativeFieldInfoPtr_ABILITY_NAME;
+
+        private static readonly IntPtr NativeFieldInfoPtr_AbilityID;
+
+        private static readonly IntPtr NativeFieldInfoPtr_CancelState;
+
+        private static readonly IntPtr NativeFieldInfoPtr_PostMoveState;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0;
+
+        static RatSmugglersMoveAbility()
+        {
+            Il2CppClassPointerStore<RatSmugglersMoveAbility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.HirelingAbilities.RatSmugglersAbilities", "RatSmugglersMoveAbility");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RatSmugglersMoveAbility>.NativeClassPtr);
+            NativeFieldInfoPtr_ABILITY_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RatSmugglersMoveAbility>.NativeClassPtr, "ABILITY_NAME");
+            NativeFieldInfoPtr_AbilityID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RatSmugglersMoveAbility>.NativeClassPtr, "AbilityID");
+            NativeFieldInfoPtr_CancelState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RatSmugglersMoveAbility>.NativeClassPtr, "CancelState");
+            NativeFieldInfoPtr_PostMoveState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RatSmugglersMoveAbility>.NativeClassPtr, "PostMoveState");
+            NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RatSmugglersMoveAbility>.NativeClassPtr, false, "Evaluate", "Canis.entities.ai.AIChoice", "Canis.entities.ai.AIChoiceContext");
+        }
+
+
         [ObfuscatedName("tuber.canis.abilities.HirelingAbilities.RatSmugglersAbilities.RatSmugglersMoveAbility+<BeginExecution>d__10")]
         public sealed partial class _BeginExecution_d__10 : Il2CppSystem.Object
         {

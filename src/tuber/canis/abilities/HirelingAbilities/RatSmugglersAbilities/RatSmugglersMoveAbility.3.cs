@@ -27,6 +27,61 @@ namespace tuber.canis.abilities.HirelingAbilities.RatSmugglersAbilities {
 
     public partial class RatSmugglersMoveAbility : TuberAbilityStateMachine {
         public sealed partial class _PostMove_d__11 : Object {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+            private static readonly IntPtr NativeFieldInfoPtr__childUndo_5__6;
+
+            private static readonly IntPtr NativeFieldInfoPtr__discardedEntity_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr__movePiecesAct_5__3;
+
+            private static readonly IntPtr NativeFieldInfoPtr__selectingPlayer_5__4;
+
+            private static readonly IntPtr NativeFieldInfoPtr__undoNode_5__5;
+
+            private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            static _PostMove_d__11()
+            {
+                Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RatSmugglersMoveAbility>.NativeClassPtr, "<PostMove>d__11");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, "<>3__stateData");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr__childUndo_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, "<childUndo>5__6");
+                NativeFieldInfoPtr__discardedEntity_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, "<discardedEntity>5__2");
+                NativeFieldInfoPtr__movePiecesAct_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, "<movePiecesAct>5__3");
+                NativeFieldInfoPtr__selectingPlayer_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, "<selectingPlayer>5__4");
+                NativeFieldInfoPtr__undoNode_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, "<undoNode>5__5");
+                NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, "stateData");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PostMove_d__11>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            }
+
+
             /// <summary>
             /// Typed IEnumerator&lt;Action&gt;.Current of the native iterator. The native getter
             /// takes no arguments, so a null argument array is passed. A native exception is
@@ -310,6 +365,28 @@ namespace tuber.canis.abilities.HirelingAbilities.RatSmugglersAbilities {
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            static _Undo_d__14()
+            {
+                Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RatSmugglersMoveAbility>.NativeClassPtr, "<Undo>d__14");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, "match");
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr_node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, "node");
+                NativeFieldInfoPtr___3__node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, "<>3__node");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, "<>4__this");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Canis.actions.Action>.get_Current", "Canis.actions.Action");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Undo_d__14>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
         }
     }
 }

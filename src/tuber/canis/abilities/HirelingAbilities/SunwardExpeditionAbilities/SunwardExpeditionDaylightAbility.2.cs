@@ -5,6 +5,37 @@ namespace tuber.canis.abilities.HirelingAbilities.SunwardExpeditionAbilities
 {
     public partial class SunwardExpeditionDaylightAbility : TuberAbilityStateMachine
     {
+        private static readonly IntPtr NativeFieldInfoPtr_ABILITY_NAME;
+
+        private static readonly IntPtr NativeFieldInfoPtr_AbilityID;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ChooseMoveOrPlaceState;
+
+        private static readonly IntPtr NativeFieldInfoPtr_CleanupState;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MoveFootholdWarriorsState;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0;
+
+        static SunwardExpeditionDaylightAbility()
+        {
+            Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.HirelingAbilities.SunwardExpeditionAbilities", "SunwardExpeditionDaylightAbility");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr);
+            NativeFieldInfoPtr_ABILITY_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr, "ABILITY_NAME");
+            NativeFieldInfoPtr_AbilityID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr, "AbilityID");
+            NativeFieldInfoPtr_ChooseMoveOrPlaceState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr, "ChooseMoveOrPlaceState");
+            NativeFieldInfoPtr_CleanupState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr, "CleanupState");
+            NativeFieldInfoPtr_MoveFootholdWarriorsState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr, "MoveFootholdWarriorsState");
+            NativeMethodInfoPtr_Cleanup_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr, false, "Cleanup", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+            NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr, false, "Evaluate", "Canis.entities.ai.AIChoice", "Canis.entities.ai.AIChoiceContext");
+            NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr, false, "Undo", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "Canis.entities.UndoNode<tuber.canis.TuberMatch>", "Canis.Match", "Soldedex.context.Context");
+        }
+
+
         [ObfuscatedName("tuber.canis.abilities.HirelingAbilities.SunwardExpeditionAbilities.SunwardExpeditionDaylightAbility+<BeginExecution>d__13")]
         public sealed partial class _BeginExecution_d__13 : Il2CppSystem.Object
         {

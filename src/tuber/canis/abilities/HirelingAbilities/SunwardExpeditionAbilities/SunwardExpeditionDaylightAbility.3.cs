@@ -1,8 +1,5 @@
 using Canis;
-using Canis.Model;
-using Canis.syst.controllers.abilities;
 using Canis.utils.localization;
-using Canis.utils.vector;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -259,6 +256,28 @@ namespace tuber.canis.abilities.HirelingAbilities.SunwardExpeditionAbilities
 
         public sealed partial class _ChooseMoveOrPlace_d__15 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+            private static readonly IntPtr NativeFieldInfoPtr___3__stateData;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr__choices_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr_stateData;
+
+            static _ChooseMoveOrPlace_d__15()
+            {
+                Il2CppClassPointerStore<_ChooseMoveOrPlace_d__15>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr, "<ChooseMoveOrPlace>d__15");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ChooseMoveOrPlace_d__15>.NativeClassPtr);
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseMoveOrPlace_d__15>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr___3__stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseMoveOrPlace_d__15>.NativeClassPtr, "<>3__stateData");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseMoveOrPlace_d__15>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr__choices_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseMoveOrPlace_d__15>.NativeClassPtr, "<choices>5__2");
+                NativeFieldInfoPtr_stateData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ChooseMoveOrPlace_d__15>.NativeClassPtr, "stateData");
+            }
+
+
             /// <summary>
             /// This is the stored copy of the match argument, from which a new enumerator is
             /// seeded. Changing it does not affect the match that the running routine already uses.

@@ -6,8 +6,6 @@ using System.Collections;
 using Canis.actions;
 using Canis.entities;
 using Canis.events;
-using Canis.exceptions;
-using tuber.canis.abilities.AbilityStateMachines;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -21,6 +19,19 @@ namespace tuber.canis.abilities.HirelingAbilities.SunwardExpeditionAbilities
     {
         public sealed partial class _MoveFootholdWarriors_d__14 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___3__match;
+
+            private static readonly IntPtr NativeFieldInfoPtr_match;
+
+            static _MoveFootholdWarriors_d__14()
+            {
+                Il2CppClassPointerStore<_MoveFootholdWarriors_d__14>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SunwardExpeditionDaylightAbility>.NativeClassPtr, "<MoveFootholdWarriors>d__14");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_MoveFootholdWarriors_d__14>.NativeClassPtr);
+                NativeFieldInfoPtr___3__match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveFootholdWarriors_d__14>.NativeClassPtr, "<>3__match");
+                NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MoveFootholdWarriors_d__14>.NativeClassPtr, "match");
+            }
+
+
             /// <summary>
             /// The working match field of the moving sequence, read and written through the same
             /// offset scheme as the undo sequence.

@@ -19,10 +19,6 @@ using Canis.entities.ai;
 using Canis.messages;
 using Canis.utils.ids;
 
-using Utils.Mathematics;
-using static tuber.canis.Hooks;
-using static Canis.components.AttributeComponent;
-using static tuber.canis.Extensions.Extensions;
 
 namespace tuber.canis.abilities.HirelingAbilities.WarmSunProphetsAbilities {
     public class WarmSunProphetsWhenHiredAbility : SimpleWhenHiredAbility {

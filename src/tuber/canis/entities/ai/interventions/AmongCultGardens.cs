@@ -8,7 +8,6 @@ using global::System.Collections.Generic;
 using Canis;
 using Canis.entities;
 using Canis.location;
-using Attributes;
 using analytics;
 using JsonFx;
 using Networking;

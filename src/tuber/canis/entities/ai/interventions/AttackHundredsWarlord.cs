@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using tuber.canis.context;
 using tuber.canis.entities.PlayableClasses;
 using tuber.canis.selectionfilters;
 

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.selectionfilters;
-using tuberboardnodes;
 using ixvevan.data;
 
 namespace tuber.canis.entities.ai.interventions

@@ -1,6 +1,5 @@
 using System;
 using Canis.entities;
-using tuber.canis.entities.ai.entities_behaviours_combinations;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

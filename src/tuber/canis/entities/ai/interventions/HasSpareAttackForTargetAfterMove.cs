@@ -2,7 +2,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Canis.entities;
 using ixvevan.data;
-using ixvevan.services;
 
 namespace tuber.canis.entities.ai.interventions;
 

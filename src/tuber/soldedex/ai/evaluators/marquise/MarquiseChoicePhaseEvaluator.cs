@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace tuber.soldedex.ai.evaluators.marquise
 {
-    public class MarquiseChoicePhaseEvaluator : global::Soldedex.entities.ai.AISelectionEvaluator
+    public class MarquiseChoicePhaseEvaluator : global::Canis.entities.ai.AISelectionEvaluator
     {
         static MarquiseChoicePhaseEvaluator()
         {
@@ -29,7 +29,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 165664, XrefRangeEnd = 166193, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override global::Soldedex.entities.ai.AIChoice Evaluate(global::Soldedex.entities.ai.AIChoiceContext context)
+        public unsafe override global::Canis.entities.ai.AIChoice Evaluate(global::Canis.entities.ai.AIChoiceContext context)
         {
             // This call checks that the proxy still has a native object and throws early if it
             // does not. Its result is not used.
@@ -47,7 +47,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
             // A native exception is rethrown as a managed one before the return value is looked
             // at, so a failed call never yields a half-valid result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            global::Soldedex.entities.ai.AIChoice obj;
+            global::Canis.entities.ai.AIChoice obj;
             // A zero return becomes null. Any other pointer reuses the pooled wrapper for that
             // native object, if one exists.
             if (intPtr2 == System.IntPtr.Zero)
@@ -56,7 +56,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
             }
             else
             {
-                obj = Il2CppObjectPool.Get<global::Soldedex.entities.ai.AIChoice>(intPtr2);
+                obj = Il2CppObjectPool.Get<global::Canis.entities.ai.AIChoice>(intPtr2);
             }
             return obj;
         }
@@ -185,7 +185,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 165621, XrefRangeEnd = 165624, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _Evaluate_b__0_1(global::Il2CppSystem.Nullable<global::tuber.soldedex.entities.ai.MarchAndAttackPlan> plan)
+            public unsafe bool _Evaluate_b__0_1(global::Il2CppSystem.Nullable<global::tuber.canis.entities.ai.MarchAndAttackPlan> plan)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -203,7 +203,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 165624, XrefRangeEnd = 165627, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe global::tuber.soldedex.entities.ai.MarchAndAttackPlan _Evaluate_b__0_2(global::Il2CppSystem.Nullable<global::tuber.soldedex.entities.ai.MarchAndAttackPlan> plan)
+            public unsafe global::tuber.canis.entities.ai.MarchAndAttackPlan _Evaluate_b__0_2(global::Il2CppSystem.Nullable<global::tuber.canis.entities.ai.MarchAndAttackPlan> plan)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -216,11 +216,11 @@ namespace tuber.soldedex.ai.evaluators.marquise
                 // The returned pointer is wrapped in a new proxy. It is not looked up in the
                 // object pool, so two calls give two distinct managed wrappers even if the native
                 // object is the same.
-                return new global::tuber.soldedex.entities.ai.MarchAndAttackPlan(intPtr2);
+                return new global::tuber.canis.entities.ai.MarchAndAttackPlan(intPtr2);
             }
 
             [CallerCount(0)]
-            public unsafe global::Il2CppSystem.Decimal _Evaluate_b__0_3(global::tuber.soldedex.entities.ai.MarchAndAttackPlan a)
+            public unsafe global::Il2CppSystem.Decimal _Evaluate_b__0_3(global::tuber.canis.entities.ai.MarchAndAttackPlan a)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -237,7 +237,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe global::ixvevan.data.Suits _Evaluate_b__0_4(global::Soldedex.entities.Entity building)
+            public unsafe global::ixvevan.data.Suits _Evaluate_b__0_4(global::Canis.entities.Entity building)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -255,7 +255,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _Evaluate_b__0_7(global::Soldedex.entities.Entity child)
+            public unsafe bool _Evaluate_b__0_7(global::Canis.entities.Entity child)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -267,7 +267,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
             }
 
             [CallerCount(0)]
-            public unsafe global::Soldedex.utils.ids.AbilityID _Evaluate_b__0_9(global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID> a)
+            public unsafe global::Canis.utils.ids.AbilityID _Evaluate_b__0_9(global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID> a)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -281,20 +281,20 @@ namespace tuber.soldedex.ai.evaluators.marquise
                 // goes through the pool, so repeated calls that return the same native object
                 // share one wrapper.
                 System.IntPtr intPtr3 = intPtr2;
-                global::Soldedex.utils.ids.AbilityID obj;
+                global::Canis.utils.ids.AbilityID obj;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
                     obj = null;
                 }
                 else
                 {
-                    obj = Il2CppObjectPool.Get<global::Soldedex.utils.ids.AbilityID>(intPtr3);
+                    obj = Il2CppObjectPool.Get<global::Canis.utils.ids.AbilityID>(intPtr3);
                 }
                 return obj;
             }
 
             [CallerCount(0)]
-            public unsafe global::Soldedex.utils.ids.AbilityID _Evaluate_b__0_10(global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID> a)
+            public unsafe global::Canis.utils.ids.AbilityID _Evaluate_b__0_10(global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID> a)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -303,21 +303,21 @@ namespace tuber.soldedex.ai.evaluators.marquise
                 System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeMethodInfoPtr__Evaluate_b__0_10_Internal_AbilityID_ValueTuple_3_EntityID_AbilityDefinition_AbilityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr3 = intPtr2;
-                global::Soldedex.utils.ids.AbilityID obj;
+                global::Canis.utils.ids.AbilityID obj;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
                     obj = null;
                 }
                 else
                 {
-                    obj = Il2CppObjectPool.Get<global::Soldedex.utils.ids.AbilityID>(intPtr3);
+                    obj = Il2CppObjectPool.Get<global::Canis.utils.ids.AbilityID>(intPtr3);
                 }
                 return obj;
             }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 165627, XrefRangeEnd = 165630, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition> _Evaluate_b__0_11(global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID> a)
+            public unsafe global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition> _Evaluate_b__0_11(global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID> a)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -327,12 +327,12 @@ namespace tuber.soldedex.ai.evaluators.marquise
                 ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
                 System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeMethodInfoPtr__Evaluate_b__0_11_Internal_ValueTuple_2_EntityID_AbilityDefinition_ValueTuple_3_EntityID_AbilityDefinition_AbilityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return new global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition>(intPtr2);
+                return new global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition>(intPtr2);
             }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 165630, XrefRangeEnd = 165633, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _Evaluate_b__0_12(global::tuber.soldedex.entities.TuberPlayerEntity p)
+            public unsafe bool _Evaluate_b__0_12(global::tuber.canis.entities.TuberPlayerEntity p)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -347,7 +347,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 165633, XrefRangeEnd = 165634, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _Evaluate_b__0_0(global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, System.Int32> a)
+            public unsafe bool _Evaluate_b__0_0(global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, System.Int32> a)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -362,7 +362,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 165634, XrefRangeEnd = 165635, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe global::System.Int32 _Evaluate_b__0_13(global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, System.Int32> element)
+            public unsafe global::System.Int32 _Evaluate_b__0_13(global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, System.Int32> element)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -414,7 +414,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
             /// <summary>
             /// This cached delegate is null until native code or a setter stores one.
             /// </summary>
-            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.soldedex.entities.ai.MarchAndAttackPlan>, global::System.Boolean> __9__0_1
+            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.canis.entities.ai.MarchAndAttackPlan>, global::System.Boolean> __9__0_1
             {
                 get
                 {
@@ -423,14 +423,14 @@ namespace tuber.soldedex.ai.evaluators.marquise
                     // stored.
                     IL2CPP.il2cpp_field_static_get_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_1, (void*)(&intPtr));
                     System.IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.soldedex.entities.ai.MarchAndAttackPlan>, global::System.Boolean> obj;
+                    global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.canis.entities.ai.MarchAndAttackPlan>, global::System.Boolean> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.soldedex.entities.ai.MarchAndAttackPlan>, global::System.Boolean>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.canis.entities.ai.MarchAndAttackPlan>, global::System.Boolean>>(intPtr2);
                     }
                     return obj;
                 }
@@ -439,21 +439,21 @@ namespace tuber.soldedex.ai.evaluators.marquise
                     IL2CPP.il2cpp_field_static_set_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.soldedex.entities.ai.MarchAndAttackPlan>, global::tuber.soldedex.entities.ai.MarchAndAttackPlan> __9__0_2
+            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.canis.entities.ai.MarchAndAttackPlan>, global::tuber.canis.entities.ai.MarchAndAttackPlan> __9__0_2
             {
                 get
                 {
                     System.IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_2, (void*)(&intPtr));
                     System.IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.soldedex.entities.ai.MarchAndAttackPlan>, global::tuber.soldedex.entities.ai.MarchAndAttackPlan> obj;
+                    global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.canis.entities.ai.MarchAndAttackPlan>, global::tuber.canis.entities.ai.MarchAndAttackPlan> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.soldedex.entities.ai.MarchAndAttackPlan>, global::tuber.soldedex.entities.ai.MarchAndAttackPlan>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Nullable<global::tuber.canis.entities.ai.MarchAndAttackPlan>, global::tuber.canis.entities.ai.MarchAndAttackPlan>>(intPtr2);
                     }
                     return obj;
                 }
@@ -462,21 +462,21 @@ namespace tuber.soldedex.ai.evaluators.marquise
                     IL2CPP.il2cpp_field_static_set_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe static global::Il2CppSystem.Func<global::tuber.soldedex.entities.ai.MarchAndAttackPlan, global::Il2CppSystem.Decimal> __9__0_3
+            public unsafe static global::Il2CppSystem.Func<global::tuber.canis.entities.ai.MarchAndAttackPlan, global::Il2CppSystem.Decimal> __9__0_3
             {
                 get
                 {
                     System.IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_3, (void*)(&intPtr));
                     System.IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::tuber.soldedex.entities.ai.MarchAndAttackPlan, global::Il2CppSystem.Decimal> obj;
+                    global::Il2CppSystem.Func<global::tuber.canis.entities.ai.MarchAndAttackPlan, global::Il2CppSystem.Decimal> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::tuber.soldedex.entities.ai.MarchAndAttackPlan, global::Il2CppSystem.Decimal>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::tuber.canis.entities.ai.MarchAndAttackPlan, global::Il2CppSystem.Decimal>>(intPtr2);
                     }
                     return obj;
                 }
@@ -485,21 +485,21 @@ namespace tuber.soldedex.ai.evaluators.marquise
                     IL2CPP.il2cpp_field_static_set_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_3, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe static global::Il2CppSystem.Func<global::Soldedex.entities.Entity, global::ixvevan.data.Suits> __9__0_4
+            public unsafe static global::Il2CppSystem.Func<global::Canis.entities.Entity, global::ixvevan.data.Suits> __9__0_4
             {
                 get
                 {
                     System.IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_4, (void*)(&intPtr));
                     System.IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::Soldedex.entities.Entity, global::ixvevan.data.Suits> obj;
+                    global::Il2CppSystem.Func<global::Canis.entities.Entity, global::ixvevan.data.Suits> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Soldedex.entities.Entity, global::ixvevan.data.Suits>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Canis.entities.Entity, global::ixvevan.data.Suits>>(intPtr2);
                     }
                     return obj;
                 }
@@ -508,21 +508,21 @@ namespace tuber.soldedex.ai.evaluators.marquise
                     IL2CPP.il2cpp_field_static_set_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_4, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe static global::Il2CppSystem.Func<global::Soldedex.entities.Entity, global::System.Boolean> __9__0_7
+            public unsafe static global::Il2CppSystem.Func<global::Canis.entities.Entity, global::System.Boolean> __9__0_7
             {
                 get
                 {
                     System.IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_7, (void*)(&intPtr));
                     System.IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::Soldedex.entities.Entity, global::System.Boolean> obj;
+                    global::Il2CppSystem.Func<global::Canis.entities.Entity, global::System.Boolean> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Soldedex.entities.Entity, global::System.Boolean>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Canis.entities.Entity, global::System.Boolean>>(intPtr2);
                     }
                     return obj;
                 }
@@ -531,21 +531,21 @@ namespace tuber.soldedex.ai.evaluators.marquise
                     IL2CPP.il2cpp_field_static_set_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_7, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>, global::Soldedex.utils.ids.AbilityID> __9__0_9
+            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>, global::Canis.utils.ids.AbilityID> __9__0_9
             {
                 get
                 {
                     System.IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_9, (void*)(&intPtr));
                     System.IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>, global::Soldedex.utils.ids.AbilityID> obj;
+                    global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>, global::Canis.utils.ids.AbilityID> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>, global::Soldedex.utils.ids.AbilityID>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>, global::Canis.utils.ids.AbilityID>>(intPtr2);
                     }
                     return obj;
                 }
@@ -554,21 +554,21 @@ namespace tuber.soldedex.ai.evaluators.marquise
                     IL2CPP.il2cpp_field_static_set_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>, global::Soldedex.utils.ids.AbilityID> __9__0_10
+            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>, global::Canis.utils.ids.AbilityID> __9__0_10
             {
                 get
                 {
                     System.IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_10, (void*)(&intPtr));
                     System.IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>, global::Soldedex.utils.ids.AbilityID> obj;
+                    global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>, global::Canis.utils.ids.AbilityID> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>, global::Soldedex.utils.ids.AbilityID>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>, global::Canis.utils.ids.AbilityID>>(intPtr2);
                     }
                     return obj;
                 }
@@ -577,21 +577,21 @@ namespace tuber.soldedex.ai.evaluators.marquise
                     IL2CPP.il2cpp_field_static_set_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_10, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>, global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition>> __9__0_11
+            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>, global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition>> __9__0_11
             {
                 get
                 {
                     System.IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_11, (void*)(&intPtr));
                     System.IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>, global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition>> obj;
+                    global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>, global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition>> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>, global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition>>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>, global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition>>>(intPtr2);
                     }
                     return obj;
                 }
@@ -600,21 +600,21 @@ namespace tuber.soldedex.ai.evaluators.marquise
                     IL2CPP.il2cpp_field_static_set_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_11, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe static global::Il2CppSystem.Func<global::tuber.soldedex.entities.TuberPlayerEntity, global::System.Boolean> __9__0_12
+            public unsafe static global::Il2CppSystem.Func<global::tuber.canis.entities.TuberPlayerEntity, global::System.Boolean> __9__0_12
             {
                 get
                 {
                     System.IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_12, (void*)(&intPtr));
                     System.IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::tuber.soldedex.entities.TuberPlayerEntity, global::System.Boolean> obj;
+                    global::Il2CppSystem.Func<global::tuber.canis.entities.TuberPlayerEntity, global::System.Boolean> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::tuber.soldedex.entities.TuberPlayerEntity, global::System.Boolean>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::tuber.canis.entities.TuberPlayerEntity, global::System.Boolean>>(intPtr2);
                     }
                     return obj;
                 }
@@ -623,21 +623,21 @@ namespace tuber.soldedex.ai.evaluators.marquise
                     IL2CPP.il2cpp_field_static_set_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_12, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, global::System.Int32>, global::System.Boolean> __9__0_0
+            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, global::System.Int32>, global::System.Boolean> __9__0_0
             {
                 get
                 {
                     System.IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_0, (void*)(&intPtr));
                     System.IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, global::System.Int32>, global::System.Boolean> obj;
+                    global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, global::System.Int32>, global::System.Boolean> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, global::System.Int32>, global::System.Boolean>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, global::System.Int32>, global::System.Boolean>>(intPtr2);
                     }
                     return obj;
                 }
@@ -646,21 +646,21 @@ namespace tuber.soldedex.ai.evaluators.marquise
                     IL2CPP.il2cpp_field_static_set_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
-            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, global::System.Int32>, global::System.Int32> __9__0_13
+            public unsafe static global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, global::System.Int32>, global::System.Int32> __9__0_13
             {
                 get
                 {
                     System.IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c.NativeFieldInfoPtr___9__0_13, (void*)(&intPtr));
                     System.IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, global::System.Int32>, global::System.Int32> obj;
+                    global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, global::System.Int32>, global::System.Int32> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, global::System.Int32>, global::System.Int32>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, global::System.Int32>, global::System.Int32>>(intPtr2);
                     }
                     return obj;
                 }
@@ -711,7 +711,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 165635, XrefRangeEnd = 165644, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>> _Evaluate_b__8(global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Networking.selection.targetinformation.TargetInformation>> target)
+            public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>> _Evaluate_b__8(global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Networking.selection.targetinformation.TargetInformation>> target)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -724,14 +724,14 @@ namespace tuber.soldedex.ai.evaluators.marquise
                 // A zero return becomes null. Otherwise the pooled proxy for the native enumerable
                 // is returned, and that sequence is only evaluated when the caller enumerates it.
                 System.IntPtr intPtr3 = intPtr2;
-                global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>> obj;
+                global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>> obj;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
                     obj = null;
                 }
                 else
                 {
-                    obj = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>>>(intPtr3);
+                    obj = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>>>(intPtr3);
                 }
                 return obj;
             }
@@ -776,20 +776,20 @@ namespace tuber.soldedex.ai.evaluators.marquise
             /// <summary>
             /// A per-instance cached delegate that stays null until something stores one.
             /// </summary>
-            public unsafe global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Networking.selection.targetinformation.TargetInformation>>, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>>> __9__8
+            public unsafe global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Networking.selection.targetinformation.TargetInformation>>, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>>> __9__8
             {
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c__DisplayClass0_0.NativeFieldInfoPtr___9__8));
                     System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
-                    global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Networking.selection.targetinformation.TargetInformation>>, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>>> obj;
+                    global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Networking.selection.targetinformation.TargetInformation>>, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>>> obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Soldedex.utils.ids.EntityID, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Networking.selection.targetinformation.TargetInformation>>, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Soldedex.utils.ids.EntityID, global::Soldedex.entities.AbilityDefinition, global::Soldedex.utils.ids.AbilityID>>>>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::Canis.utils.ids.EntityID, global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Networking.selection.targetinformation.TargetInformation>>, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.ValueTuple<global::Canis.utils.ids.EntityID, global::Canis.entities.AbilityDefinition, global::Canis.utils.ids.AbilityID>>>>(intPtr2);
                     }
                     return obj;
                 }
@@ -836,7 +836,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 165644, XrefRangeEnd = 165659, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _Evaluate_b__5(global::tuber.soldedex.entities.TuberPlayable child)
+            public unsafe bool _Evaluate_b__5(global::tuber.canis.entities.TuberPlayable child)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
@@ -921,20 +921,20 @@ namespace tuber.soldedex.ai.evaluators.marquise
             /// <summary>
             /// Reads the captured child, with a zero pointer mapping to null.
             /// </summary>
-            public unsafe global::tuber.soldedex.entities.TuberPlayable child
+            public unsafe global::tuber.canis.entities.TuberPlayable child
             {
                 get
                 {
                     System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(tuber.soldedex.ai.evaluators.marquise.MarquiseChoicePhaseEvaluator.__c__DisplayClass0_2.NativeFieldInfoPtr_child));
                     System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
-                    global::tuber.soldedex.entities.TuberPlayable obj;
+                    global::tuber.canis.entities.TuberPlayable obj;
                     if (intPtr2 == System.IntPtr.Zero)
                     {
                         obj = null;
                     }
                     else
                     {
-                        obj = Il2CppObjectPool.Get<global::tuber.soldedex.entities.TuberPlayable>(intPtr2);
+                        obj = Il2CppObjectPool.Get<global::tuber.canis.entities.TuberPlayable>(intPtr2);
                     }
                     return obj;
                 }

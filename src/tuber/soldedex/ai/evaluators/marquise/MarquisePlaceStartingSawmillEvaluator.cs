@@ -1,15 +1,13 @@
-using Soldedex.entities;
-using Soldedex.entities.ai;
+using Canis.entities;
+using Canis.entities.ai;
 using Il2CppInterop.Runtime.Attributes;
 using System.Linq;
 using ixvevan.data;
-using tuber.soldedex.ai.data;
 using tuber.soldedex.entities;
 using tuber.soldedex.entities.ai;
 using tuber.soldedex.entities.PlayableClasses;
 using Il2CppSystem.Linq;
 using System.Runtime.CompilerServices;
-using tuber.soldedex.entities.issues;
 
 namespace tuber.soldedex.ai.evaluators.marquise
 {

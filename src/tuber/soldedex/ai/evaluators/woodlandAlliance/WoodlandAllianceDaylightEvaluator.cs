@@ -1,6 +1,6 @@
 namespace tuber.soldedex.ai.evaluators.woodlandAlliance;
 
-public class WoodlandAllianceDaylightEvaluator : Soldedex.entities.ai.AISelectionEvaluator
+public class WoodlandAllianceDaylightEvaluator : Canis.entities.ai.AISelectionEvaluator
 {
     private static readonly nint NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -17,7 +17,7 @@ public class WoodlandAllianceDaylightEvaluator : Soldedex.entities.ai.AISelectio
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 162748, XrefRangeEnd = 162836, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Soldedex.entities.ai.AIChoice Evaluate(Soldedex.entities.ai.AIChoiceContext context)
+    public override unsafe Canis.entities.ai.AIChoice Evaluate(Canis.entities.ai.AIChoiceContext context)
     {
         // Throws before any native call if this wrapper has no native object, so a released
         // instance fails here rather than inside the engine.
@@ -33,7 +33,7 @@ public class WoodlandAllianceDaylightEvaluator : Soldedex.entities.ai.AISelectio
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // A zero pointer means the engine chose nothing and maps to null; otherwise the pool
         // supplies the managed wrapper for that native object.
-        var __result2 = __result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Soldedex.entities.ai.AIChoice>(__result);
+        var __result2 = __result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Canis.entities.ai.AIChoice>(__result);
         return __result2;
     }
 

@@ -1,0 +1,57 @@
+// Stand-in for the engine framework's Canis.attributes: attribute definitions, attributes (a name and a value) and attribute sets.
+using System;
+using System.Collections.Generic;
+
+namespace Canis.attributes
+{
+    public partial class IAttribute : Il2CppSystem.Object
+    {
+        public IAttribute(IntPtr pointer) : base(pointer) { }
+        public IAttribute() { }
+
+        public string name;
+    }
+
+    /// <summary>A named value of an entity.</summary>
+    public partial class IAttribute<T> : IAttribute
+    {
+        public IAttribute(IntPtr pointer) : base(pointer) { }
+        public IAttribute() { }
+        public IAttribute(string name, T value) { this.name = name; this.value = value; }
+
+        public T value;
+        public T Get() => value;
+        public void Set(T value) => this.value = value;
+        public T GetCurrentValue() => value;
+    }
+
+    public partial class AttributeDefinition<T> : Il2CppSystem.Object
+    {
+        public AttributeDefinition(IntPtr pointer) : base(pointer) { }
+        public AttributeDefinition() { }
+    }
+
+    /// <summary>Attribute values by name.</summary>
+    public partial class ReadOnlyAttributes : Il2CppSystem.Object
+    {
+        public ReadOnlyAttributes(IntPtr pointer) : base(pointer) { }
+        public ReadOnlyAttributes() { }
+
+        protected readonly Dictionary<string, object> values = new();
+        public object get(string name) => values.TryGetValue(name, out var v) ? v : null;
+    }
+
+    public partial class MutableAttributes : ReadOnlyAttributes
+    {
+        public MutableAttributes(IntPtr pointer) : base(pointer) { }
+        public MutableAttributes() { }
+
+        public void set(string name, object value) => values[name] = value;
+    }
+
+    public partial class SerializableAttributes : MutableAttributes
+    {
+        public SerializableAttributes(IntPtr pointer) : base(pointer) { }
+        public SerializableAttributes() { }
+    }
+}

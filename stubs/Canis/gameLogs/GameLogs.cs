@@ -1,0 +1,46 @@
+// Stand-in for the engine framework's game log (Canis.gameLogs): log entries and the actions that add them.
+using System;
+using Canis.entities;
+
+namespace Canis.gameLogs
+{
+    // One entry of the game log: its text (or text key) and the values formatted into it.
+    public class GameLog : Il2CppSystem.Object
+    {
+        public GameLog(IntPtr pointer) : base(pointer) { }
+        public GameLog() { }
+        public GameLog(string text, params object[] args) { this.text = text; this.args = args; }
+
+        public string text;
+        public object[] args = Array.Empty<object>();
+
+        // Log markup that lets the viewer click through to the entity.
+        public static string MakeClickableEntity(Entity viewer, string entityId, object label) => $"<link=\"{entityId}\">{label}</link>";
+
+        public override string ToString() => args.Length == 0 ? text : string.Format(text, args);
+    }
+
+    public class SerializedGameLog : Il2CppSystem.Object
+    {
+        public SerializedGameLog(IntPtr pointer) : base(pointer) { }
+        public SerializedGameLog() { }
+    }
+
+    public class IGameLogManager : Il2CppSystem.Object
+    {
+        public IGameLogManager(IntPtr pointer) : base(pointer) { }
+        public IGameLogManager() { }
+    }
+
+    public class AddGameLog<T> : Canis.actions.Action
+    {
+        public AddGameLog(IntPtr pointer) : base(pointer) { }
+        public AddGameLog() { }
+    }
+
+    public class AddGameLogs<T> : Canis.actions.Action
+    {
+        public AddGameLogs(IntPtr pointer) : base(pointer) { }
+        public AddGameLogs() { }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the engine framework's tutorial scripts (Canis.tutorialScripts).
+using System;
+
+namespace Canis.tutorialScripts
+{
+    public class TutorialScript : Il2CppSystem.Object
+    {
+        public TutorialScript(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class TutorialAction : Il2CppSystem.Object
+    {
+        public TutorialAction(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,28 @@
+// Stand-in for the JsonFx serializer types the files name (JsonFx.Json, JsonFx.Serialization); json is written with Newtonsoft.Json.
+using System;
+
+namespace JsonFx.Json
+{
+    public static class JsonWriter
+    {
+        public static string Serialize(object value) => Newtonsoft.Json.JsonConvert.SerializeObject(value);
+    }
+}
+
+namespace JsonFx.Serialization
+{
+    public class Token : Il2CppSystem.Object
+    {
+        public Token(IntPtr pointer) : base(pointer) { }
+        public Token() { }
+    }
+}
+
+namespace JsonFx.Serialization.GraphCycles
+{
+    public class ICycleDetector : Il2CppSystem.Object
+    {
+        public ICycleDetector(IntPtr pointer) : base(pointer) { }
+        public ICycleDetector() { }
+    }
+}
