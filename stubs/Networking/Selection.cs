@@ -97,3 +97,22 @@ namespace Networking.logging
         public static void LogWarning(string message) => Console.Error.WriteLine("Warning: " + message);
     }
 }
+
+namespace Networking
+{
+    public static class utils
+    {
+        // Turning a player's abilities into the actions offered to them is the host's.
+        public static System.Collections.Generic.IEnumerable<Canis.actions.Action> GetAbilityActions(object interactions, System.Collections.Generic.IEnumerable<AbilityDefinition> abilities, Canis.actions.Action parent, Canis.Match match) =>
+            throw new NotSupportedException("Networking.utils.GetAbilityActions is the host's");
+    }
+}
+
+namespace Networking.Durations
+{
+    public static class ActionDuration
+    {
+        // The length of the slam animation is the host client's.
+        public static int GetSlam(int count) => throw new NotSupportedException("ActionDuration.GetSlam is the host client's");
+    }
+}

@@ -61,7 +61,7 @@ namespace UnityEngine
 
         public Object() { lock (live) live.Add(new WeakReference<Object>(this)); }
 
-        public static T FindObjectOfType<T>() where T : Object
+        public static T FindObjectOfType<T>() where T : class
         {
             lock (live) return live.Select(w => w.TryGetTarget(out var o) ? o : null).OfType<T>().FirstOrDefault();
         }

@@ -2,7 +2,6 @@ using Action = Canis.actions.Action;
 using System.Collections.Generic;
 using System.Linq;
 using tuber.match.actions.undo;
-using Canis.utils.logging;
 using tuber.canis;
 using tuber.canis.entities;
 using ixvevan.data;

@@ -7,7 +7,7 @@ using Il2CppSystem;
 namespace ixvevan.data;
 
 [System.Serializable]
-public class AdvancedSetupFactionOption : Object
+public class AdvancedSetupFactionOption : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_Faction;
 

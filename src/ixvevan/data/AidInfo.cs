@@ -12,7 +12,7 @@ using Il2CppSystem.Collections.Generic;
 namespace ixvevan.data;
 
 [System.Serializable]
-public class AidInfo : Object
+public class AidInfo : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_CardsToGive;
 

@@ -1,5 +1,4 @@
 using Canis.entities;
-using Canis.mechanics;
 using Canis.utils.ids;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;

@@ -9,6 +9,15 @@ namespace tuber.ai;
 
 public static class AIUtils
 {
+    static AIUtils()
+    {
+        Il2CppClassPointerStore<AIUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.ai", "AIUtils");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AIUtils>.NativeClassPtr);
+        NativeMethodInfoPtr_GetWeightMap_Public_Static_Dictionary_2_EntityID_Int32_SelectionWithTargetsRequired_AIProfile_Func_3_Entity_AIProfile_Int32_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, false, "GetWeightMap", "System.Collections.Generic.Dictionary<Canis.utils.ids.EntityID,System.Int32>", "Networking.selection.messages.SelectionWithTargetsRequired", "tuber.canis.entities.ai.AIProfile", "System.Func<Canis.entities.Entity,tuber.canis.entities.ai.AIProfile,System.Int32>", "Canis.Match");
+        NativeMethodInfoPtr_GetMin_Public_Static_Int32_SelectionWithTargetsRequired_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, false, "GetMin", "System.Int32", "Networking.selection.messages.SelectionWithTargetsRequired");
+        NativeMethodInfoPtr_GetMax_Public_Static_Int32_SelectionWithTargetsRequired_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, false, "GetMax", "System.Int32", "Networking.selection.messages.SelectionWithTargetsRequired");
+    }
+
     private static readonly nint NativeMethodInfoPtr_Optimize_Private_Static_AIChoice_TuberAIChoiceSelectionWithTargets_AIProfile_Func_3_Entity_AIProfile_Int32_Boolean_Boolean_String_0;
 
     private static readonly nint NativeMethodInfoPtr_ChooseWorst_Public_Static_AIChoice_TuberAIChoiceSelectionWithTargets_AIProfile_Func_3_Entity_AIProfile_Int32_Boolean_String_0;
@@ -108,6 +117,26 @@ public static class AIUtils
     [ObfuscatedName("tuber.ai.AIUtils+<>c")]
     public sealed class __c : Il2CppSystem.Object
     {
+        static __c()
+        {
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+            NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_1");
+            NativeFieldInfoPtr___9__0_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_2");
+            NativeFieldInfoPtr___9__0_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_3");
+            NativeFieldInfoPtr___9__5_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__5_1");
+            NativeFieldInfoPtr___9__5_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__5_2");
+            NativeFieldInfoPtr___9__5_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__5_3");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__Optimize_b__0_1_Internal_Int32_KeyValuePair_2_EntityID_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Optimize>b__0_1", "System.Int32", "System.Collections.Generic.KeyValuePair<Canis.utils.ids.EntityID,System.Int32>");
+            NativeMethodInfoPtr__Optimize_b__0_2_Internal_Int32_KeyValuePair_2_EntityID_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Optimize>b__0_2", "System.Int32", "System.Collections.Generic.KeyValuePair<Canis.utils.ids.EntityID,System.Int32>");
+            NativeMethodInfoPtr__Optimize_b__0_3_Internal_EntityID_KeyValuePair_2_EntityID_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Optimize>b__0_3", "Canis.utils.ids.EntityID", "System.Collections.Generic.KeyValuePair<Canis.utils.ids.EntityID,System.Int32>");
+            NativeMethodInfoPtr__Optimize_b__5_1_Internal_Int32_KeyValuePair_2_EntityID_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Optimize>b__5_1", "System.Int32", "System.Collections.Generic.KeyValuePair<Canis.utils.ids.EntityID,System.Int32>");
+            NativeMethodInfoPtr__Optimize_b__5_2_Internal_Int32_KeyValuePair_2_EntityID_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Optimize>b__5_2", "System.Int32", "System.Collections.Generic.KeyValuePair<Canis.utils.ids.EntityID,System.Int32>");
+            NativeMethodInfoPtr__Optimize_b__5_3_Internal_EntityID_KeyValuePair_2_EntityID_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Optimize>b__5_3", "Canis.utils.ids.EntityID", "System.Collections.Generic.KeyValuePair<Canis.utils.ids.EntityID,System.Int32>");
+        }
+
         private static readonly nint NativeFieldInfoPtr___9;
 
         private static readonly nint NativeFieldInfoPtr___9__0_1;
@@ -348,6 +377,15 @@ public static class AIUtils
     [ObfuscatedName("tuber.ai.AIUtils+<>c__DisplayClass0_0")]
     public sealed class __c__DisplayClass0_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass0_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass0_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr);
+            NativeFieldInfoPtr_includeNegatives = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, "includeNegatives");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__Optimize_b__0_Internal_Boolean_KeyValuePair_2_EntityID_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, "<Optimize>b__0", "System.Boolean", "System.Collections.Generic.KeyValuePair<Canis.utils.ids.EntityID,System.Int32>");
+        }
+
         private static readonly nint NativeFieldInfoPtr_includeNegatives;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -408,6 +446,15 @@ public static class AIUtils
     [ObfuscatedName("tuber.ai.AIUtils+<>c__DisplayClass2_0")]
     public sealed class __c__DisplayClass2_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass2_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass2_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr);
+            NativeFieldInfoPtr_func = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, "func");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__ChooseWorst_b__0_Internal_Int32_Entity_AIProfile_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, "<ChooseWorst>b__0", "System.Int32", "Canis.entities.Entity", "tuber.canis.entities.ai.AIProfile");
+        }
+
         private static readonly nint NativeFieldInfoPtr_func;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -473,6 +520,15 @@ public static class AIUtils
     [ObfuscatedName("tuber.ai.AIUtils+<>c__DisplayClass4_0")]
     public sealed class __c__DisplayClass4_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass4_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass4_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr);
+            NativeFieldInfoPtr_func = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, "func");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__ChooseBest_b__0_Internal_Int32_Entity_AIProfile_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, "<ChooseBest>b__0", "System.Int32", "Canis.entities.Entity", "tuber.canis.entities.ai.AIProfile");
+        }
+
         private static readonly nint NativeFieldInfoPtr_func;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -530,6 +586,15 @@ public static class AIUtils
     [ObfuscatedName("tuber.ai.AIUtils+<>c__DisplayClass5_0")]
     public sealed class __c__DisplayClass5_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass5_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass5_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr);
+            NativeFieldInfoPtr_includeNegatives = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "includeNegatives");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__Optimize_b__0_Internal_Boolean_KeyValuePair_2_EntityID_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, "<Optimize>b__0", "System.Boolean", "System.Collections.Generic.KeyValuePair<Canis.utils.ids.EntityID,System.Int32>");
+        }
+
         private static readonly nint NativeFieldInfoPtr_includeNegatives;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -589,6 +654,15 @@ public static class AIUtils
     [ObfuscatedName("tuber.ai.AIUtils+<>c__DisplayClass7_0")]
     public sealed class __c__DisplayClass7_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass7_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass7_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr);
+            NativeFieldInfoPtr_func = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, "func");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__ChooseWorst_b__0_Internal_Int32_Entity_AIProfile_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, false, "<ChooseWorst>b__0", "System.Int32", "Canis.entities.Entity", "tuber.canis.entities.ai.AIProfile");
+        }
+
         private static readonly nint NativeFieldInfoPtr_func;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -643,6 +717,15 @@ public static class AIUtils
     [ObfuscatedName("tuber.ai.AIUtils+<>c__DisplayClass9_0")]
     public sealed class __c__DisplayClass9_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass9_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass9_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr);
+            NativeFieldInfoPtr_func = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, "func");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__ChooseBest_b__0_Internal_Int32_Entity_AIProfile_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, false, "<ChooseBest>b__0", "System.Int32", "Canis.entities.Entity", "tuber.canis.entities.ai.AIProfile");
+        }
+
         private static readonly nint NativeFieldInfoPtr_func;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

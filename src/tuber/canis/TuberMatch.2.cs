@@ -81,7 +81,7 @@ namespace tuber.canis
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 63510, XrefRangeEnd = 63521, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            protected set
+            set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr intPtr;

@@ -31,6 +31,7 @@ using Il2CppInterop.Runtime.Injection;
 using Canis.actions.messages.Admin;
 using AdminChangeTurnAdvanceAction = tuber.canis.actions.AdminChangeTurnAdvanceAction;
 using Canis.actions.core;
+using Canis;
 
 namespace tuber.canis;
 

@@ -66,3 +66,36 @@ namespace Canis
         }
     }
 }
+
+namespace Canis
+{
+    /// <summary>Virtual members that the rules' classes override.</summary>
+    public partial class Match
+    {
+        public virtual global::Canis.DSL.ScriptBuilders.ScriptBuilder GetBuilderForID(global::Canis.DSL.ScriptBuilderID builderID) => throw Host.Body(this, nameof(GetBuilderForID));
+        public virtual global::Canis.actions.Action ClearNonPromptText() => throw Host.Body(this, nameof(ClearNonPromptText));
+        public virtual global::Canis.actions.Action GetGameResults() => throw Host.Body(this, nameof(GetGameResults));
+        public virtual global::Canis.actions.Action GetPreAIDecisionAction(global::Networking.selection.messages.SelectionMessage selection) => throw Host.Body(this, nameof(GetPreAIDecisionAction));
+        public virtual global::Canis.actions.Action PreDestroyEntityOnUndo(global::Canis.entities.Entity entity) => throw Host.Body(this, nameof(PreDestroyEntityOnUndo));
+        public virtual global::Canis.actions.Action RunUndoAbility() => throw Host.Body(this, nameof(RunUndoAbility));
+        public virtual global::Canis.entities.Entity CreateEntity(global::Canis.messages.SerializedEntity se, global::Canis.Match m, global::Canis.entities.Entity parent) => throw Host.Body(this, nameof(CreateEntity));
+        public virtual global::Canis.entities.Entity GetUndoStack() => throw Host.Body(this, nameof(GetUndoStack));
+        public virtual global::Canis.entities.PlayerEntity SelectingPlayer() => throw Host.Body(this, nameof(SelectingPlayer));
+        public virtual global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> PreProcessPlayerChoiceWithPlayer(global::Networking.selection.messages.SelectionMessage selection, global::Canis.entities.PlayerEntity player) => throw Host.Body(this, nameof(PreProcessPlayerChoiceWithPlayer));
+        public virtual global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.entities.PlayerEntity> ClearDisplayActionsOnSave(global::Canis.entities.PlayerEntity lastRespondingPlayer, global::Il2CppSystem.Collections.Generic.Dictionary<global::Canis.entities.PlayerEntity, global::Il2CppSystem.Collections.Generic.List<global::Canis.data.PendingSelection>> allPendingSelections) => throw Host.Body(this, nameof(ClearDisplayActionsOnSave));
+        public virtual int GetTimerForSelection(global::Canis.entities.PlayerEntity player, global::Networking.selection.messages.SelectionMessage message) => throw Host.Body(this, nameof(GetTimerForSelection));
+        public virtual string GetUndoFX(string fxName) => throw Host.Body(this, nameof(GetUndoFX));
+        public virtual string GetUndoSequence(string name) => throw Host.Body(this, nameof(GetUndoSequence));
+        public virtual void AddUndoAttribute(global::Canis.attributes.MutableAttributes attributes) => throw Host.Body(this, nameof(AddUndoAttribute));
+        public virtual void HandleIdleResignFromGame(global::Canis.utils.ids.AccountID accountID) => throw Host.Body(this, nameof(HandleIdleResignFromGame));
+        public virtual void Write(global::Il2CppSystem.Object message, global::Canis.utils.ids.AccountID accountID = default) => throw Host.Body(this, nameof(Write));
+        public virtual global::Canis.actions.IMessageActionFactory MessageActionFactory { get; set; }
+        public virtual bool IsAIOnly { get; set; }
+        public virtual bool IsCampaign { get; set; }
+        public virtual bool IsPassAndPlay { get; set; }
+        public virtual bool IsSolo { get; set; }
+        public virtual bool IsTutorial { get; set; }
+        public virtual global::Canis.utils.ids.GameID AnalyticsGameID { get; set; }
+        public virtual global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.entities.PlayerEntity> BasicPlayers { get; set; }
+    }
+}

@@ -27,6 +27,7 @@ namespace Canis
         public dynamic GetBuildingClearing(params object[] args) => throw Host.Body(this, nameof(GetBuildingClearing));
         public dynamic GetCardinalDirectionFrom(params object[] args) => throw Host.Body(this, nameof(GetCardinalDirectionFrom));
         public dynamic GetClearing(params object[] args) => throw Host.Body(this, nameof(GetClearing));
+        public dynamic GetEntities(params object[] args) => throw Host.Body(this, nameof(GetEntities));
         public dynamic GetEntitiesWhere(params object[] args) => throw Host.Body(this, nameof(GetEntitiesWhere));
         public dynamic GetEntityByID(params object[] args) => throw Host.Body(this, nameof(GetEntityByID));
         public dynamic GetFrontBuilding(params object[] args) => throw Host.Body(this, nameof(GetFrontBuilding));
@@ -38,9 +39,11 @@ namespace Canis
         public dynamic GetPlaymat(params object[] args) => throw Host.Body(this, nameof(GetPlaymat));
         public dynamic GetRequiredTargetsCount(params object[] args) => throw Host.Body(this, nameof(GetRequiredTargetsCount));
         public dynamic GetScore(params object[] args) => throw Host.Body(this, nameof(GetScore));
-        public dynamic GetUndoStack(params object[] args) => throw Host.Body(this, nameof(GetUndoStack));
+        public System.Collections.Generic.List<Canis.entities.Entity> GetTuberPlayers(params object[] args) => throw Host.Body(this, nameof(GetTuberPlayers));
+        public dynamic GetTurnPlayer(params object[] args) => throw Host.Body(this, nameof(GetTurnPlayer));
         public dynamic IsAllNodesEmpty(params object[] args) => throw Host.Body(this, nameof(IsAllNodesEmpty));
         public dynamic IsDeckbuildMatch(params object[] args) => throw Host.Body(this, nameof(IsDeckbuildMatch));
+        public dynamic IsOpponentsTurn(params object[] args) => throw Host.Body(this, nameof(IsOpponentsTurn));
         public dynamic IsTilesAdjacent(params object[] args) => throw Host.Body(this, nameof(IsTilesAdjacent));
         public dynamic ItemPool;
         public dynamic LoadTuberMatchData(params object[] args) => throw Host.Body(this, nameof(LoadTuberMatchData));
@@ -65,12 +68,14 @@ namespace Canis
         public dynamic actionManager;
         public dynamic activePlayer;
         public dynamic actor;
+        public dynamic allPlayers;
         public dynamic alliance;
         public dynamic args;
         public dynamic bases;
         public dynamic board;
         public dynamic boardData;
         public dynamic buildingTypeAmountEffectModifiers;
+        public dynamic cache;
         public dynamic checkAndApplyGameOver(params object[] args) => throw Host.Body(this, nameof(checkAndApplyGameOver));
         public dynamic choice;
         public dynamic confObj;
@@ -100,6 +105,7 @@ namespace Canis
         public dynamic getByID(params object[] args) => throw Host.Body(this, nameof(getByID));
         public dynamic getConfimationDialogOfClearing(params object[] args) => throw Host.Body(this, nameof(getConfimationDialogOfClearing));
         public dynamic getEntity<T1>(params object[] args) => throw Host.Body(this, nameof(getEntity));
+        public dynamic getEntityForID(params object[] args) => throw Host.Body(this, nameof(getEntityForID));
         public System.Collections.Generic.List<Canis.entities.Entity> getMapLocationNodes(params object[] args) => throw Host.Body(this, nameof(getMapLocationNodes));
         public dynamic getMarkerWhere(params object[] args) => throw Host.Body(this, nameof(getMarkerWhere));
         public dynamic getMarquiseDeCatPlayers(params object[] args) => throw Host.Body(this, nameof(getMarquiseDeCatPlayers));
@@ -110,9 +116,12 @@ namespace Canis
         public dynamic get_turnNumber(params object[] args) => throw Host.Body(this, nameof(get_turnNumber));
         public dynamic gridMap;
         public dynamic history;
+        public dynamic item;
         public dynamic lastSelected;
+        public dynamic legendaryForgeCache;
         public System.Collections.Generic.List<Canis.entities.Entity> map;
         public dynamic move(params object[] args) => throw Host.Body(this, nameof(move));
+        public dynamic mysteryBag;
         public dynamic nextMoves;
         public dynamic nodeOutputs;
         public dynamic opponent;

@@ -57,6 +57,7 @@ namespace Canis.actions
         public Action GetLastAction() => actions.Count == 0 ? null : actions[^1];
         public IEnumerable<Action> Execute(Match m) => actions;
         public override IEnumerable<Action> execute() => actions;
+        public IEnumerator<Action> GetEnumerator() => actions.GetEnumerator();
     }
 
     public partial class TargetPicker<T> : Action
@@ -69,5 +70,26 @@ namespace Canis.actions
         public readonly List<T> ValidTargets = new();
         public readonly List<T> ChosenTargets = new();
         public List<T> Targets => ValidTargets;
+    }
+}
+
+namespace Canis.actions
+{
+    /// <summary>Virtual members that the rules' classes override.</summary>
+    public partial class Action
+    {
+        public virtual global::Il2CppSystem.Collections.Generic.IEnumerator<global::Canis.actions.Action> execute_unused_marker_do_not_use() => throw Host.Body(this, nameof(execute_unused_marker_do_not_use));
+        public virtual global::Canis.actions.Action CompletedAction { get; set; }
+    }
+}
+
+namespace Canis.actions
+{
+    /// <summary>Virtual members that the rules' classes override.</summary>
+    public partial class TargetPicker<T>
+    {
+        public virtual bool HasValidTargets() => throw Host.Body(this, nameof(HasValidTargets));
+        public virtual SelectionRequest pickTargets() => throw Host.Body(this, nameof(pickTargets));
+        public virtual responseparsers.ResponseParser<T> responseParser { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace Canis.actions
 {
     public partial class Action
     {
+        public dynamic Caster;
         public dynamic CityEvening;
         public dynamic ConfirmAction;
         public dynamic CopyActionVariablesAndMethods(params object[] args) => throw Host.Body(this, nameof(CopyActionVariablesAndMethods));
@@ -18,6 +19,7 @@ namespace Canis.actions
         public dynamic ForPlayer(params object[] args) => throw Host.Body(this, nameof(ForPlayer));
         public dynamic FreeCost;
         public dynamic GameManager;
+        public dynamic GetMatch(params object[] args) => throw Host.Body(this, nameof(GetMatch));
         public dynamic GetPlayerInput(params object[] args) => throw Host.Body(this, nameof(GetPlayerInput));
         public dynamic GetUndoChain(params object[] args) => throw Host.Body(this, nameof(GetUndoChain));
         public dynamic Guaranteed;
@@ -25,6 +27,7 @@ namespace Canis.actions
         public dynamic InvalidID(params object[] args) => throw Host.Body(this, nameof(InvalidID));
         public dynamic IsHumanInAI(params object[] args) => throw Host.Body(this, nameof(IsHumanInAI));
         public dynamic KeepBuilding(params object[] args) => throw Host.Body(this, nameof(KeepBuilding));
+        public dynamic MakeGenericSerializedStateMachineAction<T1>(params object[] args) => throw Host.Body(this, nameof(MakeGenericSerializedStateMachineAction));
         public dynamic MakeSimpleSerializedAction(params object[] args) => throw Host.Body(this, nameof(MakeSimpleSerializedAction));
         public dynamic MasteryIfAvailable;
         public dynamic Match;
@@ -86,6 +89,7 @@ namespace Canis.actions
         public dynamic optionalAction;
         public dynamic options;
         public dynamic original_seed;
+        public dynamic pieceIDs;
         public dynamic player;
         public dynamic playerId;
         public dynamic react<T1>(params object[] args) => throw Host.Body(this, nameof(react));
@@ -93,6 +97,7 @@ namespace Canis.actions
         public dynamic secsToTicks(params object[] args) => throw Host.Body(this, nameof(secsToTicks));
         public dynamic serializedID;
         public dynamic source;
+        public dynamic stateMachine;
         public dynamic supportState;
         public dynamic triggerEvent;
         public dynamic triggeringCallback;

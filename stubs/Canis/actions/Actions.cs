@@ -1,4 +1,4 @@
-// Stand-in for the engine framework's basic actions in Canis.actions: waits (Delay, Wait, ActionWaitForSeconds) and MoveAction.
+// Stand-in for the engine framework's basic actions and selection types (Canis.actions, .common, .entanglement, .responseparsers): waits, MoveAction, MatchEntity, SelectionRequest, ResponseParser<T>.
 using System;
 
 namespace Canis.actions
@@ -17,6 +17,9 @@ namespace Canis.actions
     {
         public Wait(IntPtr pointer) : base(pointer) { }
         public Wait(float seconds) : base(seconds) { }
+        public Wait(object target, float seconds) : base(seconds) { this.target = target; }
+
+        public readonly object target;
     }
 
     public class ActionWaitForSeconds : Delay
@@ -34,5 +37,85 @@ namespace Canis.actions
 
         public readonly object[] args;
         public override System.Collections.Generic.IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
+    }
+}
+
+namespace Canis.actions
+{
+    /// <summary>Makes the actions that answer network messages (named in signatures only).</summary>
+    public class IMessageActionFactory : Il2CppSystem.Object
+    {
+        public IMessageActionFactory(IntPtr pointer) : base(pointer) { }
+        public IMessageActionFactory() { }
+    }
+}
+
+namespace Canis.actions
+{
+    /// <summary>An action that changes the match's own state, held in its data.</summary>
+    public class MatchEntity : Action
+    {
+        public MatchEntity(IntPtr pointer) : base(pointer) { }
+        public MatchEntity(Match m) : base(m) { }
+
+        public dynamic data = new System.Dynamic.ExpandoObject();
+        public override System.Collections.Generic.IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
+    }
+}
+
+namespace Canis.actions.common
+{
+    public class DiscardPlayableAction : Action
+    {
+        public DiscardPlayableAction(IntPtr pointer) : base(pointer) { }
+        public DiscardPlayableAction(object player, object card, Match m) : base(m) { this.player = player; this.card = card; }
+
+        public readonly object player, card;
+        public override System.Collections.Generic.IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
+    }
+}
+
+namespace Canis.actions.entanglement
+{
+    public class PlaceForcesAction : Action
+    {
+        public PlaceForcesAction(IntPtr pointer) : base(pointer) { }
+        public PlaceForcesAction(object source, int count) { this.source = source; this.count = count; }
+
+        public readonly object source;
+        public readonly int count;
+        public override System.Collections.Generic.IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
+    }
+}
+
+namespace Canis.actions
+{
+    /// <summary>What a target picker asks the player (named in signatures only).</summary>
+    public class SelectionRequest : Il2CppSystem.Object
+    {
+        public SelectionRequest(IntPtr pointer) : base(pointer) { }
+        public SelectionRequest() { }
+
+        public class RequestSelection : SelectionRequest
+        {
+            public RequestSelection(IntPtr pointer) : base(pointer) { }
+            public RequestSelection() { }
+        }
+
+        public class AutoSelection<T> : SelectionRequest
+        {
+            public AutoSelection(IntPtr pointer) : base(pointer) { }
+            public AutoSelection() { }
+        }
+    }
+}
+
+namespace Canis.actions.responseparsers
+{
+    /// <summary>Reads a player's answer into a value of T (named in signatures only).</summary>
+    public class ResponseParser<T> : Il2CppSystem.Object
+    {
+        public ResponseParser(IntPtr pointer) : base(pointer) { }
+        public ResponseParser() { }
     }
 }

@@ -6,5 +6,6 @@ namespace Canis.data
     public class PendingSelection : Il2CppSystem.Object
     {
         public PendingSelection(IntPtr pointer) : base(pointer) { }
+        public PendingSelection() { }
     }
 }

@@ -59,6 +59,12 @@ namespace Canis.entities
         public ActiveAbility() { }
     }
 
+    public partial class ActiveAbility<TMatch, TDefinition> : ActiveAbility
+    {
+        public ActiveAbility(IntPtr pointer) : base(pointer) { }
+        public ActiveAbility() { }
+    }
+
     /// <summary>One step of the undo history: what it changed (its modifications), its data, and its parent step.</summary>
     public partial class UndoNode<T> : Il2CppSystem.Object
     {
@@ -82,7 +88,44 @@ namespace Canis.entities
     {
         public UndoAbility(IntPtr pointer) : base(pointer) { }
         public UndoAbility() { }
+    }
+}
 
-        public virtual IEnumerable<Action> RunAction(UndoNode<T> node) => throw Host.Body(this, nameof(RunAction));
+namespace Canis.entities
+{
+    /// <summary>Virtual members that the rules' classes override.</summary>
+    public partial class Entity
+    {
+        public virtual global::Canis.entities.ai.AISelectionEvaluator GetMoveFromEvaluator() => throw Host.Body(this, nameof(GetMoveFromEvaluator));
+        public virtual global::Canis.entities.ai.AISelectionEvaluator GetMoveToEvaluator() => throw Host.Body(this, nameof(GetMoveToEvaluator));
+        public virtual global::canis.archetypes.Archetype GetArchetype() => throw Host.Body(this, nameof(GetArchetype));
+    }
+}
+
+namespace Canis.entities
+{
+    /// <summary>Virtual members that the rules' classes override.</summary>
+    public partial class AbilityDefinition
+    {
+        public virtual global::Canis.utils.ids.EntityID GetSourceEntityID() => throw Host.Body(this, nameof(GetSourceEntityID));
+        public virtual global::Canis.entities.PlayerEntity OwningPlayer { get; set; }
+    }
+}
+
+namespace Canis.entities
+{
+    /// <summary>Virtual members that the rules' classes override.</summary>
+    public partial class PlayerEntity
+    {
+        public virtual global::Il2CppSystem.Collections.Generic.List<global::Canis.entities.Entity> _GetValidSwayHandCards() => throw Host.Body(this, nameof(_GetValidSwayHandCards));
+        public virtual global::Il2CppSystem.Collections.Generic.List<global::Canis.entities.Entity> _ValidTokenActivatableAbilities() => throw Host.Body(this, nameof(_ValidTokenActivatableAbilities));
+        public virtual global::Il2CppSystem.Collections.Generic.List<global::Canis.utils.ids.AbilityID> _GetPossibleActions() => throw Host.Body(this, nameof(_GetPossibleActions));
+        public virtual global::Il2CppSystem.Collections.IEnumerator SelectFrom(global::Networking.selection.messages.SelectionMessage selection, global::Canis.Match match) => throw Host.Body(this, nameof(SelectFrom));
+        public virtual global::Networking.selection.messages.outgoing.ISelectionCounter DetermineDefaultRandomChoice(global::Networking.selection.messages.SelectionMessage selection) => throw Host.Body(this, nameof(DetermineDefaultRandomChoice));
+        public virtual int DamageOrder(global::Canis.entities.Entity piece) => throw Host.Body(this, nameof(DamageOrder));
+        public virtual int DamagePerPiece(global::Canis.entities.Entity piece) => throw Host.Body(this, nameof(DamagePerPiece));
+        public virtual string GetClientVersion() => throw Host.Body(this, nameof(GetClientVersion));
+        public virtual string ToDebugString() => throw Host.Body(this, nameof(ToDebugString));
+        public virtual void NotifyPlayerOfAITakeover() => throw Host.Body(this, nameof(NotifyPlayerOfAITakeover));
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for further members of the engine framework's AbilityDefinition, Entity, PlayerEntity, UndoNode<T> that the rules name: fields hold what is set; methods are the engine's (raise the host's exception).
+// Stand-in for further members of the engine framework's AbilityDefinition, Card, Entity, LifeCycle<T>, Player, PlayerEntity, UndoNode<T> that the rules name: fields hold what is set; methods are the engine's (raise the host's exception).
 using System;
 
 namespace Canis.entities
@@ -71,6 +71,14 @@ namespace Canis.entities
         public dynamic talentCost;
         public dynamic targetRequirements;
     }
+    public partial class Card
+    {
+        public System.Collections.Generic.List<Canis.entities.Entity> categories;
+        public dynamic cost;
+        public dynamic hasAbility(params object[] args) => throw Host.Body(this, nameof(hasAbility));
+        public dynamic suit;
+        public dynamic title;
+    }
     public partial class Entity
     {
         public dynamic AsPlayerEntity(params object[] args) => throw Host.Body(this, nameof(AsPlayerEntity));
@@ -90,6 +98,7 @@ namespace Canis.entities
         public dynamic GetBaseId(params object[] args) => throw Host.Body(this, nameof(GetBaseId));
         public dynamic GetBlueprintEntity(params object[] args) => throw Host.Body(this, nameof(GetBlueprintEntity));
         public dynamic GetBoardNode(params object[] args) => throw Host.Body(this, nameof(GetBoardNode));
+        public dynamic GetComponentInChildren<T1>(params object[] args) => throw Host.Body(this, nameof(GetComponentInChildren));
         public dynamic GetComponentInParent<T1>(params object[] args) => throw Host.Body(this, nameof(GetComponentInParent));
         public dynamic GetCost(params object[] args) => throw Host.Body(this, nameof(GetCost));
         public dynamic GetEffects(params object[] args) => throw Host.Body(this, nameof(GetEffects));
@@ -113,12 +122,14 @@ namespace Canis.entities
         public System.Collections.Generic.List<Canis.entities.Entity> OtherData;
         public dynamic Owner;
         public dynamic Parent;
+        public dynamic Peek(params object[] args) => throw Host.Body(this, nameof(Peek));
         public dynamic PlayArea;
         public dynamic Player;
         public dynamic Query<T1>(params object[] args) => throw Host.Body(this, nameof(Query));
         public dynamic SetFuelLevel(params object[] args) => throw Host.Body(this, nameof(SetFuelLevel));
         public dynamic TargetableHolders;
         public dynamic TryGetAttribute<T1>(params object[] args) => throw Host.Body(this, nameof(TryGetAttribute));
+        public dynamic Value;
         public dynamic Zone;
         public dynamic _cardName;
         public dynamic _fundBundles;
@@ -132,6 +143,7 @@ namespace Canis.entities
         public dynamic asTuberPiece(params object[] args) => throw Host.Body(this, nameof(asTuberPiece));
         public dynamic asset;
         public dynamic baseItemEffectiveness;
+        public dynamic card;
         public dynamic cardName;
         public dynamic childEntities;
         public dynamic controller;
@@ -152,6 +164,7 @@ namespace Canis.entities
         public dynamic getID(params object[] args) => throw Host.Body(this, nameof(getID));
         public dynamic getIHasRevealArea;
         public dynamic getType(params object[] args) => throw Host.Body(this, nameof(getType));
+        public dynamic isEnemy(params object[] args) => throw Host.Body(this, nameof(isEnemy));
         public dynamic isExactly(params object[] args) => throw Host.Body(this, nameof(isExactly));
         public dynamic isThisReallyDead(params object[] args) => throw Host.Body(this, nameof(isThisReallyDead));
         public dynamic m_ControllingFactions;
@@ -171,6 +184,12 @@ namespace Canis.entities
         public dynamic tuberEntity;
         public dynamic type;
     }
+    public partial class Player
+    {
+        public dynamic GetIndex(params object[] args) => throw Host.Body(this, nameof(GetIndex));
+        public dynamic GetPlayerType(params object[] args) => throw Host.Body(this, nameof(GetPlayerType));
+        public static dynamic UndergroundDuchy;
+    }
     public partial class PlayerEntity
     {
         public dynamic DecreeParks(params object[] args) => throw Host.Body(this, nameof(DecreeParks));
@@ -182,8 +201,11 @@ namespace Canis.entities
         public dynamic IsNether;
         public dynamic Match;
         public dynamic PlayerId;
+        public dynamic SetTuberOutputCategory(params object[] args) => throw Host.Body(this, nameof(SetTuberOutputCategory));
         public dynamic aiPlayerBrain;
         public dynamic hud;
+        public dynamic puppetMaster;
+        public dynamic setAIControl(params object[] args) => throw Host.Body(this, nameof(setAIControl));
     }
     public partial class UndoNode<T>
     {
@@ -203,6 +225,7 @@ namespace Canis.entities
         public dynamic GetState(params object[] args) => throw Host.Body(this, nameof(GetState));
         public dynamic GetStateAtNode(params object[] args) => throw Host.Body(this, nameof(GetStateAtNode));
         public dynamic GetStoredData(params object[] args) => throw Host.Body(this, nameof(GetStoredData));
+        public dynamic Id;
         public dynamic InsertSiblingAfter(params object[] args) => throw Host.Body(this, nameof(InsertSiblingAfter));
         public dynamic Location;
         public dynamic Match;
@@ -261,5 +284,12 @@ namespace Canis.entities
         public dynamic tuberMatch;
         public dynamic undo(params object[] args) => throw Host.Body(this, nameof(undo));
         public dynamic value;
+    }
+}
+namespace Canis.entities.templates
+{
+    public partial class LifeCycle<T>
+    {
+        public dynamic cachedList;
     }
 }

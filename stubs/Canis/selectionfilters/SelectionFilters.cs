@@ -1,6 +1,8 @@
 // Stand-in for the engine framework's selection filters (Canis.selectionfilters).
 using System;
+using Canis;
 using Canis.attributes;
+using Canis.entities;
 using Canis.json.events;
 using Canis.utils.ids;
 using Il2CppSystem.Collections.Generic;
@@ -11,6 +13,18 @@ namespace Canis.selectionfilters
     {
         public PlayerSelectionFiltering(IntPtr pointer) : base(pointer) { }
         public PlayerSelectionFiltering() { }
+
+        public Match match;
+        public bool allowUnitSelectionLocking;
+        public int unitsSwitchedOn;
+        public System.Func<Entity, bool> unitFilterFunc;
+        public System.Func<Entity, bool> battleFilterFunc;
+        public System.Func<Entity, bool> boardFilterFunc;
+        public System.Func<int, bool> effectFilterFunc;
+        public System.Func<int, bool> actionMenuFilterFunc;
+
+        // Sets the filters up; each game mode overrides it.
+        public virtual void init() { }
     }
 
     // The game's delegate type: NetworkMessageEvent -> IEnumerable<IAttribute>.

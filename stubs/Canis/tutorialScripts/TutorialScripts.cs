@@ -6,10 +6,15 @@ namespace Canis.tutorialScripts
     public class TutorialScript : Il2CppSystem.Object
     {
         public TutorialScript(IntPtr pointer) : base(pointer) { }
+        public TutorialScript() { }
+
+        // The actions of the script's steps; each script overrides it.
+        public virtual Il2CppSystem.Collections.Generic.List<Canis.actions.Action> innerActions() => new();
     }
 
     public class TutorialAction : Il2CppSystem.Object
     {
         public TutorialAction(IntPtr pointer) : base(pointer) { }
+        public TutorialAction() { }
     }
 }

@@ -11,6 +11,7 @@ using Canis.utils.ids;
 using tuber.canis;
 using tuber.canis.actions;
 using tuber.canis.entities;
+using tuber.canis.log;
 
 namespace ixvevan.actions.HirelingActions;
 

@@ -9,16 +9,10 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Canis.utils;
-using Canis.utils.choices;
-using Canis.tri_peaks;
-using Utils.utils;
 using Canis.utils.ids;
 using Canis.actions;
 using JsonFx.Json;
 using Utils;
-using Canis.effects.area;
-using Canis.effects;
-using Canis.effects.player;
 
 namespace lib.actions.VagabondActions
 {

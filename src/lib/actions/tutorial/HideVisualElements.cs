@@ -419,6 +419,16 @@ namespace lib.actions.tutorial
         {
         }
 
+        public unsafe HideVisualElements(Canis.Match m, Il2CppStringArray actions)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HideVisualElements>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(m);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(actions);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         /// <summary>
         /// This wraps an existing native object pointer and creates no new native object. It is
         /// used when the pool wraps pointers returned from native code.

@@ -1,7 +1,6 @@
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
-using Canis.saves;
 using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -185,7 +185,7 @@ namespace tuber.canis.abilities
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closedPathMarker);
+                    nint offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closedPathMarker);
 					// Stores go through the runtime's write barrier so the native garbage
 					// collector sees the new reference; writing the pointer directly into the
 					// field would skip that. A null value stores a zero reference.
@@ -215,7 +215,7 @@ namespace tuber.canis.abilities
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__6);
+                    nint offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__6);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)offset, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
 			}
@@ -282,7 +282,7 @@ namespace tuber.canis.abilities
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blockedNeighbor);
+                    nint offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blockedNeighbor);
 					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
@@ -364,7 +364,7 @@ namespace tuber.canis.abilities
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_newNeighbors);
+                    nint offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_newNeighbors);
 					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}

@@ -6,6 +6,10 @@ namespace tuber.canis.abilities
 {
     public partial class TrailblazingAbility : TuberAbilityDefinition
     {
+        public TrailblazingAbility(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         private static readonly System.IntPtr NativeFieldInfoPtr_ABILITY_NAME;
 
         private static readonly System.IntPtr NativeFieldInfoPtr_AbilityID;

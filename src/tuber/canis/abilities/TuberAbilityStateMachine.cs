@@ -2,16 +2,14 @@ using System;
 using System.Collections.Generic; //For storing all the generic types.
 using System.Collections;//enabling all enumeration functions
 using UnityEngine;
+using Debug = UnityEngine.Debug;
 using Canis;
 using Canis.entities;
-using Canis.attacking;
 using Canis.actions;
 using Soldedex.context;
 using Canis.messages;
-using Canis.factory;
 using Canis.status;
 using tuber.canis.actions;
-using tuber.canis.factory;
 
 namespace tuber.canis.abilities{
     public abstract partial class TuberAbilityStateMachine : TuberAbilityDefinition {
@@ -95,6 +93,13 @@ namespace tuber.canis.abilities{
 
         public override IEnumerable<Canis.actions.Action> Action(Match match, Context context){
             yield break;
+        }
+
+        /// <summary>
+        /// Binds the handler run for one step number; binding the same number again replaces it.
+        /// </summary>
+        public void AddExecutionBinding(int state, ExecuteState executeState){
+            this.executionBindings[state] = executeState;
         }
 
         public abstract int ResumeExecution(ResolutionStateData stateData);

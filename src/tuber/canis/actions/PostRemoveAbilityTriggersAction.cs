@@ -54,6 +54,6 @@ namespace tuber.canis.actions
 		/// The serialized form is built from the match alone.
 		/// </summary>
 		public override Canis.actions.serialized.SerializedAction MakeSerializedAction(Match match) =>
-			new PostRemoveAbilityTriggersSerializedAction(match);
+			new SerializedPostRemoveAbilityTriggersAction();
 	}
 }

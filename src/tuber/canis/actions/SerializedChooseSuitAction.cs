@@ -3,7 +3,6 @@ using System;
 using Canis.actions.serialized;
 using ixvevan.data;
 
-using SuitControl = Utils.ts.SuitControl;
 
 namespace tuber.canis.actions
 {
@@ -21,7 +20,7 @@ namespace tuber.canis.actions
         /// </summary>
         public override Canis.actions.Action GenAction(Match match)
         {
-            return new ChooseSuitAction(this, match);
+            return ChooseSuitAction.Deserialize(this, match);
         }
     }
 }

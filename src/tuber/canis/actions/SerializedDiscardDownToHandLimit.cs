@@ -53,7 +53,7 @@ public class SerializedDiscardDownToHandLimit : SerializedAction
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(match);
 		// The call resolves the override on the live object's runtime class, so a game subclass
 		// that overrides GenAction runs its own version rather than this class's.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenAction_Protected_Virtual_Action_Match_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenAction_Protected_Virtual_Action_Match_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Any exception thrown inside the game is rethrown here as a managed exception before the
 		// result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

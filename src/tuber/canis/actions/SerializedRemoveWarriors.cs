@@ -13,8 +13,7 @@ namespace tuber.canis.actions
     {
         public override Canis.actions.Action GenAction(Match match)
         {
-            // workspaceUUID comes from the base SerializedAction.
-            return new RemoveWarriors(match, this.workspaceUUID, this.causePlayer, this.warriorsToRemove, this.parentUndoNode);
+            return RemoveWarriors.Deserialize((TuberMatch)match, this);
         }
 
         public EntityID causePlayer;

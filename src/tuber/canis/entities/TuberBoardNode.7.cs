@@ -12,6 +12,19 @@ namespace tuber.canis.entities
     {
         public sealed partial class __c__DisplayClass31_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr__GetFactionPieces_b__0_Internal_Boolean_Entity_0;
+            private static readonly IntPtr NativeFieldInfoPtr_faction;
+            private static readonly IntPtr NativeFieldInfoPtr_types;
+
+            static __c__DisplayClass31_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberBoardNode>.NativeClassPtr, "<>c__DisplayClass31_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr);
+                NativeMethodInfoPtr__GetFactionPieces_b__0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, false, "<GetFactionPieces>b__0", "System.Boolean", "Canis.entities.Entity");
+                NativeFieldInfoPtr_faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, "faction");
+                NativeFieldInfoPtr_types = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass31_0>.NativeClassPtr, "types");
+            }
+
             // Methods - Public - Sequential
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84372, XrefRangeEnd = 84380, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -241,6 +241,27 @@ namespace tuber.canis.entities
             NativeMethodInfoPtr_GainControlContextValue_Public_Abstract_Virtual_New_Single_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberHirelingEntity>.NativeClassPtr, false, "GainControlContextValue", "System.Single", "tuber.canis.entities.TuberPlayerEntity");
             NativeMethodInfoPtr_get_IsHostile_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberHirelingEntity>.NativeClassPtr, false, "get_IsHostile", "System.Boolean");
             NativeMethodInfoPtr_get_CanMoveAlongRivers_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberHirelingEntity>.NativeClassPtr, false, "get_CanMoveAlongRivers", "System.Boolean");
+            NativeMethodInfoPtr_RequireRuleToMove_Public_Virtual_New_Boolean_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberHirelingEntity>.NativeClassPtr, false, "RequireRuleToMove", "System.Boolean", "tuber.canis.entities.TuberBoardNode", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_GetWarriorRemoveDestination_Public_Virtual_New_Entity_IHasBoardPieces_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberHirelingEntity>.NativeClassPtr, false, "GetWarriorRemoveDestination", "Canis.entities.Entity", "tuber.canis.entities.IHasBoardPieces");
+        }
+
+        public virtual unsafe bool RequireRuleToMove(TuberBoardNode origin, TuberBoardNode destination)
+        {
+            IntPtr* __args = stackalloc IntPtr[2];
+            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(origin);
+            __args[1] = IL2CPP.Il2CppObjectBaseToPtr(destination);
+            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_RequireRuleToMove_Public_Virtual_New_Boolean_TuberBoardNode_TuberBoardNode_0), Pointer, (void**)__args, out var __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(__0);
+        }
+
+        public virtual unsafe Canis.entities.Entity GetWarriorRemoveDestination(IHasBoardPieces causePlayer)
+        {
+            IntPtr* __args = stackalloc IntPtr[1];
+            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(causePlayer);
+            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetWarriorRemoveDestination_Public_Virtual_New_Entity_IHasBoardPieces_0), Pointer, (void**)__args, out var __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Canis.entities.Entity>(__0);
         }
     }
 }

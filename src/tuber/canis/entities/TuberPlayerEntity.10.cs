@@ -10,6 +10,18 @@ using Canis;
 
 namespace tuber.canis.entities {
     public partial class TuberPlayerEntity : PlayerEntity {
+        public sealed partial class __c__DisplayClass125_0 : Il2CppSystem.Object
+        {
+            static __c__DisplayClass125_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass125_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerEntity>.NativeClassPtr, "<>c__DisplayClass125_0");
+            }
+
+            public __c__DisplayClass125_0(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
         public sealed partial class __c__DisplayClass125_1 : Il2CppSystem.Object {
             private static readonly IntPtr NativeMethodInfoPtr__GetConnectedNeighborsFrom_b__1_Internal_Boolean_TuberBoardNode_0;
             private static readonly IntPtr NativeFieldInfoPtr_paths;
@@ -19,7 +31,7 @@ namespace tuber.canis.entities {
             {
                 Il2CppClassPointerStore<__c__DisplayClass125_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerEntity>.NativeClassPtr, "<>c__DisplayClass125_1");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass125_1>.NativeClassPtr);
-                NativeMethodInfoPtr__GetConnectedNeighborsFrom_b__1_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass125_1>.NativeClassPtr, false, "_GetConnectedNeighborsFrom_b__1", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__GetConnectedNeighborsFrom_b__1_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass125_1>.NativeClassPtr, false, "<GetConnectedNeighborsFrom>b__1", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
                 NativeFieldInfoPtr_paths = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass125_1>.NativeClassPtr, "paths");
                 NativeFieldInfoPtr_field_Public___c__DisplayClass125_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass125_1>.NativeClassPtr, "field_Public___c__DisplayClass125_0_0");
             }

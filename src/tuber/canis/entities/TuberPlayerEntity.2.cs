@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using Canis.match;
 using Canis.entities;
+using Canis.utils.ids;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Action = Canis.actions.Action;
@@ -135,5 +136,14 @@ public abstract partial class TuberPlayerEntity : PlayerEntity
         IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GoodBuildingForZone_Protected_Virtual_New_Boolean_TuberBoardNode_Entity_0), Pointer, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(__0);
+    }
+
+    public virtual unsafe int MyBattlePieceCount(TuberBoardNode node)
+    {
+        IntPtr* __args = stackalloc IntPtr[1];
+        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(node);
+        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_MyBattlePieceCount_Public_Virtual_New_Int32_TuberBoardNode_0), Pointer, (void**)__args, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(__0);
     }
 }

@@ -14,6 +14,10 @@ namespace tuber.data.challenges
   {
     public sealed partial class __c__DisplayClass2_3 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_listofCards;
+        private static readonly IntPtr NativeFieldInfoPtr___9__4;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__GetCampaignAction_b__4_Internal_Boolean_Entity_0;
       static __c__DisplayClass2_3()
       {
         Il2CppClassPointerStore<tuber.data.challenges.ChallengeActions.__c__DisplayClass2_3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<tuber.data.challenges.ChallengeActions>.NativeClassPtr, "<>c__DisplayClass2_3");

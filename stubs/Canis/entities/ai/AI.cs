@@ -50,3 +50,13 @@ namespace Canis.entities.ai
         public AIIntSummer() { }
     }
 }
+
+namespace Canis.entities.ai
+{
+    /// <summary>Virtual members that the rules' classes override.</summary>
+    public partial class AIChoice
+    {
+        public virtual global::Networking.selection.messages.outgoing.ISelectionCounter GetResponse() => throw Host.Body(this, nameof(GetResponse));
+        public virtual void SetDefaultRandom() => throw Host.Body(this, nameof(SetDefaultRandom));
+    }
+}

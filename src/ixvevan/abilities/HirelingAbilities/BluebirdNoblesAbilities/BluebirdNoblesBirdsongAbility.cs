@@ -153,7 +153,7 @@ namespace ixvevan.abilities.HirelingAbilities.BluebirdNoblesAbilities
         public unsafe BluebirdNoblesBirdsongAbility(global::Canis.Match m) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ixvevan.abilities.HirelingAbilities.BluebirdNoblesAbilities.BluebirdNoblesBirdsongAbility>.NativeClassPtr))
         {
             // Native method invoke
-            void** __args = stackalloc void*[1];
+            nint* __args = stackalloc nint[1];
             // A null match is passed to the native constructor as a zero pointer. Whether that is
             // accepted is decided natively.
             __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
@@ -177,7 +177,7 @@ namespace ixvevan.abilities.HirelingAbilities.BluebirdNoblesAbilities
         public unsafe BluebirdNoblesBirdsongAbility(global::Canis.messages.SerializedEntity se, global::Canis.Match m, global::Canis.entities.Entity parent) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ixvevan.abilities.HirelingAbilities.BluebirdNoblesAbilities.BluebirdNoblesBirdsongAbility>.NativeClassPtr))
         {
             // Native method invoke
-            void** __args = stackalloc void*[3];
+            nint* __args = stackalloc nint[3];
             // Slot order in __args has to match the native parameter order. Swapping two slots
             // passes objects of the wrong type without any managed error.
             __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(se);
@@ -203,7 +203,7 @@ namespace ixvevan.abilities.HirelingAbilities.BluebirdNoblesAbilities
             global::System.IntPtr ObjectPointer = global::System.IntPtr.Zero;
             
             // Native method invoke
-            void** __args = stackalloc void*[2];
+            nint* __args = stackalloc nint[2];
             __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(match);
             __args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context);
             // Virtual lookup means a native override of Cost on a subclass is honoured.
@@ -230,7 +230,7 @@ namespace ixvevan.abilities.HirelingAbilities.BluebirdNoblesAbilities
             global::System.IntPtr ObjectPointer = global::System.IntPtr.Zero;
             
             // Native method invoke
-            void** __args = stackalloc void*[1];
+            nint* __args = stackalloc nint[1];
             // The state data is passed as-is. A null value becomes a zero pointer.
             __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateData);
             global::System.IntPtr Method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), BluebirdNoblesBirdsongAbility.NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0);
@@ -310,7 +310,7 @@ namespace ixvevan.abilities.HirelingAbilities.BluebirdNoblesAbilities
             global::System.IntPtr ObjectPointer = global::System.IntPtr.Zero;
             
             // Native method invoke
-            void** __args = stackalloc void*[3];
+            nint* __args = stackalloc nint[3];
             // Argument order must stay: state data, match, context.
             __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateData);
             __args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(match);
@@ -346,7 +346,7 @@ namespace ixvevan.abilities.HirelingAbilities.BluebirdNoblesAbilities
             global::System.IntPtr ObjectPointer = global::System.IntPtr.Zero;
             
             // Native method invoke
-            void** __args = stackalloc void*[3];
+            nint* __args = stackalloc nint[3];
             // Argument order must stay: undo node, match, context.
             __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
             __args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(match);
@@ -473,7 +473,7 @@ namespace ixvevan.abilities.HirelingAbilities.BluebirdNoblesAbilities
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 
                 // Native method invoke
-                void** __args = stackalloc void*[1];
+                nint* __args = stackalloc nint[1];
                 // A null node is passed as a zero pointer. Its handling is decided natively.
                 __args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
 

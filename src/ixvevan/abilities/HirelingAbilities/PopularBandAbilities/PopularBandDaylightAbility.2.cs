@@ -404,5 +404,10 @@ public partial class PopularBandDaylightAbility : tuber.canis.abilities.TuberAbi
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
+
+		public __c__DisplayClass13_0(nint pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

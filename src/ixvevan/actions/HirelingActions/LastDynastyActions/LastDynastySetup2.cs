@@ -1,7 +1,6 @@
 using System;
 using Il2CppSystem.Collections.Generic;
 using Canis.DSL;
-using Canis.DSL.ScriptNodes.Data;
 using Canis.DSL.ScriptBuilders;
 
 using Il2CppInterop;

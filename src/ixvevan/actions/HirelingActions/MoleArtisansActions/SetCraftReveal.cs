@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Canis;
 using Canis.actions;
-using Canis.logger;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using System.Collections;

@@ -1,9 +1,7 @@
 using Canis;
-using Canis.DSL.Script;
 using Canis.DSL;
 using Canis.enums;
 using Canis.events;
-using Canis.systems;
 using Canis.entities;
 
 namespace ixvevan.actions.HirelingActions.SpringUprisingActions

@@ -5,7 +5,6 @@ using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
-using Canis.exceptions;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;

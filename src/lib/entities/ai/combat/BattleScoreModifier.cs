@@ -1,5 +1,8 @@
 namespace lib.entities.ai.combat {
-    public class BattleScoreModifier {
+    public class BattleScoreModifier : Il2CppSystem.Object {
+        public BattleScoreModifier() { }
+        public BattleScoreModifier(System.IntPtr pointer) : base(pointer) { }
+
         public string Label;
         public decimal Modifier;
 

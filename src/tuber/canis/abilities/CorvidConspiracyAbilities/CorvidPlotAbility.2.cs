@@ -19,7 +19,7 @@ namespace tuber.canis.abilities.CorvidConspiracyAbilities
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 356780, XrefRangeEnd = 356788, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> Undo(global::Canis.entities.UndoNode<tuber.canis.entities.TuberMatch> node, global::Canis.Match match, global::Soldedex.context.Context context)
+        public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> Undo(global::Canis.entities.UndoNode<tuber.canis.TuberMatch> node, global::Canis.Match match, global::Soldedex.context.Context context)
         {
             // The NotNull conversion throws for a null wrapper, so a wrapper without a native
             // object fails before any native call is made.
@@ -231,7 +231,7 @@ namespace tuber.canis.abilities.CorvidConspiracyAbilities
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 356186, XrefRangeEnd = 356206, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _Undo_b__14_0(global::Canis.entities.UndoNode<tuber.canis.entities.TuberMatch> child)
+            public unsafe bool _Undo_b__14_0(global::Canis.entities.UndoNode<tuber.canis.TuberMatch> child)
             {
                 IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* ptr = stackalloc IntPtr[1];
@@ -307,17 +307,17 @@ namespace tuber.canis.abilities.CorvidConspiracyAbilities
             /// The cached native predicate over undo nodes. Setting it to null clears the cache on
             /// the native side as well.
             /// </summary>
-            public unsafe static Il2CppSystem.Func<global::Canis.entities.UndoNode<tuber.canis.entities.TuberMatch>, bool> __9__14_0
+            public unsafe static Il2CppSystem.Func<global::Canis.entities.UndoNode<tuber.canis.TuberMatch>, bool> __9__14_0
             {
                 get
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__14_0, &intPtr);
                     IntPtr intPtr2 = intPtr;
-                    Il2CppSystem.Func<global::Canis.entities.UndoNode<tuber.canis.entities.TuberMatch>, bool> result;
+                    Il2CppSystem.Func<global::Canis.entities.UndoNode<tuber.canis.TuberMatch>, bool> result;
                     if (!(intPtr == IntPtr.Zero))
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<global::Canis.entities.UndoNode<tuber.canis.entities.TuberMatch>, bool>>(intPtr2);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<global::Canis.entities.UndoNode<tuber.canis.TuberMatch>, bool>>(intPtr2);
                     }
                     else
                     {

@@ -4,6 +4,17 @@ namespace tuber.canis.abilities.ExilesAndPartisansAbilities
 {
     public partial class FalseOrdersAbility : TuberAbilityStateMachine
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0;
+
+        public override unsafe int ResumeExecution(tuber.canis.actions.ResolutionStateData stateData)
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateData);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
         private static readonly nint NativeFieldInfoPtr_ABILITY_NAME;
 
         private static readonly nint NativeFieldInfoPtr_AbilityID;
@@ -47,6 +58,7 @@ namespace tuber.canis.abilities.ExilesAndPartisansAbilities
             NativeMethodInfoPtr_PostMove_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, false, "PostMove", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
             NativeMethodInfoPtr_SelectAdditionalEntities_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, false, "SelectAdditionalEntities", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
             NativeMethodInfoPtr_Undo_Public_Virtual_Final_New_IEnumerable_1_Action_UndoNode_1_TuberMatch_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, false, "Undo", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "Canis.entities.UndoNode<tuber.canis.TuberMatch>", "Canis.Match", "Soldedex.context.Context");
+            NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FalseOrdersAbility>.NativeClassPtr, false, "ResumeExecution", "System.Int32", "tuber.canis.actions.ResolutionStateData");
         }
 
 

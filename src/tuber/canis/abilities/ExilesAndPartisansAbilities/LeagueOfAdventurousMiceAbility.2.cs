@@ -335,6 +335,10 @@ public partial class LeagueOfAdventurousMiceAbility : TuberAbilityStateMachine
 	[ObfuscatedName("tuber.canis.abilities.ExilesAndPartisansAbilities.LeagueOfAdventurousMiceAbility+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr___9;
 
 		private static readonly IntPtr NativeFieldInfoPtr___9__20_0;

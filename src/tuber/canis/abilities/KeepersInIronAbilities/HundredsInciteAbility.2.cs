@@ -17,7 +17,7 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
             /// This property reads and writes the captured AI profile directly in the native
             /// closure object's memory.
             /// </summary>
-            public unsafe tuber.canis.entities.ai.LordOfTheHundredsAIProfile profile
+            public unsafe tuber.soldedex.entities.ai.LordOfTheHundredsAIProfile profile
             {
                 get
                 {
@@ -27,7 +27,7 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
                     // anything is read.
                     nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_profile));
                     nint valuePointer = *(nint*)fieldAddress;
-                    LordOfTheHundredsAIProfile LordOfTheHundredsAIProfile;
+                    tuber.soldedex.entities.ai.LordOfTheHundredsAIProfile LordOfTheHundredsAIProfile;
                     // A zero slot means the native field holds no object, so the property returns
                     // null instead of wrapping a zero pointer.
                     if (valuePointer == 0)
@@ -38,7 +38,7 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
                     {
                         // The pool hands back a managed wrapper for the native profile. Callers
                         // should compare by the native object, not assume a new wrapper each time.
-                        LordOfTheHundredsAIProfile = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.canis.entities.ai.LordOfTheHundredsAIProfile>(valuePointer);
+                        LordOfTheHundredsAIProfile = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.soldedex.entities.ai.LordOfTheHundredsAIProfile>(valuePointer);
                     }
                     return LordOfTheHundredsAIProfile;
                 }

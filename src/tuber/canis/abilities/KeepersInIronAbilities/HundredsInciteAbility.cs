@@ -34,7 +34,7 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
             // One pointer-sized slot per argument, in the native parameter order: node, match,
             // context. Reordering these writes would pass the wrong objects with no type check.
             void** ptr = stackalloc void*[3];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)node);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)node);
             *(nint*)((nuint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(nint)))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)match);
             *(nint*)((nuint)ptr + checked((nuint)2u * (nuint)unchecked((uint)sizeof(nint)))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)context);
             // A null node, match or context is passed through as a zero pointer; only this must be
@@ -59,7 +59,7 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
             // Throws before building the argument block if this wrapper has no native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)context);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)context);
             // Unlike Undo and FilterTargetMap, the method is resolved through the object's virtual
             // table first, so a native subclass override of Evaluate is the one that runs.
             nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), HundredsInciteAbility.NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out var exc);
@@ -80,7 +80,7 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
             // Fails early on a dead wrapper before the map pointer is read.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)startingMap);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)startingMap);
             // Called through the fixed method pointer, so the native implementation always runs
             // regardless of managed overrides.
             nint result = IL2CPP.il2cpp_runtime_invoke(HundredsInciteAbility.NativeMethodInfoPtr_FilterTargetMap_Public_Virtual_Final_New_Dictionary_2_EntityID_Il2CppReferenceArray_1_TargetInformation_Dictionary_2_EntityID_Il2CppReferenceArray_1_TargetInformation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out var exc);
@@ -243,7 +243,7 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 void** ptr = stackalloc void*[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)e);
+                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)e);
                 nint result = IL2CPP.il2cpp_runtime_invoke(HundredsInciteAbility.__c.NativeMethodInfoPtr__JubilantChoice_b__12_0_Internal_Boolean_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boxed native result is unboxed as a bool; native code must return a non-null
@@ -333,7 +333,7 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 void** ptr = stackalloc void*[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)c);
+                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)c);
                 nint result = IL2CPP.il2cpp_runtime_invoke(HundredsInciteAbility.__c__DisplayClass11_0.NativeMethodInfoPtr__BeginExecution_b__0_Internal_Boolean_TuberPlayable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boxed bool result is unboxed directly; native code must not return null.
@@ -414,7 +414,7 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 void** ptr = stackalloc void*[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)card);
+                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)card);
                 nint result = IL2CPP.il2cpp_runtime_invoke(HundredsInciteAbility.__c__DisplayClass17_0.NativeMethodInfoPtr__Evaluate_b__0_Internal_Int32_TuberPlayable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -430,7 +430,7 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 void** ptr = stackalloc void*[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)card);
+                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)card);
                 nint result = IL2CPP.il2cpp_runtime_invoke(HundredsInciteAbility.__c__DisplayClass17_0.NativeMethodInfoPtr__Evaluate_b__1_Internal_Double_TuberPlayable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(double*)IL2CPP.il2cpp_object_unbox(result);

@@ -270,6 +270,10 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
         [ObfuscatedName("tuber.canis.abilities.KeepersInIronAbilities.KeepersBattleDelveAbility+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr___9;
             private static readonly IntPtr NativeFieldInfoPtr___9__13_1;
             private static readonly IntPtr NativeFieldInfoPtr___9__14_1;

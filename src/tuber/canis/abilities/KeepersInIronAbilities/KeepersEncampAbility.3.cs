@@ -362,6 +362,10 @@ namespace tuber.canis.abilities.KeepersInIronAbilities
         [ObfuscatedName("tuber.canis.abilities.KeepersInIronAbilities.KeepersEncampAbility+<>c__DisplayClass18_0")]
         public sealed partial class __c__DisplayClass18_0 : Il2CppSystem.Object
         {
+            public __c__DisplayClass18_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Back reference to the owning ability, captured for the Undo helpers.
             /// </summary>

@@ -85,7 +85,7 @@ namespace tuber.canis.abilities.LizardCultAbilities
 
 
 
-		protected override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
+		public override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
 		{
 			var baseActions = (main_ability).BeginExecution(stateData, match, context);
 

@@ -10,6 +10,30 @@ namespace tuber.canis.abilities.LizardCultAbilities;
 
 public partial class CultSanctifyAbility : TuberAbilityStateMachine
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0;
+
+    public override unsafe int ResumeExecution(tuber.canis.actions.ResolutionStateData stateData)
+    {
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateData);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> BeginExecution(tuber.canis.actions.ResolutionStateData stateData, Canis.Match match, Soldedex.context.Context context)
+    {
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateData);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(match);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>(result);
+    }
+
     private static readonly IntPtr NativeFieldInfoPtr_ABILITY_NAME;
 
     private static readonly IntPtr NativeFieldInfoPtr_AbilityID;
@@ -38,6 +62,8 @@ public partial class CultSanctifyAbility : TuberAbilityStateMachine
         NativeMethodInfoPtr_Evaluate_Public_Virtual_AIChoice_AIChoiceContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, false, "Evaluate", "Canis.entities.ai.AIChoice", "Canis.entities.ai.AIChoiceContext");
         NativeMethodInfoPtr_PostRemoveAbilityTriggers_Private_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, false, "PostRemoveAbilityTriggers", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
         NativeMethodInfoPtr_Resume_Public_IEnumerable_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, false, "Resume", "System.Collections.Generic.IEnumerable<Canis.actions.Action>");
+        NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, false, "BeginExecution", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+        NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CultSanctifyAbility>.NativeClassPtr, false, "ResumeExecution", "System.Int32", "tuber.canis.actions.ResolutionStateData");
     }
 
 

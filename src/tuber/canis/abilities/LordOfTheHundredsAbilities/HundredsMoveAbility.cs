@@ -61,7 +61,7 @@ namespace tuber.canis.abilities.LordOfTheHundredsAbilities
             return Tools.findFirstChoices(match, potentialMove, ChoicePath.emptyPath());
         }
 
-        protected override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
+        public override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
         {
             LordOfTheHundredsPlayer player = (LordOfTheHundredsPlayer)context.Player;
             Entity warrior = context.Source;

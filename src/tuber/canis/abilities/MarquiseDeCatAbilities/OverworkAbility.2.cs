@@ -431,6 +431,10 @@ namespace tuber.canis.abilities.MarquiseDeCatAbilities
         [ObfuscatedName("tuber.canis.abilities.MarquiseDeCatAbilities.OverworkAbility+<>c__DisplayClass14_0")]
         public sealed partial class __c__DisplayClass14_0 : Il2CppSystem.Object
         {
+            public __c__DisplayClass14_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
             static unsafe __c__DisplayClass14_0()
             {
                 // The captured field is looked up by its native name, so the name string must

@@ -102,6 +102,10 @@ public partial class RecruitAbility : TuberAbilityStateMachine
 	[ObfuscatedName("tuber.canis.abilities.MarquiseDeCatAbilities.RecruitAbility+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(nint pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// This is the native field pointer for the "&lt;&gt;9" static instance. It is resolved
 		/// once in the static constructor and is zero if the field is not found.

@@ -74,7 +74,7 @@ public static partial class RiverfolkCraftUtils
         // Slot order is ability, match, context. Because this is an extension method, ability is
         // the first native argument.
         IntPtr* ptr = stackalloc IntPtr[3];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(ability);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(ability.self);
         *(IntPtr*)((nuint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(match);
         *(IntPtr*)((nuint)ptr + checked((nuint)2u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(context);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Targets_Public_Static_IEnumerable_1_TargetInformation_IRiverfolkCraftingAbility_Match_Context_0, IntPtr.Zero, (void**)ptr, out exception);
@@ -92,7 +92,7 @@ public static partial class RiverfolkCraftUtils
         IntPtr exception;
         // Same argument layout as Targets: ability, match, context.
         IntPtr* ptr = stackalloc IntPtr[3];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(ability);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(ability.self);
         *(IntPtr*)((nuint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(match);
         *(IntPtr*)((nuint)ptr + checked((nuint)2u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(context);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cost_Public_Static_CostAction_IRiverfolkCraftingAbility_Match_Context_0, IntPtr.Zero, (void**)ptr, out exception);

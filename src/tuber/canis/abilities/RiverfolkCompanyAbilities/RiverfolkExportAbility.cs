@@ -143,7 +143,7 @@ public partial class RiverfolkExportAbility : TuberAbilityStateMachine
     /// Called through the method pointer directly rather than through virtual lookup, because the
     /// native getter is final. It returns null when the native side returns no definition.
     /// </summary>
-    public virtual unsafe global::tuber.canis.actions.TuberAbilityDefinition self
+    public virtual unsafe global::tuber.canis.abilities.TuberAbilityDefinition self
     {
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1169)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 67473, RefRangeEnd = 68642, XrefRangeStart = 67473, XrefRangeEnd = 68642, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -156,7 +156,7 @@ public partial class RiverfolkExportAbility : TuberAbilityStateMachine
             var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_self_Public_Virtual_Final_New_get_TuberAbilityDefinition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out return__);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(return__);
             var nativeOutputString = ptr;
-            return nativeOutputString == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::tuber.canis.actions.TuberAbilityDefinition>(nativeOutputString);
+            return nativeOutputString == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::tuber.canis.abilities.TuberAbilityDefinition>(nativeOutputString);
         }
     }
     

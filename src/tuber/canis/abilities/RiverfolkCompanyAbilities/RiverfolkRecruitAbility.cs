@@ -16,6 +16,30 @@ namespace tuber.canis.abilities.RiverfolkCompanyAbilities
 {
     public partial class RiverfolkRecruitAbility : TuberAbilityStateMachine
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0;
+
+        public override unsafe int ResumeExecution(tuber.canis.actions.ResolutionStateData stateData)
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateData);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> BeginExecution(tuber.canis.actions.ResolutionStateData stateData, Canis.Match match, Soldedex.context.Context context)
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateData);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(match);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>(result);
+        }
+
         private static readonly nint NativeFieldInfoPtr_ABILITY_NAME;
 
         private static readonly nint NativeFieldInfoPtr_AbilityID;
@@ -32,6 +56,8 @@ namespace tuber.canis.abilities.RiverfolkCompanyAbilities
             NativeFieldInfoPtr_AbilityID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr, "AbilityID");
             NativeFieldInfoPtr_SpendFundsSucceededState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr, "SpendFundsSucceededState");
             NativeMethodInfoPtr__Undo_b__13_1_Private_Entity_EntityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr, false, "<Undo>b__13_1", "Canis.entities.Entity", "Canis.utils.ids.EntityID");
+            NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr, false, "BeginExecution", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+            NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkRecruitAbility>.NativeClassPtr, false, "ResumeExecution", "System.Int32", "tuber.canis.actions.ResolutionStateData");
         }
 
 

@@ -4,7 +4,7 @@
 
 namespace tuber.canis.abilities.UndergroundDuchyAbilities;
 
-public partial class DuchyMayorAbility : global::tuber.canis.TuberAbilityStateMachine
+public partial class DuchyMayorAbility : global::tuber.canis.abilities.TuberAbilityStateMachine
 {
     public sealed partial class _Undo_d__18 : global::Il2CppSystem.Object
     {

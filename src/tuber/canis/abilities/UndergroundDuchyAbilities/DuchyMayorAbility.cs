@@ -17,6 +17,10 @@ namespace tuber.canis.abilities.UndergroundDuchyAbilities
 {
     public partial class DuchyMayorAbility : TuberAbilityStateMachine
     {
+        public DuchyMayorAbility(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Resolves the native class, field and method handles once per process; every wrapper
         /// below invokes through these handles, so nothing here can be called before this runs.

@@ -13,6 +13,7 @@ using tuber.canis.actions.CostActions;
 using tuber.canis.entities;
 using ixvevan.data;
 using Utils;
+using quarevan.canis.actions.CostActions;
 
 namespace tuber.canis.abilities.VagabondAbilities
 {

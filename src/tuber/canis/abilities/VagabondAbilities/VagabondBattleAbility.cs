@@ -98,7 +98,7 @@ public class VagabondBattleAbility : TuberAbilityStateMachine
         return state;
     }
 
-    protected override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
+    public override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
     {
         // The base setup actions must all be yielded before the slam pause and the move animation.
         foreach (Action action in base.BeginExecution(stateData, match, context))

@@ -46,7 +46,7 @@ namespace tuber.canis.abilities.VagabondAbilities
             return new MoveCost(this, context.targetPosition, match);
         }
 
-        protected override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
+        public override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
         {
             // Outbound leg: after attacking the target, control passes to the return step.
             // ReturnFromMove repeats this move but hands off to cleanup instead, so the sequence

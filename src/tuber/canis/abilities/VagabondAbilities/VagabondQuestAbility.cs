@@ -21,6 +21,30 @@ namespace tuber.canis.abilities.VagabondAbilities;
 
 public partial class VagabondQuestAbility : TuberAbilityStateMachine
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0;
+
+    public override unsafe int ResumeExecution(tuber.canis.actions.ResolutionStateData stateData)
+    {
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateData);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> BeginExecution(tuber.canis.actions.ResolutionStateData stateData, Canis.Match match, Soldedex.context.Context context)
+    {
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateData);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(match);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>>(result);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 310990, XrefRangeEnd = 310998,
         MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -262,6 +286,10 @@ public partial class VagabondQuestAbility : TuberAbilityStateMachine
     [ObfuscatedName("tuber.canis.abilities.VagabondAbilities.VagabondQuestAbility+<>c")]
     public sealed partial class __c : Object
     {
+        public __c(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr___9;
         private static readonly IntPtr NativeFieldInfoPtr___9__12_0;
         private static readonly IntPtr NativeFieldInfoPtr___9__15_0;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using tuber.canis.entities;
-using Expanse;
 using Utils;
 using System.Collections;
 using System.Reflection;

@@ -18,6 +18,6 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
         /// Saves only the player, clearing and undo node IDs; the record's AlreadyPicked flag is
         /// left false.
         /// </summary>
-        public override SerializedAction MakeSerializedAction(Match match) => new SerializedRazeItemFromRuin() { HundredsPlayerID = Player.Id, ClearingID = Clearing.Id, UndoNodeID = Node.Id, };
+        public override SerializedAction MakeSerializedAction(Match match) => new SerializedRazeItemFromRuin() { HundredsPlayerID = Player.Id, ClearingID = Clearing.Id, UndoNodeID = ParentUndoNode.Id, };
     }
 }

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using Canis.actions;
-using Canis.actions.data;
 using Canis.actions.serialized;
 using Canis.entities;
 using Canis.utils.ids;

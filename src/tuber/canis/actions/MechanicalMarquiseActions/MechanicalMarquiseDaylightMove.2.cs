@@ -239,7 +239,7 @@ public partial class MechanicalMarquiseDaylightMove : Canis.actions.Action
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247333, XrefRangeEnd = 247342, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe ValueTuple<Entity, Il2CppReferenceArray<Entity>> _BlitzMoveActs_b__8_2(IGrouping<Entity, Entity> warriorGrp)
+		public unsafe Il2CppSystem.ValueTuple<Entity, Il2CppReferenceArray<Entity>> _BlitzMoveActs_b__8_2(IGrouping<Entity, Entity> warriorGrp)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -249,11 +249,11 @@ public partial class MechanicalMarquiseDaylightMove : Canis.actions.Action
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The tuple result is wrapped around the returned object pointer as is, without the
 			// zero check the reference-returning wrappers perform.
-			return new ValueTuple<Entity, Il2CppReferenceArray<Entity>>(obj);
+			return new Il2CppSystem.ValueTuple<Entity, Il2CppReferenceArray<Entity>>(obj);
 		}
 
 		[CallerCount(0)]
-		public unsafe bool _BlitzMoveActs_b__8_3(ValueTuple<Entity, Il2CppReferenceArray<Entity>> _)
+		public unsafe bool _BlitzMoveActs_b__8_3(Il2CppSystem.ValueTuple<Entity, Il2CppReferenceArray<Entity>> _)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -265,7 +265,7 @@ public partial class MechanicalMarquiseDaylightMove : Canis.actions.Action
 		}
 
 		[CallerCount(0)]
-		public unsafe Entity _BlitzMoveActs_b__8_5(ValueTuple<Entity, Il2CppReferenceArray<Entity>> _)
+		public unsafe Entity _BlitzMoveActs_b__8_5(Il2CppSystem.ValueTuple<Entity, Il2CppReferenceArray<Entity>> _)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);

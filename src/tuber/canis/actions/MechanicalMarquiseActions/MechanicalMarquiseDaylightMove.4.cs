@@ -9,47 +9,15 @@ namespace tuber.canis.actions.MechanicalMarquiseActions;
 /// Managed wrapper over the native move action; every member forwards to the native object through
 /// cached field and method pointers.
 /// </summary>
-public class MechanicalMarquiseDaylightMove : Canis.actions.Action
+public partial class MechanicalMarquiseDaylightMove : Canis.actions.Action
 {
     /// <summary>
     /// The native name of this type is the compiler's closure class for the execute method; the
     /// attribute maps this managed name back to it so the runtime can find the class.
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("tuber.canis.actions.MechanicalMarquiseActions.MechanicalMarquiseDaylightMove+<>c__DisplayClass7_0")]
-    public sealed class __c__DisplayClass7_0 : global::Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass7_0 : global::Il2CppSystem.Object
     {
-        /// <summary>
-        /// Field and method info pointers are resolved once at type initialisation; every accessor
-        /// below depends on them being set before first use.
-        /// </summary>
-        private static readonly nint NativeFieldInfoPtr___4__this;
-
-        private static readonly nint NativeFieldInfoPtr_tm;
-
-        private static readonly nint NativeFieldInfoPtr___9__7;
-
-        private static readonly nint NativeFieldInfoPtr___9__8;
-
-        private static readonly nint NativeFieldInfoPtr___9__9;
-
-        private static readonly nint NativeFieldInfoPtr___9__13;
-
-        private static readonly nint NativeMethodInfoPtr__execute_b__1_Internal_Boolean_TuberBoardNode_0;
-
-        private static readonly nint NativeMethodInfoPtr__execute_b__0_Internal_Entity_EntityID_0;
-
-        private static readonly nint NativeMethodInfoPtr__execute_b__7_Internal_Boolean_Entity_0;
-
-        private static readonly nint NativeMethodInfoPtr__execute_b__8_Internal_Boolean_Entity_0;
-
-        private static readonly nint NativeMethodInfoPtr__execute_b__3_Internal_Boolean_EntityID_0;
-
-        private static readonly nint NativeMethodInfoPtr__execute_b__9_Internal_Boolean_Entity_0;
-
-        private static readonly nint NativeMethodInfoPtr__execute_b__10_Internal_IEnumerable_1_TuberBoardNode_EntityID_0;
-
-        private static readonly nint NativeMethodInfoPtr__execute_b__13_Internal_Boolean_Entity_0;
-
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247346, XrefRangeEnd = 247347, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool _execute_b__1(global::tuber.canis.entities.TuberBoardNode clearing)
@@ -207,12 +175,12 @@ public class MechanicalMarquiseDaylightMove : Canis.actions.Action
             }
         }
 
-        public unsafe global::tuber.canis.actions.TuberMatch tm
+        public unsafe global::tuber.canis.TuberMatch tm
         {
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tm));
-                return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<global::tuber.canis.actions.TuberMatch>(value) : null;
+                return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<global::tuber.canis.TuberMatch>(value) : null;
             }
             set
             {
@@ -287,7 +255,7 @@ public class MechanicalMarquiseDaylightMove : Canis.actions.Action
     /// method info slots are declared here.
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("tuber.canis.actions.MechanicalMarquiseActions.MechanicalMarquiseDaylightMove+<BlitzMoveActs>d__8")]
-    public sealed class _BlitzMoveActs_d__8 : global::Il2CppSystem.Object
+    public sealed partial class _BlitzMoveActs_d__8 : global::Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr___1__state;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using tuber;
 using tuber.canis;
 using Canis.actions;
-using Canis.gamemap.buildings;
 using Il2CppSystem.Runtime.InteropServices;
 using tuber.canis.entities.RootboticClasses;
 using Il2CppInterop.Runtime.Attributes;

@@ -6,6 +6,7 @@ using Canis.entities;
 using tuber.canis.data.matchinitdata;
 using tuber.canis.entities;
 using tuber.canis.entities.RootboticClasses;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.MechanicalMarquiseActions
 {

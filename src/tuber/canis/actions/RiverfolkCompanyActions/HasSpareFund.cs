@@ -4,12 +4,9 @@ using ixvevan.data;
 using Canis.entities;
 using Soldedex.context;
 using System.Linq;
-using tuber.canis.effecting;
-using Canis.log;
-using Canis.actions.ActorActions;
 using Canis.attributes;
 using System.Collections.Generic;
-using Canis.array.extension;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.RiverfolkCompanyActions;
 

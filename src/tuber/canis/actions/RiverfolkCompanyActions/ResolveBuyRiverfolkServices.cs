@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using System;
 using tuber.canis.actions.CostActions;
+using quarevan.canis.actions.CostActions;
 using ixvevan.data;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;

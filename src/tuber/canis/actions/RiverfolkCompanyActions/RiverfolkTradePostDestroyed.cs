@@ -3,11 +3,12 @@ using Canis;
 using Canis.actions;
 using Canis.entities;
 using Canis.entities.PlayableClasses;
-using Canis.entities.util;
 using Canis.utils.ids;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.entities.PlayableClasses;
 using ixvevan.data;
+using Action = Canis.actions.Action;
+using Canis.actions.serialized;
 
 namespace tuber.canis.actions.RiverfolkCompanyActions;
 

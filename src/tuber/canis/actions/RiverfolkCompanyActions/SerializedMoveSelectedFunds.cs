@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using Soldedex.context;
 using Canis.entities;
 using Canis.utils.ids;
-using tuber.canis.scripts;
-using Canis.Core.Game.Sequencing;
-using Canis.Core.Entities.IDGeneration;
 using tuber.canis.actions;
-using Canis.utils.predicates.contextPredicates;
 using Soldedex.context.dependentEntities;
 using Il2CppSystem.Linq;
 using Il2CppSystem.Collections.Generic;
-using Canis.Action.SerializationComponents;
 using Canis.actions.serialized;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 

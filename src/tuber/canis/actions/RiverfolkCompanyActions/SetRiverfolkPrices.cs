@@ -3,6 +3,7 @@ using Canis.actions;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using tuber;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.RiverfolkCompanyActions
 {

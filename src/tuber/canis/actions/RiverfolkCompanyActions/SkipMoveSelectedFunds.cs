@@ -5,8 +5,6 @@ using System.Runtime.CompilerServices;
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
-using Canis.board;
-using Canis.moves;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Utils;

@@ -4,25 +4,10 @@ using System.Linq;
 using UnityEngine;
 using Canis;
 using Canis.actions;
-using Canis.form.active;
-using Canis.effects;
 using Canis.entities;
 using Canis.match;
-using Canis.match.active;
-using Canis.match.active.entities;
-using Canis.match.active.entityActions;
-using Canis.match.bouts;
-using Canis.match.events;
-using Canis.modes;
-using Canis.ui.ankou;
-using Canis.ui.ankou.components;
-using Canis.ui.ankou.eod;
-using Canis.ui.ankou.panels;
-using Canis.ui.ankou.panels.dynamicMenu.contentPanels;
 using Canis.utils.ids;
-using StatusEffectInstance = Canis.match.active.StatusEffectInstance;
 using ixvevan.data;
-using tuber.match.actions.customActions;
 using tuber.match.actions.undo;
 
 namespace tuber.canis.actions.RiverfolkCompanyActions

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Canis.simulator;
 using Canis.entities;
 using Canis;
 using System.Collections;
 using UnityEngine;
 using tuber.match.actions.undo;
-using tuber.lib.lang;
 using Canis.actions;
 using ixvevan.data;
 using tuber.canis.entities;

@@ -37,7 +37,7 @@ public class RiverfolkCompanyEveningAction : Canis.actions.Action
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(17)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 240794, RefRangeEnd = 240811, XrefRangeStart = 240794, XrefRangeEnd = 240811, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe RiverfolkCompanyEveningAction(global::tuber.canis.entities.PlayableClasses.RiverfolkCompanyPlayer player, global::TuberMatch m) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<RiverfolkCompanyEveningAction>.NativeClassPtr))
+    public unsafe RiverfolkCompanyEveningAction(global::tuber.canis.entities.PlayableClasses.RiverfolkCompanyPlayer player, global::tuber.canis.TuberMatch m) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<RiverfolkCompanyEveningAction>.NativeClassPtr))
     {
         // Arguments are passed as an array of raw object pointers in the order the native
         // constructor declares them: player first, then match. Swapping them would hand the
@@ -163,7 +163,7 @@ public class RiverfolkCompanyEveningAction : Canis.actions.Action
             // never hard-coded here.
             var __fieldAddr = (nint)((byte*)__pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tm));
             var __fieldValue = *(global::System.IntPtr*)__fieldAddr;
-            return __fieldValue == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::TuberMatch>(__fieldValue);
+            return __fieldValue == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::tuber.canis.TuberMatch>(__fieldValue);
         }
 
         set

@@ -1,5 +1,6 @@
 using Canis.actions;
 using System.Collections.Generic;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.UndergroundDuchyActions
 {

@@ -4,8 +4,6 @@ using Canis.actions.serialized;
 using Canis.entities;
 using System.Collections.Generic;
 using System.Linq;
-using tuber.canis.animations;
-using tuber.canis.effects.serials;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 

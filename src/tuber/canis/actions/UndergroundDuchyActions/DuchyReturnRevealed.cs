@@ -3,9 +3,9 @@ using System.Linq;
 using Canis.actions;
 using Canis.entities;
 using Canis.utils;
-using Canis.utils.labels;
 using Canis.utils.localization;
 using tuber.canis.entities.PlayableClasses;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.UndergroundDuchyActions;
 

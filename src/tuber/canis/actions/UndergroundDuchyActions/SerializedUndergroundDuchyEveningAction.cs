@@ -1,13 +1,6 @@
 using Canis;
 using Canis.actions;
-using Canis.actions.classes;
 using Canis.actions.serialized;
-using Canis.fSystem;
-using Canis.Interop;
-using Canis.manager;
-using Canis.option;
-using Canis.option.event_;
-using Canis.option.interaction;
 using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -8,12 +8,9 @@ using Il2CppSystem.Linq;
 using Il2CppSystem.Threading;
 using System;
 using System.Runtime.CompilerServices;
-using Tuber.Localization;
 using tuber.canis.entities;
-using tuber.canis.lib;
 using Action = Canis.actions.Action;
 using Object = Il2CppSystem.Object;
-using Thread = Il2CppSystem.Threading.Thread;
 
 namespace tuber.canis.actions.UndergroundDuchyActions;
 

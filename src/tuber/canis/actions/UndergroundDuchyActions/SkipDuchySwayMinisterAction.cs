@@ -2,20 +2,11 @@ using System;
 using tuber.canis.entities.PlayableClasses;
 using Canis;
 using Canis.actions;
-using Canis.actions.alerts;
-using Canis.actions.cards.cprops;
-using Canis.actions.cards;
 using Canis.actions.serialized;
-using Canis.actions.undo;
-using Canis.cards.cprops;
-using Canis.cards;
 using Canis.entities.PlayableClasses;
 using Canis.entities;
 using Canis.enums;
-using Canis.processes;
-using Canis.processes.flow;
 using Utils;
-using tuber.canis.entities.PlayableClasses.duchies;
 
 namespace tuber.canis.actions.UndergroundDuchyActions
 {

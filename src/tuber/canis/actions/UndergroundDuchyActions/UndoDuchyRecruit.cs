@@ -30,7 +30,7 @@ public class UndoDuchyRecruit : BrariTecdoAction
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 240548, XrefRangeEnd = 240554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(UndoNode<global::TuberMatch> node)
+	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(UndoNode<global::tuber.canis.TuberMatch> node)
 	{
 		// Throws at once if this wrapper has no native object behind it, before any argument is
 		// marshalled.
@@ -255,12 +255,12 @@ public class UndoDuchyRecruit : BrariTecdoAction
 			}
 		}
 
-		public unsafe UndoNode<global::TuberMatch> node
+		public unsafe UndoNode<global::tuber.canis.TuberMatch> node
 		{
 			get
 			{
 				IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UndoDuchyRecruit._RunAction_d__0.NativeFieldInfoPtr_node));
-				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<UndoNode<global::TuberMatch>>(value) : null;
+				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<UndoNode<global::tuber.canis.TuberMatch>>(value) : null;
 			}
 			set
 			{
@@ -273,12 +273,12 @@ public class UndoDuchyRecruit : BrariTecdoAction
 		/// The node given to RunAction is kept here so that each new enumerator starts from the
 		/// same argument, while node holds the working copy.
 		/// </summary>
-		public unsafe UndoNode<global::TuberMatch> __3__node
+		public unsafe UndoNode<global::tuber.canis.TuberMatch> __3__node
 		{
 			get
 			{
 				IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UndoDuchyRecruit._RunAction_d__0.NativeFieldInfoPtr___3__node));
-				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<UndoNode<global::TuberMatch>>(value) : null;
+				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<UndoNode<global::tuber.canis.TuberMatch>>(value) : null;
 			}
 			set
 			{
@@ -287,12 +287,12 @@ public class UndoDuchyRecruit : BrariTecdoAction
 			}
 		}
 
-		public unsafe global::TuberMatch _tm_5__2
+		public unsafe global::tuber.canis.TuberMatch _tm_5__2
 		{
 			get
 			{
 				IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UndoDuchyRecruit._RunAction_d__0.NativeFieldInfoPtr__tm_5__2));
-				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<global::TuberMatch>(value) : null;
+				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<global::tuber.canis.TuberMatch>(value) : null;
 			}
 			set
 			{

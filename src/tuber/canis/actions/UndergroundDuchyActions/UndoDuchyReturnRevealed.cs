@@ -5,11 +5,8 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
 using JsonFx.Json;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.state;
 using tuber.match.actions.undo;
-using tuber.match.ui.entities;
-using tuber.canis.actions.generic;
-using tuber.canis.constants;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.UndergroundDuchyActions;
 

@@ -3,12 +3,11 @@ using Canis.actions.serialized;
 using Canis.entities;
 using System.Collections.Generic;
 using System.Linq;
-using tuber.canis.Algorithms;
 using tuber.canis.data;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.entities.Statuses;
 using ixvevan.data;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabondActions
 {

@@ -2,19 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Canis;
-using Canis.entities.serialized;
 using Canis.actions;
 using Canis.actions.serialized;
-using Canis.game.achievements;
-using Canis.UI;
-using Canis.UI.Panels.Cards;
-using Canis.UI.Panels.Cards.CharacterClass;
-using Canis.UI.Panels.Cards.QuestCards;
-using Canis.UI.Panels.Cards.QuestCards.Vagabond;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.networking.tcp;
 using Action = Canis.actions.Action;
+using Canis.utils.ids;
 
 
 namespace tuber.canis.actions.VagabondActions;

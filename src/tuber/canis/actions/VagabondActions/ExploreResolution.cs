@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Canis.events;
-using Canis.grid;
 using System.Diagnostics.CodeAnalysis;
-using Canis.actions.checks;
-using Canis.actions.events;
 using Il2CppInterop.Runtime.Attributes;
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
-using DwdJson;
 using tuber.canis.entities.PlayableClasses;
 using UnityEngine;
 using Action = Canis.actions.Action;

@@ -4,24 +4,10 @@ using System.Collections.Generic;
 using Canis;
 using Canis.actions.serialized;
 using Canis.entities;
-using ixvevan.actions.Actions.PlayerSetUp;
-using ixvevan.actions.state.concealment;
-using ixvevan.actions.state.dismay_tokens;
-using ixvevan.canistypes.boiler_room;
 using ixvevan.data;
-using ixvevan.data.options;
 using ixvevan.data.setup;
 using tuber.canis.entities;
-using ixvevan.entities.ability;
-using ixvevan.entities.card;
-using ixvevan.entities.card.fabled;
 using tuber.canis.entities.PlayableClasses;
-using ixvevan.flow.dirty_tracking;
-using ixvevan.flow.graph;
-using ixvevan.pawns.modules;
-using ixvevan.pawns.modules.map_pieces;
-using ixvevan.prompts.prompt_options;
-using ixvevan.underwork.listeners;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabondActions

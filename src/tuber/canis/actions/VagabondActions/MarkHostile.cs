@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Canis.entities;
-using Canis.entities.attributes;
-using Canis.ext;
 using ixvevan.data;
 using ixvevan.entities;
 

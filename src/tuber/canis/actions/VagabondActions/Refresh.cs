@@ -3,16 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using tuber.canis.entities.PlayableClasses;
 using tuber.canis.actions;
-using tuber.canis.actions.serialized;
-using tuber.canis.geometry;
-using tuber.common.exceptions;
 using Canis.entities;
 using Canis.actions;
-using tuber.canis.actions.serialized.guards;
 using TuberMatch = Canis.Match;
-using TuberMatchState = Canis.MatchState;
-using tuber.canis.events;
-using tuber.canis.events.payloads;
 
 namespace tuber.canis.actions.VagabondActions
 {
@@ -54,7 +47,7 @@ namespace tuber.canis.actions.VagabondActions
 
 
 
-        public override Canis.actions.serialized.SerializedAction? MakeSerializedAction(TuberMatch match)
+        public override Canis.actions.serialized.SerializedAction? MakeSerializedAction(Canis.Match match)
         {
             return base.MakeSerializedAction(match);
         }

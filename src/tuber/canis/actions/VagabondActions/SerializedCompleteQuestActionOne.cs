@@ -1,8 +1,5 @@
 using System;
-using Canis.db;
 using Canis.actions.serialized;
-using Canis.Networking;
-using Canis.quest;
 using Canis.utils.ids;
 using Il2CppSystem.Runtime.InteropServices;
 

@@ -5,6 +5,7 @@ using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis.utils.ids;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabondActions;
 

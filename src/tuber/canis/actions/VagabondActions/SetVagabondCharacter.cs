@@ -1,11 +1,9 @@
 using Canis;
 using Canis.actions;
-using Canis.actions.composite;
 using Canis.actions.serialized;
 using Canis.attributes;
 using Canis.entities;
 using Canis.events;
-using DwdJson;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

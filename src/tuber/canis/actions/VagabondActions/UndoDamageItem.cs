@@ -3,10 +3,9 @@ using System.Collections.Generic;
 using Canis;
 using Canis.actions;
 using Canis.entities;
-using tuber.canis.actions.PlayerActions;
 using tuber.canis.entities;
-using tuber.canis.entities.ItemProperties;
 using tuber.match.actions.undo;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabondActions;
 

@@ -1,13 +1,9 @@
 using System.Collections.Generic;
-using JetBrains.Annotations;
 using Canis.actions;
 using Canis.entities;
 using tuber.match.actions.undo;
 using tuber.canis.entities.PlayableClasses;
-using tuber.match.entities.playable;
-using tuber.match.entities.playable.moves;
-using tuber.match.entities.playable.interfaces;
-using tuber.canis.entities.interfaces;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabondActions;
 

@@ -9,6 +9,7 @@ using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using tuber.canis.entities.RootboticClasses;
 using ixvevan.data;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabondActions;
 

@@ -3,20 +3,18 @@ using System.Collections.Generic;
 using Action=Canis.actions.Action;
 using tuber;
 using tuber.canis;
-using tuber.canis.directors;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using Canis.entities;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis.events;
-using Canis.matches;
-using Canis.scripts.attackResponder;
 using Canis.utils;
 using Canis.utils.ids;
 using UnityEngine;
 using Networking.selection.messages.outgoing;
 using ixvevan.data;
+using Canis;
 
 namespace tuber.canis.actions.VagabondActions;
 

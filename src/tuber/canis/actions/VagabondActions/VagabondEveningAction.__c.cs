@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using tuber.canis.actions.serialized;
 using Canis.entities;
 using Canis.utils.ids;
 using Il2CppSystem.Collections.Generic;

@@ -1,13 +1,8 @@
 using tuber.canis.actions.VagabotActions;
 using System;
 using Canis.utils.ids;
-using Canis.Hex.Items;
 using Canis.actions.serialized;
-using Canis.deltas.serialized;
 using Canis;
-using Canis.cards;
-using Canis.utils.math;
-using Canis.Session;
 
 namespace tuber.canis.actions.VagabotActions
 {

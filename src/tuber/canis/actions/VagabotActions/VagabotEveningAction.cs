@@ -9,8 +9,8 @@ using ixvevan.data;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using tuber.canis.data.RootboticDatas;
 using tuber.canis.entities.RootboticClasses;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabotActions;
 

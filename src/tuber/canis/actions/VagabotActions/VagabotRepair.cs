@@ -5,8 +5,8 @@ using Canis.entities;
 using System;
 using System.Linq;
 using tuber.canis.entities.RootboticClasses;
-using tuber.canis.entities.VagabotStructures;
 using Vector2 = Il2CppSystem.Numerics.Vector2;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabotActions
 {

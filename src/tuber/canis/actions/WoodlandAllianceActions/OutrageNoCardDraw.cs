@@ -1,5 +1,3 @@
-using Assets.Scripts.Canis;
-using Assets.Scripts.Canis.PlayableClasses;
 using JsonFx.Json;
 using System;
 using System.Collections;

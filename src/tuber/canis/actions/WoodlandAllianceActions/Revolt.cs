@@ -9,6 +9,7 @@ using Canis.utils.ids;
 using tuber.canis.entities.PlayableClasses;
 using ixvevan.data;
 using Action = Canis.actions.Action;
+using tuber.soldedex.actions.WoodlandAllianceActions;
 
 namespace tuber.canis.actions.WoodlandAllianceActions
 {

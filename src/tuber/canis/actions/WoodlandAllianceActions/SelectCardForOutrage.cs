@@ -1,13 +1,8 @@
-using Attributes;
 using Canis;
 using Canis.actions;
-using Canis.actions.DefaultActions;
-using Canis.actions.DefaultActions.OwnedEntityActions;
 using Canis.actions.serialized;
 using Canis.entities;
 using Canis.events;
-using Canis.events.arguments;
-using Canis.interfaces;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -7,6 +7,7 @@ using Canis.actions;
 using tuber.canis.entities.PlayableClasses;
 using Canis;
 using Il2CppSystem.Collections.Generic;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.WoodlandAllianceActions;
 

@@ -1,15 +1,8 @@
 using System;
-using tuber.canis.actions.WoodlandAllianceState;
-using tuber.canis.actions.auto_gen;
 using Canis.json;
 using Canis;
-using Canis.actions.Done;
-using Canis.actions.windows;
 using Canis.actions;
-using Canis.parsers;
-using Canis.location;
 using Canis.utils.ids;
-using Canis.last_city;
 
 namespace tuber.canis.actions.WoodlandAllianceActions {
 	/// <summary>

@@ -1,5 +1,6 @@
 using Canis.actions;
 using tuber.canis.entities.PlayableClasses;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.WoodlandAllianceActions;
 

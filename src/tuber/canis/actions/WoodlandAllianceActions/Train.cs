@@ -7,6 +7,7 @@ using Canis.actions;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using Action = Canis.actions.Action;
+using Canis;
 
 namespace tuber.canis.actions.WoodlandAllianceActions;
 

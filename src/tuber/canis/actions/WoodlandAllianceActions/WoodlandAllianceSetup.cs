@@ -4,6 +4,7 @@ using Canis.actions;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using Entity = Canis.entities.Entity;
+using Action = Canis.actions.Action;
 namespace tuber.canis.actions.WoodlandAllianceActions;
 public class WoodlandAllianceSetup : Action {
     public bool RequiresPlayerInput => false;

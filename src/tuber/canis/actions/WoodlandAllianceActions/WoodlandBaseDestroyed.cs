@@ -9,6 +9,7 @@ using Canis.utils.localization;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using ixvevan.data;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.WoodlandAllianceActions
 {

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using tuber.canis.entities;
+using PlayableClasses = tuber.canis.entities.PlayableClasses;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.challenges

@@ -15,6 +15,15 @@ namespace tuber.canis.entities.PlayableClasses;
 /// </summary>
 public static class CorvidConspiracyPlayerExtensions
 {
+    static CorvidConspiracyPlayerExtensions()
+    {
+        Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "CorvidConspiracyPlayerExtensions");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr);
+        NativeFieldInfoPtr_BasePlotTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr, "BasePlotTypes");
+        NativeMethodInfoPtr_PossiblePlotTypes_Public_Static_List_1_PlotTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr, false, "PossiblePlotTypes", "List_1", "Canis.entities.Entity");
+        NativeMethodInfoPtr_GetPlot_Public_Static_Entity_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr, false, "GetPlot", "Canis.entities.Entity", "tuber.canis.entities.TuberBoardNode");
+    }
+
     #region GENERATED PROPERTIES
     public static unsafe List_1 BasePlotTypes
     {
@@ -99,6 +108,17 @@ public static class CorvidConspiracyPlayerExtensions
     [ObfuscatedName("tuber.canis.entities.PlayableClasses.CorvidConspiracyPlayerExtensions+<>c")]
     public sealed class __c : Il2CppSystem.Object
     {
+        static __c()
+        {
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+            NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__1_0");
+            NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__2_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__GetPlot_b__2_0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetPlot>b__2_0", "System.Boolean", "Canis.entities.Entity");
+        }
+
         #region FIELDS
         private static readonly nint NativeFieldInfoPtr___9;
         private static readonly nint NativeFieldInfoPtr___9__1_0;

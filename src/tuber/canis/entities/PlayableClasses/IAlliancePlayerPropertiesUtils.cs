@@ -1,5 +1,13 @@
 namespace tuber.canis.entities.PlayableClasses {
     public static partial class IAlliancePlayerPropertiesUtils {
+        static IAlliancePlayerPropertiesUtils()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IAlliancePlayerPropertiesUtils>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "IAlliancePlayerPropertiesUtils");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IAlliancePlayerPropertiesUtils>.NativeClassPtr);
+            NativeMethodInfoPtr_InitPrivateInformation_Public_Static_Void_IAlliancePlayerProperties_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IAlliancePlayerPropertiesUtils>.NativeClassPtr, false, "InitPrivateInformation", "System.Void", "tuber.canis.entities.PlayableClasses.IAlliancePlayerProperties");
+            NativeMethodInfoPtr_GetRemoveDestination_Public_Static_Entity_IAlliancePlayerProperties_Entity_IHasBoardPieces_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IAlliancePlayerPropertiesUtils>.NativeClassPtr, false, "GetRemoveDestination", "Canis.entities.Entity", "tuber.canis.entities.PlayableClasses.IAlliancePlayerProperties", "Canis.entities.Entity", "tuber.canis.entities.IHasBoardPieces");
+        }
+
         /// <summary>
         /// Native method handles for the game's static helpers. A handle is zero until it is filled
         /// in, so no call through it can succeed before then.
@@ -60,6 +68,20 @@ namespace tuber.canis.entities.PlayableClasses {
         [System.Serializable]
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("tuber.canis.entities.PlayableClasses.IAlliancePlayerPropertiesUtils+<>c")]
         public sealed class __c : Il2CppSystem.Object {
+            static __c()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IAlliancePlayerPropertiesUtils>.NativeClassPtr, "<>c");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__GetAvailableNodesForSympathy_b__4_0_Internal_Boolean_TuberBoardNode_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetAvailableNodesForSympathy>b__4_0", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__GetAvailableNodesForSympathy_b__4_2_Internal_Boolean_TuberBoardNode_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetAvailableNodesForSympathy>b__4_2", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__GetAvailableNodesForSympathy_b__4_3_Internal_Boolean_Entity_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetAvailableNodesForSympathy>b__4_3", "System.Boolean", "Canis.entities.Entity");
+                NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+                NativeFieldInfoPtr___9__4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__4_0");
+                NativeFieldInfoPtr___9__4_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__4_2");
+                NativeFieldInfoPtr___9__4_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__4_3");
+            }
+
             private static readonly nint NativeFieldInfoPtr___9;
             private static readonly nint NativeFieldInfoPtr___9__4_0;
             private static readonly nint NativeFieldInfoPtr___9__4_2;

@@ -19,6 +19,17 @@ namespace tuber.canis.entities.PlayableClasses
     {
         public sealed partial class __c__DisplayClass34_0 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_validMovePieces;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+
+            static __c__DisplayClass34_0()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<KeepersInIronPlayer>.NativeClassPtr, "<>c__DisplayClass34_0");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr);
+                NativeFieldInfoPtr_validMovePieces = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr, "validMovePieces");
+                NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr, "<>4__this");
+            }
+
             /// <summary>
             /// Returns null when no list has been stored; callers must check before use.
             /// </summary>

@@ -17,6 +17,63 @@ namespace tuber.canis.entities.PlayableClasses
 {
     public partial class LordOfTheHundredsPlayer : TuberPlayerEntity
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetHoardProwessActions_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAlternateMovePicker_Public_Virtual_TargetPicker_1_IEnumerable_1_Entity_TuberBoardNode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PieceCanBeRemoved_Public_Virtual_Boolean_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetNodeToMoveFromWarriors_Public_Virtual_List_1_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetNodesToMoveToWarlord_Public_IEnumerable_1_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetTargetsToBattleWarlord_Public_IEnumerable_1_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetMoodChoices_Public_List_1_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPossibleDaylightAbilities_Public_IEnumerable_1_EntityID_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCurrentMood_Public_TuberEntity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_WarlordPiece_Public_get_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetWarlordClearing_Public_TuberBoardNode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCraftMode_Public_CraftMode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AtEndOfTurn_Public_Virtual_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr__AdditionalDraws_b__35_0_Private_Boolean_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr__GetOppressClearings_b__43_2_Private_Boolean_TuberBoardNode_0;
+        private static readonly IntPtr NativeMethodInfoPtr__GetOppressClearings_b__43_7_Private_Boolean_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr__GetTargetsToBattle_b__55_0_Private_Boolean_TuberBoardNode_0;
+        private static readonly IntPtr NativeMethodInfoPtr__GetTargetsToBattle_b__55_1_Private_IEnumerable_1_Entity_TuberBoardNode_0;
+        private static readonly IntPtr NativeFieldInfoPtr__HoardCommand_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__HoardProwess_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__WarlordArea_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Moods_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__CurrentMood_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_CommandItemTypes;
+        private static readonly IntPtr NativeFieldInfoPtr_ProwessItemTypes;
+
+        static LordOfTheHundredsPlayer()
+        {
+            Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "LordOfTheHundredsPlayer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr);
+            NativeMethodInfoPtr_GetHoardProwessActions_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "GetHoardProwessActions", "System.Int32");
+            NativeMethodInfoPtr_GetAlternateMovePicker_Public_Virtual_TargetPicker_1_IEnumerable_1_Entity_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "GetAlternateMovePicker", "Canis.actions.TargetPicker<System.Collections.Generic.IEnumerable<Canis.entities.Entity>>", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_PieceCanBeRemoved_Public_Virtual_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "PieceCanBeRemoved", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_GetNodeToMoveFromWarriors_Public_Virtual_List_1_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "GetNodeToMoveFromWarriors", "System.Collections.Generic.List<Canis.entities.Entity>");
+            NativeMethodInfoPtr_GetNodesToMoveToWarlord_Public_IEnumerable_1_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "GetNodesToMoveToWarlord", "System.Collections.Generic.IEnumerable<Canis.entities.Entity>");
+            NativeMethodInfoPtr_GetTargetsToBattleWarlord_Public_IEnumerable_1_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "GetTargetsToBattleWarlord", "System.Collections.Generic.IEnumerable<Canis.entities.Entity>");
+            NativeMethodInfoPtr_GetMoodChoices_Public_List_1_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "GetMoodChoices", "System.Collections.Generic.List<Canis.entities.Entity>");
+            NativeMethodInfoPtr_GetPossibleDaylightAbilities_Public_IEnumerable_1_EntityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "GetPossibleDaylightAbilities", "System.Collections.Generic.IEnumerable<Canis.utils.ids.EntityID>");
+            NativeMethodInfoPtr_GetCurrentMood_Public_TuberEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "GetCurrentMood", "tuber.canis.entities.TuberEntity");
+            NativeMethodInfoPtr_get_WarlordPiece_Public_get_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "get_WarlordPiece", "Canis.entities.Entity");
+            NativeMethodInfoPtr_GetWarlordClearing_Public_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "GetWarlordClearing", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_GetCraftMode_Public_CraftMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "GetCraftMode", "ixvevan.data.CraftMode");
+            NativeMethodInfoPtr_AtEndOfTurn_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "AtEndOfTurn", "System.Boolean");
+            NativeMethodInfoPtr__AdditionalDraws_b__35_0_Private_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "<AdditionalDraws>b__35_0", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr__GetOppressClearings_b__43_2_Private_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "<GetOppressClearings>b__43_2", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr__GetOppressClearings_b__43_7_Private_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "<GetOppressClearings>b__43_7", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr__GetTargetsToBattle_b__55_0_Private_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "<GetTargetsToBattle>b__55_0", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr__GetTargetsToBattle_b__55_1_Private_IEnumerable_1_Entity_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, false, "<GetTargetsToBattle>b__55_1", "System.Collections.Generic.IEnumerable<Canis.entities.Entity>", "tuber.canis.entities.TuberBoardNode");
+            NativeFieldInfoPtr__HoardCommand_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, "<HoardCommand>k__BackingField");
+            NativeFieldInfoPtr__HoardProwess_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, "<HoardProwess>k__BackingField");
+            NativeFieldInfoPtr__WarlordArea_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, "<WarlordArea>k__BackingField");
+            NativeFieldInfoPtr__Moods_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, "<Moods>k__BackingField");
+            NativeFieldInfoPtr__CurrentMood_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, "<CurrentMood>k__BackingField");
+            NativeFieldInfoPtr_CommandItemTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, "CommandItemTypes");
+            NativeFieldInfoPtr_ProwessItemTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LordOfTheHundredsPlayer>.NativeClassPtr, "ProwessItemTypes");
+        }
+
         /// <summary>
         /// Returns the hoard prowess action count from the native game logic. Non-virtual: the
         /// method info is invoked directly, so no subclass override is consulted.

@@ -458,7 +458,7 @@ namespace tuber.canis.entities.PlayableClasses
         /// <summary>
         /// Typed AI profile for this faction, or null if native code returns none.
         /// </summary>
-        public unsafe tuber.canis.entities.ai.RiverfolkCompanyAIProfile RiverfolkAIProfile
+        public unsafe tuber.soldedex.entities.ai.RiverfolkCompanyAIProfile RiverfolkAIProfile
         {
             [CallerCount(2), CachedScanResults(RefRangeStart = 110496, RefRangeEnd = 110498, XrefRangeStart = 110495, XrefRangeEnd = 110496, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
@@ -466,7 +466,7 @@ namespace tuber.canis.entities.PlayableClasses
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RiverfolkAIProfile_Public_get_RiverfolkCompanyAIProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
-                return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<tuber.canis.entities.ai.RiverfolkCompanyAIProfile>(ptr);
+                return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<tuber.soldedex.entities.ai.RiverfolkCompanyAIProfile>(ptr);
             }
         }
 

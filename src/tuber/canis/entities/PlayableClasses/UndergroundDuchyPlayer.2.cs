@@ -30,6 +30,55 @@ namespace tuber.canis.entities.PlayableClasses
 {
     public partial class UndergroundDuchyPlayer : TuberPlayerEntity
     {
+        private static readonly IntPtr NativeFieldInfoPtr__Burrow_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Citadels_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Markets_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Crowns_k__BackingField;
+        private static readonly IntPtr NativeMethodInfoPtr_AdditionalDraws_Public_Virtual_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AdditionalRecruits_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TunnelClearings_Public_List_1_TuberBoardNode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetNodeToMoveFromWarriors_Public_Virtual_List_1_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetValidSwayHandCards_Public_IEnumerable_1_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSwaySuitMap_Public_Dictionary_2_Suits_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MaxUsableSwayCards_Public_Int32_Nullable_1_Suits_Nullable_1_Suits_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCraftingLocations_Public_Virtual_IEnumerable_1_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBuildingHome_Public_TuberPlayArea_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RequireRuleToMove_Public_Virtual_Boolean_TuberBoardNode_TuberBoardNode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AtEndOfTurn_Public_Virtual_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_HomelandClearings_Public_Virtual_get_IEnumerable_1_TuberBoardNode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HasSwayedMinister_Public_Boolean_ArchetypeID_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToDebugString_Public_Virtual_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr__GetNodeToMoveFromWarriors_b__44_0_Private_Boolean_Entity_0;
+        private static readonly IntPtr NativeFieldInfoPtr__Ministers_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__RevealArea_k__BackingField;
+
+        static UndergroundDuchyPlayer()
+        {
+            Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "UndergroundDuchyPlayer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr);
+            NativeFieldInfoPtr__Burrow_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, "<Burrow>k__BackingField");
+            NativeFieldInfoPtr__Citadels_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, "<Citadels>k__BackingField");
+            NativeFieldInfoPtr__Markets_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, "<Markets>k__BackingField");
+            NativeFieldInfoPtr__Crowns_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, "<Crowns>k__BackingField");
+            NativeMethodInfoPtr_AdditionalDraws_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "AdditionalDraws", "System.Int32");
+            NativeMethodInfoPtr_AdditionalRecruits_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "AdditionalRecruits", "System.Int32");
+            NativeMethodInfoPtr_TunnelClearings_Public_List_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "TunnelClearings", "System.Collections.Generic.List<tuber.canis.entities.TuberBoardNode>");
+            NativeMethodInfoPtr_GetNodeToMoveFromWarriors_Public_Virtual_List_1_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "GetNodeToMoveFromWarriors", "System.Collections.Generic.List<Canis.entities.Entity>");
+            NativeMethodInfoPtr_GetValidSwayHandCards_Public_IEnumerable_1_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "GetValidSwayHandCards", "System.Collections.Generic.IEnumerable<Canis.entities.Entity>");
+            NativeMethodInfoPtr_GetSwaySuitMap_Public_Dictionary_2_Suits_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "GetSwaySuitMap", "System.Collections.Generic.Dictionary<ixvevan.data.Suits,System.Int32>");
+            NativeMethodInfoPtr_MaxUsableSwayCards_Public_Int32_Nullable_1_Suits_Nullable_1_Suits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "MaxUsableSwayCards", "System.Int32", "System.Nullable<ixvevan.data.Suits>", "System.Nullable<ixvevan.data.Suits>");
+            NativeMethodInfoPtr_GetCraftingLocations_Public_Virtual_IEnumerable_1_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "GetCraftingLocations", "System.Collections.Generic.IEnumerable<Canis.entities.Entity>");
+            NativeMethodInfoPtr_GetBuildingHome_Public_TuberPlayArea_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "GetBuildingHome", "tuber.canis.entities.TuberPlayArea", "Canis.entities.Entity");
+            NativeMethodInfoPtr_RequireRuleToMove_Public_Virtual_Boolean_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "RequireRuleToMove", "System.Boolean", "tuber.canis.entities.TuberBoardNode", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_AtEndOfTurn_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "AtEndOfTurn", "System.Boolean");
+            NativeMethodInfoPtr_get_HomelandClearings_Public_Virtual_get_IEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "get_HomelandClearings", "System.Collections.Generic.IEnumerable<tuber.canis.entities.TuberBoardNode>");
+            NativeMethodInfoPtr_HasSwayedMinister_Public_Boolean_ArchetypeID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "HasSwayedMinister", "System.Boolean", "Canis.utils.ids.ArchetypeID");
+            NativeMethodInfoPtr_ToDebugString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "ToDebugString", "System.String");
+            NativeMethodInfoPtr__GetNodeToMoveFromWarriors_b__44_0_Private_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, false, "<GetNodeToMoveFromWarriors>b__44_0", "System.Boolean", "Canis.entities.Entity");
+            NativeFieldInfoPtr__Ministers_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, "<Ministers>k__BackingField");
+            NativeFieldInfoPtr__RevealArea_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UndergroundDuchyPlayer>.NativeClassPtr, "<RevealArea>k__BackingField");
+        }
+
         
         /// <summary>
         /// Wraps a native object that already exists. The pointer must refer to a live native

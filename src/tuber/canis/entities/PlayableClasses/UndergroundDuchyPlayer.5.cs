@@ -11,6 +11,9 @@ public partial class UndergroundDuchyPlayer : TuberPlayerEntity
 {
     public sealed partial class __c__DisplayClass60_1 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ValidBuildLocationsForType_b__1_Internal_Boolean_TuberPlayable_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr_node;
         /// <summary>
         /// Allocates a fresh native instance of the closure class, then runs its native constructor
         /// on it so native field initialisation happens before any property is read.

@@ -15,6 +15,21 @@ namespace tuber.canis.entities.PlayableClasses
     {
         public sealed partial class _postAllAdvancedPlayersInitialized_d__33 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr__coalitionLeader_5__2;
+            private static readonly IntPtr NativeFieldInfoPtr___7__wrap2;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
             static _postAllAdvancedPlayersInitialized_d__33()
             {
                 // The nested name must match the native iterator class name exactly, angle
@@ -271,6 +286,13 @@ namespace tuber.canis.entities.PlayableClasses
 
     public static class VagabondPlayerUtils
     {
+        static VagabondPlayerUtils()
+        {
+            Il2CppClassPointerStore<VagabondPlayerUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "VagabondPlayerUtils");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VagabondPlayerUtils>.NativeClassPtr);
+            NativeMethodInfoPtr_UniformCraftSuits_Public_Static_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VagabondPlayerUtils>.NativeClassPtr, false, "UniformCraftSuits", "System.Boolean", "tuber.canis.entities.TuberPlayable");
+        }
+
         private static readonly nint NativeMethodInfoPtr_UniformCraftSuits_Public_Static_Boolean_TuberPlayable_0;
 
         [CallerCount(1)]

@@ -153,6 +153,8 @@ namespace tuber.canis.entities.RootboticClasses
             NativeMethodInfoPtr_GetTrackInfo_Public_Virtual_Final_New_Il2CppReferenceArray_1_TrackPositionInfo_BuildingTypes_0
                 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MechanicalMarquisePlayer>.NativeClassPtr,
                     100668595);
+            NativeMethodInfoPtr__ctor_Public_Void_TuberMatch_AccountID_String_TuberPlayerMatchInitData_ClockworkConfig_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMarquisePlayer>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_GetTrackInfo_Public_Virtual_Final_New_Il2CppReferenceArray_1_TrackPositionInfo_BuildingTypes_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMarquisePlayer>.NativeClassPtr, false, "GetTrackInfo", "System.Void");
         }
 
         public virtual TuberPlayerEntity self

@@ -24,6 +24,28 @@ namespace tuber.canis.entities.RootboticClasses
     /// </summary>
     public static class MechanicalMindUtils
     {
+        static MechanicalMindUtils()
+        {
+            Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.RootboticClasses", "MechanicalMindUtils");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr);
+            NativeMethodInfoPtr_MapClearingPriority_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "MapClearingPriority", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_ClearingPriority_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "ClearingPriority", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_HighestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "HighestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Collections.Generic.IEnumerable<tuber.canis.entities.TuberBoardNode>");
+            NativeMethodInfoPtr_HighestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IOrderedEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "HighestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>");
+            NativeMethodInfoPtr_LowestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "LowestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Collections.Generic.IEnumerable<tuber.canis.entities.TuberBoardNode>");
+            NativeMethodInfoPtr_LowestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IOrderedEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "LowestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>");
+            NativeMethodInfoPtr_FactionScore_Private_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "FactionScore", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_VPsOfTargetPiecePlayer_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "VPsOfTargetPiecePlayer", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_PiecesOfTargetPieceFactionInParentClearing_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "PiecesOfTargetPieceFactionInParentClearing", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_PlayerPiecesInClearing_Public_Static_Func_2_TuberPlayerEntity_Int32_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "PlayerPiecesInClearing", "System.Func<tuber.canis.entities.TuberPlayerEntity,System.Int32>", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_PiecesInClearing_Public_Static_Int32_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "PiecesInClearing", "System.Int32", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_EnemyBuildingsOfTargetPieceFactionInParentClearing_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "EnemyBuildingsOfTargetPieceFactionInParentClearing", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_IsRootboticCoopAlly_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "IsRootboticCoopAlly", "System.Boolean", "Canis.entities.Entity");
+            NativeFieldInfoPtr_MapClearingOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "MapClearingOrder");
+            NativeFieldInfoPtr_ClearingOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "ClearingOrder");
+            NativeFieldInfoPtr_FactionOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "FactionOrder");
+        }
+
         /// <summary>
         /// Returns the native int for the entity. A null entity is sent as a zero pointer. If
         /// native code then throws, that arrives as a managed exception from the check below, never
@@ -465,6 +487,14 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>O")]
         public abstract class __O : Il2CppSystem.Object
         {
+            static __O()
+            {
+                Il2CppClassPointerStore<__O>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "__O");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__O>.NativeClassPtr);
+                NativeFieldInfoPtr__0___MapClearingPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__O>.NativeClassPtr, "_0___MapClearingPriority");
+                NativeFieldInfoPtr__1___ClearingPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__O>.NativeClassPtr, "_1___ClearingPriority");
+            }
+
             /// <summary>
             /// Wraps an existing native object. It allocates nothing and runs no native
             /// constructor.
@@ -543,6 +573,24 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>c")]
         public sealed class __c : Il2CppSystem.Object
         {
+            static __c()
+            {
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__RollRandomTraits_b__0_0_Internal_Boolean_ArchetypeID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RollRandomTraits>b__0_0", "System.Boolean", "Canis.utils.ids.ArchetypeID");
+                NativeMethodInfoPtr__RollRandomTraits_b__0_1_Internal_Boolean_IGrouping_2_Boolean_ArchetypeID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RollRandomTraits>b__0_1", "System.Boolean", "Il2CppSystem.Linq.IGrouping<System.Boolean,Canis.utils.ids.ArchetypeID>");
+                NativeMethodInfoPtr__RollRandomTraits_b__0_2_Internal_List_1_ArchetypeID_IGrouping_2_Boolean_ArchetypeID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RollRandomTraits>b__0_2", "Il2CppSystem.Collections.Generic.List<Canis.utils.ids.ArchetypeID>", "Il2CppSystem.Linq.IGrouping<System.Boolean,Canis.utils.ids.ArchetypeID>");
+                NativeMethodInfoPtr__RollRandomTraits_b__0_4_Internal_ArchetypeID_Archetype_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RollRandomTraits>b__0_4", "Canis.utils.ids.ArchetypeID", "canis.archetypes.Archetype");
+                NativeMethodInfoPtr__PiecesInClearing_b__19_0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PiecesInClearing>b__19_0", "System.Boolean", "Canis.entities.Entity");
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+                NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_0");
+                NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_1");
+                NativeFieldInfoPtr___9__0_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_2");
+                NativeFieldInfoPtr___9__0_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_4");
+                NativeFieldInfoPtr___9__19_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__19_0");
+            }
+
             /// <summary>
             /// The chained call allocates a native object of this class before the body runs, so
             /// the wrapper already points at it. The body then runs the native parameterless
@@ -869,6 +917,16 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>c__DisplayClass0_0")]
         public sealed class __c__DisplayClass0_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass0_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass0_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr);
+                NativeFieldInfoPtr_faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, "faction");
+                NativeFieldInfoPtr_predeterminedTraits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, "predeterminedTraits");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__RollRandomTraits_b__3_Internal_Boolean_Archetype_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, "<RollRandomTraits>b__3", "System.Boolean", "canis.archetypes.Archetype");
+            }
+
             /// <summary>
             /// Value-typed field read straight from the object pointer plus the field offset. The
             /// offset counts from the start of the object, header included. For example, an object
@@ -972,6 +1030,15 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>c__DisplayClass12_0")]
         public sealed class __c__DisplayClass12_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass12_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass12_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr);
+                NativeFieldInfoPtr_selfFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, "selfFaction");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__WarriorsOfFactionInClearing_b__0_Internal_Boolean_TuberEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, false, "<WarriorsOfFactionInClearing>b__0", "System.Boolean", "tuber.canis.entities.TuberEntity");
+            }
+
             /// <summary>
             /// Each access looks up the field offset again and reads the enum directly from native
             /// memory.
@@ -1033,6 +1100,15 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>c__DisplayClass13_0")]
         public sealed class __c__DisplayClass13_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass13_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass13_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr);
+                NativeFieldInfoPtr_selfFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr, "selfFaction");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__EnemyPiecesInClearing_b__0_Internal_Boolean_TuberEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr, false, "<EnemyPiecesInClearing>b__0", "System.Boolean", "tuber.canis.entities.TuberEntity");
+            }
+
             public unsafe Factions selfFaction
             {
                 get
@@ -1089,6 +1165,15 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>c__DisplayClass14_0")]
         public sealed class __c__DisplayClass14_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass14_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass14_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr);
+                NativeFieldInfoPtr_selfFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, "selfFaction");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__EnemyWarriorsInClearing_b__0_Internal_Boolean_TuberEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, false, "<EnemyWarriorsInClearing>b__0", "System.Boolean", "tuber.canis.entities.TuberEntity");
+            }
+
             public unsafe Factions selfFaction
             {
                 get
@@ -1144,6 +1229,15 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>c__DisplayClass15_0")]
         public sealed class __c__DisplayClass15_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass15_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass15_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr);
+                NativeFieldInfoPtr_targetFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, "targetFaction");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__BuildingsAndTokensOfFactionInClearing_b__0_Internal_Boolean_TuberEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, false, "<BuildingsAndTokensOfFactionInClearing>b__0", "System.Boolean", "tuber.canis.entities.TuberEntity");
+            }
+
             public unsafe Factions targetFaction
             {
                 get
@@ -1199,6 +1293,15 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>c__DisplayClass17_0")]
         public sealed class __c__DisplayClass17_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass17_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass17_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr);
+                NativeFieldInfoPtr_entFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, "entFaction");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__PiecesOfTargetPieceFactionInParentClearing_b__0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, false, "<PiecesOfTargetPieceFactionInParentClearing>b__0", "System.Boolean", "Canis.entities.Entity");
+            }
+
             public unsafe Factions entFaction
             {
                 get
@@ -1255,6 +1358,15 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>c__DisplayClass18_0")]
         public sealed class __c__DisplayClass18_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass18_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass18_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr);
+                NativeFieldInfoPtr_clearing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, "clearing");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__PlayerPiecesInClearing_b__0_Internal_Int32_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, false, "<PlayerPiecesInClearing>b__0", "System.Int32", "tuber.canis.entities.TuberPlayerEntity");
+            }
+
             public unsafe TuberBoardNode clearing
             {
                 get
@@ -1326,6 +1438,15 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>c__DisplayClass18_1")]
         public sealed class __c__DisplayClass18_1 : Il2CppSystem.Object
         {
+            static __c__DisplayClass18_1()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass18_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass18_1");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass18_1>.NativeClassPtr);
+                NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass18_1>.NativeClassPtr, "player");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_1>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__PlayerPiecesInClearing_b__1_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_1>.NativeClassPtr, false, "<PlayerPiecesInClearing>b__1", "System.Boolean", "Canis.entities.Entity");
+            }
+
             public unsafe TuberPlayerEntity player
             {
                 get
@@ -1396,6 +1517,15 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>c__DisplayClass1_0")]
         public sealed class __c__DisplayClass1_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass1_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass1_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr);
+                NativeFieldInfoPtr_enumDifficulty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, "enumDifficulty");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__ReifyRandomDifficulty_b__0_Internal_Boolean_TuberArchetype_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, "<ReifyRandomDifficulty>b__0", "System.Boolean", "tuber.canis.archetypes.TuberArchetype");
+            }
+
             public unsafe RootbotDifficulty enumDifficulty
             {
                 get
@@ -1452,6 +1582,15 @@ namespace tuber.canis.entities.RootboticClasses
         [ObfuscatedName("tuber.canis.entities.RootboticClasses.MechanicalMindUtils+<>c__DisplayClass20_0")]
         public sealed class __c__DisplayClass20_0 : Il2CppSystem.Object
         {
+            static __c__DisplayClass20_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass20_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr);
+                NativeFieldInfoPtr_entFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, "entFaction");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__EnemyBuildingsOfTargetPieceFactionInParentClearing_b__0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, false, "<EnemyBuildingsOfTargetPieceFactionInParentClearing>b__0", "System.Boolean", "Canis.entities.Entity");
+            }
+
             public unsafe Factions entFaction
             {
                 get

@@ -10,6 +10,53 @@ namespace tuber.canis.entities.ai
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("tuber.canis.entities.ai.AIProfile+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr__WarriorsOfFaction_b__22_1_Internal_Boolean_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr__AllAdjacentEnemyWarriors_b__24_0_Internal_IEnumerable_1_Factions_TuberBoardNode_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GetBestPossibleVPChoice_b__46_0_Internal_Int32_AbilityScore_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ChooseAbilityFromWeights_b__51_1_Internal_Int32_KeyValuePair_2_EntityID_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_0_Internal_Boolean_TuberBoardNode_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_9_Internal_Boolean_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_1_Internal_Boolean_TuberBoardNode_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_10_Internal_Boolean_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_2_Internal_Boolean_TuberBoardNode_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_3_Internal_Boolean_TuberBoardNode_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_6_Internal_Boolean_TuberPlayable_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_7_Internal_Boolean_TuberPlayable_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_11_Internal_Boolean_TuberPlayable_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_12_Internal_Boolean_TuberBoardNode_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_13_Internal_Boolean_TuberBoardNode_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__53_8_Internal_Boolean_TuberBoardNode_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ScoreTrailblazing_b__60_0_Internal_TuberBoardNode_Entity_0;
+            private static readonly IntPtr NativeMethodInfoPtr__DominanceChallengeClearingScalar_b__65_0_Internal_ValueTuple_2_TuberPlayerEntity_Suits_TuberPlayerEntity_0;
+            private static readonly IntPtr NativeMethodInfoPtr__CloseForDominance_b__69_0_Internal_Boolean_TuberBoardNode_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuableMoveTargetForDominanceBuff_b__70_1_Internal_Double_0;
+
+            static __c()
+            {
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIProfile>.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                NativeMethodInfoPtr__WarriorsOfFaction_b__22_1_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<WarriorsOfFaction>b__22_1", "System.Boolean", "Canis.entities.Entity");
+                NativeMethodInfoPtr__AllAdjacentEnemyWarriors_b__24_0_Internal_IEnumerable_1_Factions_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<AllAdjacentEnemyWarriors>b__24_0", "System.Collections.Generic.IEnumerable<ixvevan.data.Factions>", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__GetBestPossibleVPChoice_b__46_0_Internal_Int32_AbilityScore_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetBestPossibleVPChoice>b__46_0", "System.Int32", "tuber.canis.entities.ai.AbilityScore");
+                NativeMethodInfoPtr__ChooseAbilityFromWeights_b__51_1_Internal_Int32_KeyValuePair_2_EntityID_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ChooseAbilityFromWeights>b__51_1", "System.Int32", "System.Collections.Generic.KeyValuePair<Canis.utils.ids.EntityID,System.Int32>");
+                NativeMethodInfoPtr__ValuationForMove_b__53_0_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_0", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__ValuationForMove_b__53_9_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_9", "System.Boolean", "Canis.entities.Entity");
+                NativeMethodInfoPtr__ValuationForMove_b__53_1_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_1", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__ValuationForMove_b__53_10_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_10", "System.Boolean", "Canis.entities.Entity");
+                NativeMethodInfoPtr__ValuationForMove_b__53_2_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_2", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__ValuationForMove_b__53_3_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_3", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__ValuationForMove_b__53_6_Internal_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_6", "System.Boolean", "tuber.canis.entities.TuberPlayable");
+                NativeMethodInfoPtr__ValuationForMove_b__53_7_Internal_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_7", "System.Boolean", "tuber.canis.entities.TuberPlayable");
+                NativeMethodInfoPtr__ValuationForMove_b__53_11_Internal_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_11", "System.Boolean", "tuber.canis.entities.TuberPlayable");
+                NativeMethodInfoPtr__ValuationForMove_b__53_12_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_12", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__ValuationForMove_b__53_13_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_13", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__ValuationForMove_b__53_8_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuationForMove>b__53_8", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__ScoreTrailblazing_b__60_0_Internal_TuberBoardNode_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ScoreTrailblazing>b__60_0", "tuber.canis.entities.TuberBoardNode", "Canis.entities.Entity");
+                NativeMethodInfoPtr__DominanceChallengeClearingScalar_b__65_0_Internal_ValueTuple_2_TuberPlayerEntity_Suits_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DominanceChallengeClearingScalar>b__65_0", "System.ValueTuple<tuber.canis.entities.TuberPlayerEntity,ixvevan.data.Suits>", "tuber.canis.entities.TuberPlayerEntity");
+                NativeMethodInfoPtr__CloseForDominance_b__69_0_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CloseForDominance>b__69_0", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+                NativeMethodInfoPtr__ValuableMoveTargetForDominanceBuff_b__70_1_Internal_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<ValuableMoveTargetForDominanceBuff>b__70_1", "System.Double");
+            }
+
             /// <summary>
             /// Every member here forwards one call to a native compiler-generated lambda through
             /// il2cpp_runtime_invoke. They all follow the same order: check the receiver, pack the

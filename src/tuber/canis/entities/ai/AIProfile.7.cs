@@ -8,6 +8,7 @@ public partial class AIProfile : Il2CppSystem.Object
 {
     public sealed partial class __c__DisplayClass65_2 : Il2CppSystem.Object
     {
+
         /// <summary>
         /// Only the accessor is declared here; the field handle it relies on must be set up by the
         /// class's static constructor before any instance is touched, or the offset lookup gets a

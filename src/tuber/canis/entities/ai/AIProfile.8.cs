@@ -6,6 +6,29 @@ namespace tuber.canis.entities.ai
     {
         public sealed partial class _AdditionalBattleScoreModifiers_d__79 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_lib_entities_ai_combat_BattleScoreModifier__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_BattleScoreModifier_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr_clearing;
+            private static readonly IntPtr NativeFieldInfoPtr___3__clearing;
+
+            static _AdditionalBattleScoreModifiers_d__79()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__79>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AIProfile>.NativeClassPtr, "<AdditionalBattleScoreModifiers>d__79");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__79>.NativeClassPtr);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_lib_entities_ai_combat_BattleScoreModifier__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_BattleScoreModifier_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__79>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_lib_entities_ai_combat_BattleScoreModifier__GetEnumerator", "System.Collections.Generic.IEnumerator<lib.entities.ai.combat.BattleScoreModifier>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__79>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+                NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__79>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__79>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__79>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__79>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_clearing = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__79>.NativeClassPtr, "clearing");
+                NativeFieldInfoPtr___3__clearing = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__79>.NativeClassPtr, "<>3__clearing");
+            }
+
             /// <summary>
             /// Returns the native enumerator for the typed sequence. The call is made on the native
             /// object through its method pointer, so any state the native side keeps, such as a

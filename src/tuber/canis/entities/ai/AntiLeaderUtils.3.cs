@@ -13,8 +13,37 @@ namespace tuber.canis.entities.ai
 {
     public abstract partial class AntiLeaderUtils : Il2CppSystem.Object
     {
+        public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
+        {
+            static __c__DisplayClass1_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AntiLeaderUtils>.NativeClassPtr, "<>c__DisplayClass1_0");
+            }
+
+            public __c__DisplayClass1_0(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
         public sealed partial class __c__DisplayClass1_1 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GetBestInterventionSelectionFilterAttrs_b__3_Internal_ValueTuple_2_Intervention_Nullable_1_Double_Intervention_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GetBestInterventionSelectionFilterAttrs_b__6_Internal_ValueTuple_3_Intervention_Double_TuberPlayerEntity_ValueTuple_2_Intervention_Double_0;
+            private static readonly IntPtr NativeFieldInfoPtr_targetPlayer;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass1_0_0;
+
+            static __c__DisplayClass1_1()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass1_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AntiLeaderUtils>.NativeClassPtr, "<>c__DisplayClass1_1");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_1>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_1>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__GetBestInterventionSelectionFilterAttrs_b__3_Internal_ValueTuple_2_Intervention_Nullable_1_Double_Intervention_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_1>.NativeClassPtr, false, "<GetBestInterventionSelectionFilterAttrs>b__3", "System.ValueTuple<tuber.canis.entities.ai.interventions.Intervention,System.Nullable<System.Double>>", "tuber.canis.entities.ai.interventions.Intervention");
+                NativeMethodInfoPtr__GetBestInterventionSelectionFilterAttrs_b__6_Internal_ValueTuple_3_Intervention_Double_TuberPlayerEntity_ValueTuple_2_Intervention_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_1>.NativeClassPtr, false, "<GetBestInterventionSelectionFilterAttrs>b__6", "System.ValueTuple<tuber.canis.entities.ai.interventions.Intervention,System.Double,tuber.canis.entities.TuberPlayerEntity>", "System.ValueTuple<tuber.canis.entities.ai.interventions.Intervention,System.Double>");
+                NativeFieldInfoPtr_targetPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_1>.NativeClassPtr, "targetPlayer");
+                NativeFieldInfoPtr_field_Public___c__DisplayClass1_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_1>.NativeClassPtr, "field_Public___c__DisplayClass1_0_0");
+            }
+
             [Il2CppInterop.Common.Attributes.CallerCount(3212)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass1_1()

@@ -31,8 +31,31 @@ namespace tuber.canis.entities.ai;
 
 public abstract partial class AntiLeaderUtils : Il2CppSystem.Object
 {
+    public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass6_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AntiLeaderUtils>.NativeClassPtr, "<>c__DisplayClass6_0");
+        }
+
+        public __c__DisplayClass6_0(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
     public sealed partial class __c__DisplayClass6_1 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr__ep_5__2;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass6_0_0;
+
+        static __c__DisplayClass6_1()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass6_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AntiLeaderUtils>.NativeClassPtr, "<>c__DisplayClass6_1");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_1>.NativeClassPtr);
+            NativeFieldInfoPtr__ep_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_1>.NativeClassPtr, "<ep>5__2");
+            NativeFieldInfoPtr_field_Public___c__DisplayClass6_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_1>.NativeClassPtr, "field_Public___c__DisplayClass6_0_0");
+        }
+
         public unsafe EyrieDynastiesPlayer _ep_5__2
         {
             get

@@ -22,6 +22,26 @@ public abstract partial class AntiLeaderUtils : Il2CppSystem.Object
 {
 	public sealed partial class _SelectionFilterToMoveToClearing_d__7 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_ixvevan_selectionfilters_TuberSelectionFilter__get_Current_Private_Virtual_Final_New_get_TuberSelectionFilter_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_ixvevan_selectionfilters_TuberSelectionFilter__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TuberSelectionFilter_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+		private static readonly IntPtr NativeFieldInfoPtr_toClearing;
+		private static readonly IntPtr NativeFieldInfoPtr___3__toClearing;
+		private static readonly IntPtr NativeFieldInfoPtr_sourcePlayer;
+		private static readonly IntPtr NativeFieldInfoPtr___3__sourcePlayer;
+		private static readonly IntPtr NativeFieldInfoPtr_tm;
+		private static readonly IntPtr NativeFieldInfoPtr___3__tm;
+		private static readonly IntPtr NativeFieldInfoPtr__bestClearingIndex_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__moveFromClearingIndex_5__3;
+		private static readonly IntPtr NativeFieldInfoPtr__udp_5__4;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 		/// <summary>
 		/// Disposes the native iterator through its explicit IDisposable slot. The call is always
 		/// dispatched on the native object, so any cleanup the iterator performs runs in the game

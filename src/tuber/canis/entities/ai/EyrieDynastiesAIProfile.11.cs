@@ -1,6 +1,19 @@
 namespace tuber.canis.entities.ai {
 	public partial class EyrieDynastiesAIProfile : AIProfile {
 		public sealed partial class _WillMoveDecreeTurmoil_d__36 : Il2CppSystem.Object {
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr__movableClearings_5__2;
+			private static readonly System.IntPtr NativeFieldInfoPtr___7__wrap2;
+
+			static _WillMoveDecreeTurmoil_d__36()
+			{
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WillMoveDecreeTurmoil_d__36>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, "<WillMoveDecreeTurmoil>d__36");
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WillMoveDecreeTurmoil_d__36>.NativeClassPtr);
+				NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WillMoveDecreeTurmoil_d__36>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr__movableClearings_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WillMoveDecreeTurmoil_d__36>.NativeClassPtr, "<movableClearings>5__2");
+				NativeFieldInfoPtr___7__wrap2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WillMoveDecreeTurmoil_d__36>.NativeClassPtr, "<>7__wrap2");
+			}
+
 			/// <summary>
 			/// Each property reads or writes a field of the native object directly, looking up the
 			/// field's offset on every access from its field info pointer.

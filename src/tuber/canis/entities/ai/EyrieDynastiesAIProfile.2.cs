@@ -14,6 +14,85 @@ namespace tuber.canis.entities.ai;
 
 public partial class EyrieDynastiesAIProfile : AIProfile
 {
+    private static readonly IntPtr NativeFieldInfoPtr_player;
+    private static readonly IntPtr NativeFieldInfoPtr_MoveSourcesThisTurn;
+    private static readonly IntPtr NativeFieldInfoPtr_notFullyRandomChoices;
+    private static readonly IntPtr NativeFieldInfoPtr_invisibleChoices;
+    private static readonly IntPtr NativeFieldInfoPtr_TurmoilPredicted;
+    private static readonly IntPtr NativeMethodInfoPtr_ExpectToWinAtEndOfTurn_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ExpectedEndOfTurnPointChange_Public_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FactionSpecificProgressTowardsVictory_Public_Virtual_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DefendersForAssetProtection_Protected_Virtual_Int32_Entity_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WillMoveDecreeTurmoil_Private_IEnumerable_1_Suits_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WillBattleDecreeTurmoil_Private_IEnumerable_1_Suits_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WillBuildDecreeTurmoil_Private_IEnumerable_1_Suits_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PredictedBattleValuePostMove_Private_Int32_TuberBoardNode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsPreferredHireling_Public_Virtual_Boolean_TuberHirelingEntity_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartingClearingValue_Public_Virtual_AIFloatSummer_TuberBoardNode_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ValueOfLeader_b__12_0_Private_Boolean_TuberPlayable_0;
+    private static readonly IntPtr NativeMethodInfoPtr__OneStepNeighbors_b__17_0_Private_IEnumerable_1_TuberBoardNode_TuberBoardNode_0;
+    private static readonly IntPtr NativeMethodInfoPtr__HasMovesToSatisfyBattle_b__22_1_Private_IEnumerable_1_Entity_TuberBoardNode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_TuberBoardNode_TuberBoardNode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ExpectToTurmoilThisTurn_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DecreeCardValue_Public_Int32_TuberPlayable_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MakeChoice_Public_Virtual_ISelectionCounter_SelectionMessage_TuberAIChoiceContext_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ValueOfLeader_Public_AIIntSummer_SerializableAttributes_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ValuationForMove_Public_Virtual_AIFloatSummer_TuberBoardNode_TuberBoardNode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetNodesMovableFromWithCurrentDecree_Private_List_1_TuberBoardNode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OneStepNeighbors_Private_IEnumerable_1_TuberBoardNode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CanSatisfyRecruit_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CanSatisfyMove_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HasMovesToSatisfyMove_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CanSatisfyBattle_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HasMovesToSatisfyBattle_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_GetControlledConstructionSites_Private_get_List_1_TuberBoardNode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CanSatisfyBuild_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HasMovesToSatisfyBuild_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ExposurePlotChoice_Public_Virtual_PlotTypes_TuberBoardNode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ScoreTrailblazing_Public_Virtual_AIFloatSummer_List_1_TuberBoardNode_0;
+
+    static EyrieDynastiesAIProfile()
+    {
+        Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.ai", "EyrieDynastiesAIProfile");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr);
+        NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, "player");
+        NativeFieldInfoPtr_MoveSourcesThisTurn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, "MoveSourcesThisTurn");
+        NativeFieldInfoPtr_notFullyRandomChoices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, "notFullyRandomChoices");
+        NativeFieldInfoPtr_invisibleChoices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, "invisibleChoices");
+        NativeFieldInfoPtr_TurmoilPredicted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, "TurmoilPredicted");
+        NativeMethodInfoPtr_ExpectToWinAtEndOfTurn_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "ExpectToWinAtEndOfTurn", "System.Boolean");
+        NativeMethodInfoPtr_ExpectedEndOfTurnPointChange_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "ExpectedEndOfTurnPointChange", "System.Int32");
+        NativeMethodInfoPtr_FactionSpecificProgressTowardsVictory_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "FactionSpecificProgressTowardsVictory", "System.Int32");
+        NativeMethodInfoPtr_DefendersForAssetProtection_Protected_Virtual_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "DefendersForAssetProtection", "System.Int32", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WillMoveDecreeTurmoil_Private_IEnumerable_1_Suits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "WillMoveDecreeTurmoil", "System.Collections.Generic.IEnumerable<ixvevan.data.Suits>");
+        NativeMethodInfoPtr_WillBattleDecreeTurmoil_Private_IEnumerable_1_Suits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "WillBattleDecreeTurmoil", "System.Collections.Generic.IEnumerable<ixvevan.data.Suits>");
+        NativeMethodInfoPtr_WillBuildDecreeTurmoil_Private_IEnumerable_1_Suits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "WillBuildDecreeTurmoil", "System.Collections.Generic.IEnumerable<ixvevan.data.Suits>");
+        NativeMethodInfoPtr_PredictedBattleValuePostMove_Private_Int32_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "PredictedBattleValuePostMove", "System.Int32", "tuber.canis.entities.TuberBoardNode");
+        NativeMethodInfoPtr_IsPreferredHireling_Public_Virtual_Boolean_TuberHirelingEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "IsPreferredHireling", "System.Boolean", "tuber.canis.entities.TuberHirelingEntity");
+        NativeMethodInfoPtr_StartingClearingValue_Public_Virtual_AIFloatSummer_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "StartingClearingValue", "Canis.entities.ai.AIFloatSummer", "tuber.canis.entities.TuberBoardNode");
+        NativeMethodInfoPtr__ValueOfLeader_b__12_0_Private_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "<ValueOfLeader>b__12_0", "System.Boolean", "tuber.canis.entities.TuberPlayable");
+        NativeMethodInfoPtr__OneStepNeighbors_b__17_0_Private_IEnumerable_1_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "<OneStepNeighbors>b__17_0", "System.Collections.Generic.IEnumerable<tuber.canis.entities.TuberBoardNode>", "tuber.canis.entities.TuberBoardNode");
+        NativeMethodInfoPtr__HasMovesToSatisfyBattle_b__22_1_Private_IEnumerable_1_Entity_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "<HasMovesToSatisfyBattle>b__22_1", "System.Collections.Generic.IEnumerable<Canis.entities.Entity>", "tuber.canis.entities.TuberBoardNode");
+        NativeMethodInfoPtr_Method_Private_Boolean_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "Method", "System.Boolean", "tuber.canis.entities.TuberBoardNode", "tuber.canis.entities.TuberBoardNode");
+        NativeMethodInfoPtr_ExpectToTurmoilThisTurn_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "ExpectToTurmoilThisTurn", "System.Boolean");
+        NativeMethodInfoPtr_DecreeCardValue_Public_Int32_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "DecreeCardValue", "System.Int32", "tuber.canis.entities.TuberPlayable");
+        NativeMethodInfoPtr_MakeChoice_Public_Virtual_ISelectionCounter_SelectionMessage_TuberAIChoiceContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "MakeChoice", "Networking.selection.messages.outgoing.ISelectionCounter", "Networking.selection.messages.SelectionMessage", "tuber.canis.entities.ai.TuberAIChoiceContext");
+        NativeMethodInfoPtr_ValueOfLeader_Public_AIIntSummer_SerializableAttributes_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "ValueOfLeader", "Canis.entities.ai.AIIntSummer", "Canis.attributes.SerializableAttributes");
+        NativeMethodInfoPtr_ValuationForMove_Public_Virtual_AIFloatSummer_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "ValuationForMove", "Canis.entities.ai.AIFloatSummer", "tuber.canis.entities.TuberBoardNode", "tuber.canis.entities.TuberBoardNode");
+        NativeMethodInfoPtr_GetNodesMovableFromWithCurrentDecree_Private_List_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "GetNodesMovableFromWithCurrentDecree", "System.Collections.Generic.List<tuber.canis.entities.TuberBoardNode>");
+        NativeMethodInfoPtr_OneStepNeighbors_Private_IEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "OneStepNeighbors", "System.Collections.Generic.IEnumerable<tuber.canis.entities.TuberBoardNode>");
+        NativeMethodInfoPtr_CanSatisfyRecruit_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "CanSatisfyRecruit", "System.Boolean", "tuber.canis.entities.TuberPlayable[]");
+        NativeMethodInfoPtr_CanSatisfyMove_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "CanSatisfyMove", "System.Boolean", "tuber.canis.entities.TuberPlayable[]");
+        NativeMethodInfoPtr_HasMovesToSatisfyMove_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "HasMovesToSatisfyMove", "System.Boolean", "tuber.canis.entities.TuberPlayable[]");
+        NativeMethodInfoPtr_CanSatisfyBattle_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "CanSatisfyBattle", "System.Boolean", "tuber.canis.entities.TuberPlayable[]");
+        NativeMethodInfoPtr_HasMovesToSatisfyBattle_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "HasMovesToSatisfyBattle", "System.Boolean", "tuber.canis.entities.TuberPlayable[]");
+        NativeMethodInfoPtr_get_GetControlledConstructionSites_Private_get_List_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "get_GetControlledConstructionSites", "System.Collections.Generic.List<tuber.canis.entities.TuberBoardNode>");
+        NativeMethodInfoPtr_CanSatisfyBuild_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "CanSatisfyBuild", "System.Boolean", "tuber.canis.entities.TuberPlayable[]");
+        NativeMethodInfoPtr_HasMovesToSatisfyBuild_Public_Boolean_Il2CppReferenceArray_1_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "HasMovesToSatisfyBuild", "System.Boolean", "tuber.canis.entities.TuberPlayable[]");
+        NativeMethodInfoPtr_ExposurePlotChoice_Public_Virtual_PlotTypes_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "ExposurePlotChoice", "ixvevan.data.PlotTypes", "tuber.canis.entities.TuberBoardNode");
+        NativeMethodInfoPtr_ScoreTrailblazing_Public_Virtual_AIFloatSummer_List_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, false, "ScoreTrailblazing", "Canis.entities.ai.AIFloatSummer", "System.Collections.Generic.List<tuber.canis.entities.TuberBoardNode>");
+    }
+
     public EyrieDynastiesAIProfile(IntPtr pointer) : base(pointer)
     {
     }

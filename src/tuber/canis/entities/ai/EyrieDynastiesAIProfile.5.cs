@@ -15,6 +15,25 @@ public partial class EyrieDynastiesAIProfile: AIProfile
 {
 	public sealed partial class __c__DisplayClass15_0: Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__0_Internal_Boolean_TuberPlayable_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__4_Internal_Boolean_TuberPlayable_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__5_Internal_Boolean_Entity_0;
+		private static readonly IntPtr NativeFieldInfoPtr_destination;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_constants;
+
+		static __c__DisplayClass15_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, "<>c__DisplayClass15_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr);
+			NativeMethodInfoPtr__ValuationForMove_b__0_Internal_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, false, "<ValuationForMove>b__0", "System.Boolean", "tuber.canis.entities.TuberPlayable");
+			NativeMethodInfoPtr__ValuationForMove_b__4_Internal_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, false, "<ValuationForMove>b__4", "System.Boolean", "tuber.canis.entities.TuberPlayable");
+			NativeMethodInfoPtr__ValuationForMove_b__5_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, false, "<ValuationForMove>b__5", "System.Boolean", "Canis.entities.Entity");
+			NativeFieldInfoPtr_destination = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, "destination");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_constants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, "constants");
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 124788, XrefRangeEnd = 124794, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _ValuationForMove_b__0(TuberPlayable card)

@@ -11,6 +11,12 @@ public partial class KeepersInIronAIProfile : AIProfile
 {
 	public sealed partial class __c__DisplayClass15_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_card;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_otherRetinueCards;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__GetRetinueScore_b__0_Internal_Boolean_Entity_0;
+		private static readonly IntPtr NativeMethodInfoPtr__GetRetinueScore_b__5_Internal_Boolean_TuberBoardNode_0;
 		static __c__DisplayClass15_0()
 		{
 			// Resolves the compiler-generated nested type by its native name under the outer

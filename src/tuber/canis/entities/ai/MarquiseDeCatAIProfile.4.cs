@@ -10,6 +10,18 @@ using Networking.selection.targetinformation;
 
 namespace tuber.canis.entities.ai {
     public partial class MarquiseDeCatAIProfile : AIProfile {
+        public sealed partial class __c__DisplayClass42_0 : Il2CppSystem.Object
+        {
+            static __c__DisplayClass42_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MarquiseDeCatAIProfile>.NativeClassPtr, "<>c__DisplayClass42_0");
+            }
+
+            public __c__DisplayClass42_0(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
         
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134133, XrefRangeEnd = 134134, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

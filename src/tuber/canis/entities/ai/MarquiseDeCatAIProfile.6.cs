@@ -16,6 +16,17 @@ namespace tuber.canis.entities.ai
     {
         public sealed partial class __c__DisplayClass18_0 : Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_clearing;
+            private static readonly IntPtr NativeFieldInfoPtr___9__1;
+
+            static __c__DisplayClass18_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MarquiseDeCatAIProfile>.NativeClassPtr, "<>c__DisplayClass18_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr);
+                NativeFieldInfoPtr_clearing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, "clearing");
+                NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, "<>9__1");
+            }
+
             public unsafe TuberBoardNode clearing
             {
                 get

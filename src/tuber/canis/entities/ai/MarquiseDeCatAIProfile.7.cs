@@ -4,6 +4,21 @@ namespace tuber.canis.entities.ai
     {
         public sealed partial class __c__DisplayClass44_0 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr__PlanMarchAndAttackForProtection_b__0_Internal_ValueTuple_4_TuberBoardNode_Decimal_Int32_Nullable_1_AttackOrders_ValueTuple_2_TuberBoardNode_Decimal_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__PlanMarchAndAttackForProtection_b__3_Internal_Int32_TuberBoardNode_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr_vulnerableClearings;
+
+            static __c__DisplayClass44_0()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MarquiseDeCatAIProfile>.NativeClassPtr, "<>c__DisplayClass44_0");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr);
+                NativeMethodInfoPtr__PlanMarchAndAttackForProtection_b__0_Internal_ValueTuple_4_TuberBoardNode_Decimal_Int32_Nullable_1_AttackOrders_ValueTuple_2_TuberBoardNode_Decimal_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr, false, "<PlanMarchAndAttackForProtection>b__0", "System.ValueTuple<tuber.canis.entities.TuberBoardNode,System.Decimal,System.Int32,System.Nullable<tuber.canis.entities.ai.AttackOrders>>", "System.ValueTuple<tuber.canis.entities.TuberBoardNode,System.Decimal>");
+                NativeMethodInfoPtr__PlanMarchAndAttackForProtection_b__3_Internal_Int32_TuberBoardNode_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr, false, "<PlanMarchAndAttackForProtection>b__3", "System.Int32", "tuber.canis.entities.TuberBoardNode");
+                NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_vulnerableClearings = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr, "vulnerableClearings");
+            }
+
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131484, XrefRangeEnd = 131509, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe Il2CppSystem.ValueTuple<TuberBoardNode, Il2CppSystem.Decimal, int, Il2CppSystem.Nullable<AttackOrders>> _PlanMarchAndAttackForProtection_b__0(Il2CppSystem.ValueTuple<TuberBoardNode, Il2CppSystem.Decimal> pair)

@@ -7,8 +7,35 @@ namespace tuber.canis.entities.ai;
 
 public partial class MarquiseDeCatAIProfile : AIProfile
 {
+    public sealed partial class __c__DisplayClass46_0 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass46_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MarquiseDeCatAIProfile>.NativeClassPtr, "<>c__DisplayClass46_0");
+        }
+
+        public __c__DisplayClass46_0(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
 	public sealed unsafe partial class __c__DisplayClass46_1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__PlanMarchAndAttackForRemoval_b__5_Internal_Boolean_TuberBoardNode_0;
+		private static readonly IntPtr NativeFieldInfoPtr_node;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass46_0_0;
+
+		static __c__DisplayClass46_1()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass46_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MarquiseDeCatAIProfile>.NativeClassPtr, "<>c__DisplayClass46_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass46_1>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass46_1>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__PlanMarchAndAttackForRemoval_b__5_Internal_Boolean_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass46_1>.NativeClassPtr, false, "<PlanMarchAndAttackForRemoval>b__5", "System.Boolean", "tuber.canis.entities.TuberBoardNode");
+			NativeFieldInfoPtr_node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass46_1>.NativeClassPtr, "node");
+			NativeFieldInfoPtr_field_Public___c__DisplayClass46_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass46_1>.NativeClassPtr, "field_Public___c__DisplayClass46_0_0");
+		}
+
 		[CallerCount(3212), CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public __c__DisplayClass46_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MarquiseDeCatAIProfile.__c__DisplayClass46_1>.NativeClassPtr))
 		{

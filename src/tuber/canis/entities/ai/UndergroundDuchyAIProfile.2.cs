@@ -220,6 +220,21 @@ namespace tuber.canis.entities.ai
 
     public sealed partial class __c__DisplayClass17_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ScoreBuildingPlacement_b__5_Internal_Int32_TuberBoardNode_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ScoreBuildingPlacement_b__6_Internal_Int32_TuberBoardNode_0;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr_suitDiff;
+
+        static __c__DisplayClass17_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UndergroundDuchyAIProfile>.NativeClassPtr, "<>c__DisplayClass17_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr);
+            NativeMethodInfoPtr__ScoreBuildingPlacement_b__5_Internal_Int32_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, false, "<ScoreBuildingPlacement>b__5", "System.Int32", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr__ScoreBuildingPlacement_b__6_Internal_Int32_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, false, "<ScoreBuildingPlacement>b__6", "System.Int32", "tuber.canis.entities.TuberBoardNode");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_suitDiff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, "suitDiff");
+        }
+
       /// <summary>
       /// Returns a per-node score from the native lambda used by ScoreBuildingPlacement, boxed as
       /// an int.

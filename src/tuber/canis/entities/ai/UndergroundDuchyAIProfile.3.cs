@@ -7,6 +7,27 @@ public partial class UndergroundDuchyAIProfile : AIProfile
 {
     public sealed partial class _AdditionalBattleScoreModifiers_d__20 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_clearing;
+        private static readonly System.IntPtr NativeFieldInfoPtr___3__clearing;
+        private static readonly System.IntPtr NativeFieldInfoPtr_targetFaction;
+        private static readonly System.IntPtr NativeFieldInfoPtr___3__targetFaction;
+        private static readonly System.IntPtr NativeFieldInfoPtr_targetPredictions;
+        private static readonly System.IntPtr NativeFieldInfoPtr___3__targetPredictions;
+
+        static _AdditionalBattleScoreModifiers_d__20()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__20>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<UndergroundDuchyAIProfile>.NativeClassPtr, "<AdditionalBattleScoreModifiers>d__20");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__20>.NativeClassPtr);
+            NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__20>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_clearing = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__20>.NativeClassPtr, "clearing");
+            NativeFieldInfoPtr___3__clearing = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__20>.NativeClassPtr, "<>3__clearing");
+            NativeFieldInfoPtr_targetFaction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__20>.NativeClassPtr, "targetFaction");
+            NativeFieldInfoPtr___3__targetFaction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__20>.NativeClassPtr, "<>3__targetFaction");
+            NativeFieldInfoPtr_targetPredictions = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__20>.NativeClassPtr, "targetPredictions");
+            NativeFieldInfoPtr___3__targetPredictions = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_AdditionalBattleScoreModifiers_d__20>.NativeClassPtr, "<>3__targetPredictions");
+        }
+
         // Properties
         public unsafe UndergroundDuchyAIProfile __4__this
         {

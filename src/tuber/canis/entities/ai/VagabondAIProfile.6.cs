@@ -24,6 +24,15 @@ namespace tuber.canis.entities.ai
         [ObfuscatedName("tuber.canis.entities.ai.VagabondAIProfile+<>c__DisplayClass23_0")]
         public sealed partial class __c__DisplayClass23_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_location;
+
+            static __c__DisplayClass23_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VagabondAIProfile>.NativeClassPtr, "<>c__DisplayClass23_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr);
+                NativeFieldInfoPtr_location = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass23_0>.NativeClassPtr, "location");
+            }
+
             public unsafe TuberBoardNode location
             {
                 get

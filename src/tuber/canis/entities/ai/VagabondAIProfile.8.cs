@@ -9,6 +9,15 @@ public partial class VagabondAIProfile : AIProfile
 {
 	public sealed partial class __c__DisplayClass41_1 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_quest;
+
+		static __c__DisplayClass41_1()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass41_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VagabondAIProfile>.NativeClassPtr, "<>c__DisplayClass41_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass41_1>.NativeClassPtr);
+			NativeFieldInfoPtr_quest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass41_1>.NativeClassPtr, "quest");
+		}
+
 		public unsafe Entity quest
 		{
 			get

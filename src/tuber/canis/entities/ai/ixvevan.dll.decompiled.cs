@@ -342,6 +342,15 @@ namespace tuber.canis.entities.ai
     [ObfuscatedName("tuber.canis.entities.ai.KeepersCachedMoveContext+<>c__DisplayClass49_0")]
     public sealed partial class __c__DisplayClass49_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass49_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<KeepersCachedMoveContext>.NativeClassPtr, "<>c__DisplayClass49_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr);
+            NativeFieldInfoPtr___9__32 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr, "<>9__32");
+            NativeFieldInfoPtr___9__34 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr, "<>9__34");
+            NativeFieldInfoPtr___9__36 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr, "<>9__36");
+        }
+
       /// <summary>
       /// Native field handles for the per-move state: player, destination and origin. They are
       /// readonly, so they are set once when the type is initialized and must be valid before any

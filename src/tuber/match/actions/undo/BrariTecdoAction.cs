@@ -10,7 +10,7 @@ namespace tuber.match.actions.undo
   public class BrariTecdoAction : Il2CppSystem.Object
   {
     [CallerCount(0)]
-    public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(UndoNode<TuberMatch> node)
+    public virtual unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(UndoNode<TuberMatch> node)
     {
       // Fails fast if this wrapper has no native object, before the argument buffer is built or
       // any native lookup runs.

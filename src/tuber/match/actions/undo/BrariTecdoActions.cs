@@ -115,7 +115,7 @@ namespace tuber.match.actions.undo
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 59463, XrefRangeEnd = 59468, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
+			public override unsafe System.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
 			{
 				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint* args = stackalloc nint[1];

@@ -48,7 +48,7 @@ public class EyrieUndoBuild : BrariTecdoAction
 
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58373, XrefRangeEnd = 58379, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-  public override unsafe IEnumerable<Canis.actions.Action> RunAction(UndoNode<TuberMatch> node)
+  public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(UndoNode<TuberMatch> node)
   {
     IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr num1;

@@ -39,7 +39,7 @@ namespace tuber.match.actions.undo {
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58605, XrefRangeEnd = 58611, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(UndoNode<TuberMatch> node) {
+		public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(UndoNode<TuberMatch> node) {
 		    // Throws if this wrapper has no native object behind it. The node argument below is
 		    // converted without that check, so a null node is passed to native code as a zero
 		    // pointer.

@@ -53,7 +53,7 @@ namespace tuber.match.actions.undo
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58864, XrefRangeEnd = 58870, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(UndoNode<TuberMatch> node)
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(UndoNode<TuberMatch> node)
         {
             // The result is discarded. The call runs only so that a wrapper with no native object
             // throws here, before the argument buffer is built.

@@ -68,7 +68,7 @@ public class MarquiseUndoKeepAction : BrariTecdoAction
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 59450, XrefRangeEnd = 59456, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
+    public override unsafe System.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
     {
         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // There is one slot per native parameter. The count must match RunAction's single

@@ -7,13 +7,25 @@ using ixvevan.data;
 using tuber.canis.data.matchinitdata;
 using tuber.canis.entities;
 
-namespace tuber.soldedex.entities.ai;
+namespace tuber.canis.entities.ai;
 
 public partial class AIProfile : Il2CppSystem.Object
 {
 
     public sealed partial class __c__DisplayClass65_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_specialBuildings;
+        private static readonly IntPtr NativeFieldInfoPtr_destination;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr_playerDominanceSuit;
+        private static readonly IntPtr NativeFieldInfoPtr_destSuit;
+        private static readonly IntPtr NativeFieldInfoPtr_isCornerNode;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__DominanceChallengeClearingScalar_b__3_Internal_Boolean_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr__DominanceChallengeClearingScalar_b__1_Internal_Boolean_SpecialClearing_0;
+        private static readonly IntPtr NativeMethodInfoPtr__DominanceChallengeClearingScalar_b__2_Internal_Boolean_TuberPlayerEntity_0;
+        private static readonly IntPtr NativeMethodInfoPtr__DominanceChallengeClearingScalar_b__5_Internal_Boolean_Suits_0;
+        private static readonly IntPtr NativeMethodInfoPtr__DominanceChallengeClearingScalar_b__6_Internal_Boolean_Suits_0;
         public unsafe Il2CppSystem.Collections.Generic.List<ScoreForBuilding> specialBuildings
         {
             get

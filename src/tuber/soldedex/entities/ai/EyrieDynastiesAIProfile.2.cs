@@ -1,5 +1,6 @@
 using Il2CppInterop.Runtime;
 using tuber.canis.entities;
+using tuber.canis.entities.ai;
 
 namespace tuber.soldedex.entities.ai;
 
@@ -7,6 +8,21 @@ public partial class EyrieDynastiesAIProfile : AIProfile
 {
   public sealed partial class _WillBuildDecreeTurmoil_d__38 : Il2CppSystem.Object
   {
+      private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+      private static readonly System.IntPtr NativeFieldInfoPtr__buildableClearings_5__2;
+      private static readonly System.IntPtr NativeFieldInfoPtr___7__wrap2;
+      private static readonly System.IntPtr NativeFieldInfoPtr__matchingClearings_5__4;
+
+      static _WillBuildDecreeTurmoil_d__38()
+      {
+          Il2CppClassPointerStore<_WillBuildDecreeTurmoil_d__38>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, "<WillBuildDecreeTurmoil>d__38");
+          IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WillBuildDecreeTurmoil_d__38>.NativeClassPtr);
+          NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WillBuildDecreeTurmoil_d__38>.NativeClassPtr, "<>4__this");
+          NativeFieldInfoPtr__buildableClearings_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WillBuildDecreeTurmoil_d__38>.NativeClassPtr, "<buildableClearings>5__2");
+          NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WillBuildDecreeTurmoil_d__38>.NativeClassPtr, "<>7__wrap2");
+          NativeFieldInfoPtr__matchingClearings_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WillBuildDecreeTurmoil_d__38>.NativeClassPtr, "<matchingClearings>5__4");
+      }
+
     /// <summary>
     /// Wraps a native routine that yields suits for build orders. Each property reads or writes the
     /// native object directly at a field offset looked up on every access, so nothing is cached on

@@ -10,8 +10,35 @@ namespace tuber.soldedex.entities.ai
 
     public partial class EyrieDynastiesAIProfile : entities.ai.AIProfile
     {
+        public sealed partial class __c__DisplayClass37_1 : Il2CppSystem.Object
+        {
+            static __c__DisplayClass37_1()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass37_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, "<>c__DisplayClass37_1");
+            }
+
+            public __c__DisplayClass37_1(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
         public sealed partial class __c__DisplayClass37_2 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeFieldInfoPtr_matchingClearing;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass37_1_0;
+            private static readonly IntPtr NativeMethodInfoPtr__WillBattleDecreeTurmoil_b__8_Internal_Decimal_Entity_0;
+
+            static __c__DisplayClass37_2()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass37_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EyrieDynastiesAIProfile>.NativeClassPtr, "<>c__DisplayClass37_2");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass37_2>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass37_2>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeFieldInfoPtr_matchingClearing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass37_2>.NativeClassPtr, "matchingClearing");
+                NativeFieldInfoPtr_field_Public___c__DisplayClass37_1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass37_2>.NativeClassPtr, "field_Public___c__DisplayClass37_1_0");
+                NativeMethodInfoPtr__WillBattleDecreeTurmoil_b__8_Internal_Decimal_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass37_2>.NativeClassPtr, false, "<WillBattleDecreeTurmoil>b__8", "System.Decimal", "Canis.entities.Entity");
+            }
+
             // Constructors
             [Il2CppInterop.Common.Attributes.CallerCount(3212)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

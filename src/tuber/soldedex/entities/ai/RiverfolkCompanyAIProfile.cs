@@ -11,6 +11,7 @@ using tuber.canis;
 using tuber.canis.abilities.RiverfolkCompanyAbilities;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
+using tuber.canis.entities.ai;
 
 namespace tuber.soldedex.entities.ai
 {

@@ -5,13 +5,41 @@ using Il2CppInterop.Runtime.Runtime;
 using lib.entities.ai.combat;
 using ixvevan.data;
 using tuber.canis.entities;
+using tuber.canis.entities.ai;
 
 namespace tuber.soldedex.entities.ai
 {
     public partial class UndergroundDuchyAIProfile : AIProfile
     {
+        public sealed partial class __c__DisplayClass8_0 : Il2CppSystem.Object
+        {
+            static __c__DisplayClass8_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UndergroundDuchyAIProfile>.NativeClassPtr, "<>c__DisplayClass8_0");
+            }
+
+            public __c__DisplayClass8_0(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
         public sealed partial class __c__DisplayClass8_1 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ValuationForMove_b__2_Internal_Boolean_TuberPlayable_0;
+            private static readonly IntPtr NativeFieldInfoPtr_suitDiff;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass8_0_0;
+
+            static __c__DisplayClass8_1()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass8_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UndergroundDuchyAIProfile>.NativeClassPtr, "<>c__DisplayClass8_1");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass8_1>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass8_1>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__ValuationForMove_b__2_Internal_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass8_1>.NativeClassPtr, false, "<ValuationForMove>b__2", "System.Boolean", "tuber.canis.entities.TuberPlayable");
+                NativeFieldInfoPtr_suitDiff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_1>.NativeClassPtr, "suitDiff");
+                NativeFieldInfoPtr_field_Public___c__DisplayClass8_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_1>.NativeClassPtr, "field_Public___c__DisplayClass8_0_0");
+            }
+
             /// <summary>
             /// Allocates a native object of this class first, then runs its native constructor on
             /// it; any managed-side exception from that constructor is rethrown after the call.

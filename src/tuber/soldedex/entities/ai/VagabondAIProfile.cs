@@ -1,3 +1,4 @@
+using tuber.canis.entities.ai;
 namespace tuber.soldedex.entities.ai
 {
     public partial class VagabondAIProfile : AIProfile

@@ -21,7 +21,7 @@ namespace tuber.canis.abilities.HirelingAbilities.FlameBearersAbilities
         private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 349376, XrefRangeEnd = 349382, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<global::tuber.match.TuberMatch> node)
+        public override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> node)
         {
             // A null node becomes a zero pointer and is passed through. Whether the native side
             // accepts it is decided there, and any managed exception it raises is rethrown below.
@@ -144,13 +144,13 @@ namespace tuber.canis.abilities.HirelingAbilities.FlameBearersAbilities
             /// <summary>
             /// This is the node the running enumeration works on.
             /// </summary>
-            public unsafe global::Canis.entities.UndoNode<global::tuber.match.TuberMatch> node
+            public unsafe global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> node
             {
                 get
                 {
                     var ptr = (IntPtr)((global::System.Byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_node));
                     var __result_pointer = *(IntPtr*)(ptr);
-                    return __result_pointer == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Canis.entities.UndoNode<global::tuber.match.TuberMatch>>(__result_pointer);
+                    return __result_pointer == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch>>(__result_pointer);
                 }
 
                 set
@@ -165,13 +165,13 @@ namespace tuber.canis.abilities.HirelingAbilities.FlameBearersAbilities
 
             private static readonly global::System.IntPtr NativeFieldInfoPtr___3__node;
 
-            public unsafe global::Canis.entities.UndoNode<global::tuber.match.TuberMatch> __3__node
+            public unsafe global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> __3__node
             {
                 get
                 {
                     var ptr = (IntPtr)((global::System.Byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__node));
                     var __result_pointer = *(IntPtr*)(ptr);
-                    return __result_pointer == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Canis.entities.UndoNode<global::tuber.match.TuberMatch>>(__result_pointer);
+                    return __result_pointer == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch>>(__result_pointer);
                 }
 
                 set

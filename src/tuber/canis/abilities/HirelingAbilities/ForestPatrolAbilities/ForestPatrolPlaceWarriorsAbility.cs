@@ -79,7 +79,7 @@ namespace tuber.canis.abilities.HirelingAbilities.ForestPatrolAbilities
 				}
 			}
 			
-			protected override IEnumerable<Canis.actions.Action> BeginExecution(tuber.canis.actions.ResolutionStateData stateData, Canis.Match match, Soldedex.context.Context context)	
+			public override IEnumerable<Canis.actions.Action> BeginExecution(tuber.canis.actions.ResolutionStateData stateData, Canis.Match match, Soldedex.context.Context context)	
 
 			{
 				this.m.u.dialogManager.debug("Starting Forest Patrol Place Warriors Ability");

@@ -139,7 +139,7 @@ public class HighwayBanditsDaylightAbility : TuberAbilityStateMachine
         }
     }
 
-    protected override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
+    public override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
     {
         Debug.Log("State Machine Hireling: BeginExecution");
 

@@ -79,7 +79,7 @@ public class LastDynastyBattleTwiceAbility : TuberAbilityStateMachine
         return InitiateSecondBattleState;
     }
     
-    protected override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
+    public override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
     {
         yield return new DoStateMachineChange(InitiateSecondBattleState);
     }

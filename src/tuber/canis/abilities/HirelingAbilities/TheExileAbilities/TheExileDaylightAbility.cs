@@ -9,6 +9,10 @@ namespace tuber.canis.abilities.HirelingAbilities.TheExileAbilities;
 
 public partial class TheExileDaylightAbility : TuberAbilityStateMachine
 {
+	public TheExileDaylightAbility(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Field pointers are resolved once in the static constructor and never change after it.
 	/// </summary>

@@ -19,8 +19,6 @@ using tuber.canis.actions;
 using tuber.canis.actions.RiverfolkCompanyActions.ServiceActions;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.managers;
-using tuber.canis.tools;
 using ixvevan.data;
 namespace tuber.canis.actions.RiverfolkCompanyActions.ServiceActions
 {

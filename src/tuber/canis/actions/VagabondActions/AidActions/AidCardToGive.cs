@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using Canis;
 using Canis.actions;
-using Canis.actions.fe_Requests;
 using Canis.actions.serialized;
 using Utils;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabondActions.AidActions
 {

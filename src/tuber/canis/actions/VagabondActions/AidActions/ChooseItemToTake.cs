@@ -2,10 +2,10 @@ using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
-using Canis.providers;
 using Canis.utils.ids;
 using System;
 using System.Collections.Generic;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabondActions.AidActions
 {

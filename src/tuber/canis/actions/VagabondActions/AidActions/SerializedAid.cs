@@ -4,6 +4,7 @@ using Canis.actions.serialized;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabondActions.AidActions
 {

@@ -1,7 +1,7 @@
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
-using tuber.canis.actions.AidActions;
+using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.VagabondActions.AidActions;
 

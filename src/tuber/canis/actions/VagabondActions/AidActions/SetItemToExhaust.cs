@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using tuber.canis.item;
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
+using Action = Canis.actions.Action;
 
 
 namespace tuber.canis.actions.VagabondActions.AidActions
