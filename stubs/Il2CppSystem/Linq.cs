@@ -1,6 +1,5 @@
 // Stand-in for the game's runtime library LINQ (Il2CppSystem.Linq): Enumerable, IGrouping<K,V>, IOrderedEnumerable<T>.
 using System;
-using System.Linq;
 using SCG = System.Collections.Generic;
 using Il2CppSystem.Collections.Generic;
 

@@ -1,4 +1,4 @@
-// Stand-in for the game's networking library (Networking.selection.*): selection targets, requests and responses.
+// Stand-in for the game's networking library (Networking.*): selection targets, requests and responses, logging, durations.
 using System;
 using Canis.entities;
 using Canis.utils.ids;
@@ -31,6 +31,12 @@ namespace Networking.selection.targetinformation
         public bool global;
     }
 
+    public static class Targeting
+    {
+        // A target that is the whole match rather than one entity.
+        public static TargetInformation GlobalTargetInformation(AbilityDefinition ability, AbilityID abilityID) => new TargetInformation(true, true);
+    }
+
     // The entity a target stands for.
     public class EntityTarget : Il2CppSystem.Object
     {
@@ -52,7 +58,13 @@ namespace Networking.selection.targetinformation
 
 namespace Networking.selection.targetresponse
 {
-    public class EntityListTargetResponse : Il2CppSystem.Object
+    public class TargetResponse : Il2CppSystem.Object
+    {
+        public TargetResponse(IntPtr pointer) : base(pointer) { }
+        public TargetResponse() { }
+    }
+
+    public class EntityListTargetResponse : TargetResponse
     {
         public EntityListTargetResponse(IntPtr pointer) : base(pointer) { }
         public EntityListTargetResponse() { }

@@ -14,7 +14,7 @@ public static class TuberScriptContextExtensions
 {
     static TuberScriptContextExtensions()
     {
-        IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.DSL", "TuberScriptContextExtensions");
+        nint classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.DSL", "TuberScriptContextExtensions");
         IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeMethodInfoPtr_CurrentTurnPlayer_Public_Static_TuberPlayerEntity_ScriptContext_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CurrentTurnPlayer", "TuberPlayerEntity", "ScriptContext");
         NativeMethodInfoPtr_SelectingPlayer_Public_Static_TuberPlayerEntity_ScriptContext_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SelectingPlayer", "TuberPlayerEntity", "ScriptContext");

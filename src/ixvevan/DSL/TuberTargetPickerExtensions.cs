@@ -15,7 +15,7 @@ namespace ixvevan.DSL
     {
         static TuberTargetPickerExtensions()
         {
-            IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.DSL", "TuberTargetPickerExtensions");
+            nint classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.DSL", "TuberTargetPickerExtensions");
             IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeMethodInfoPtr_WithCancel_Public_Static_SelectedTargetBuilder_SelectedTargetBuilder_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithCancel", "SelectedTargetBuilder", "SelectedTargetBuilder", "Entity");
             NativeMethodInfoPtr_WithEvaluator_Public_Static_SelectedTargetBuilder_SelectedTargetBuilder_TSelectionEvaluator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithEvaluator", "SelectedTargetBuilder", "SelectedTargetBuilder", "TSelectionEvaluator");

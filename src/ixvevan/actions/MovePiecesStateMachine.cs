@@ -1,3 +1,4 @@
+using System;
 using Canis.actions;
 using Canis.entities;
 using Il2CppInterop.Common.Attributes;
@@ -11,28 +12,28 @@ namespace ixvevan.actions
 {
     public partial class MovePiecesStateMachine : TuberStateMachineAction<MovePiecesState>
     {
-        private static readonly IntPtr NativeFieldInfoPtr_GameLogs;
-        private static readonly IntPtr NativeFieldInfoPtr__additionalEntities;
-        private static readonly IntPtr NativeFieldInfoPtr__bonusBoots;
-        private static readonly IntPtr NativeFieldInfoPtr__forced;
-        private static readonly IntPtr NativeFieldInfoPtr__maxToMoveOverride;
-        private static readonly IntPtr NativeFieldInfoPtr__minToMoveOverride;
-        private static readonly IntPtr NativeFieldInfoPtr__moveDestinationPrompt;
-        private static readonly IntPtr NativeFieldInfoPtr__moveNumberPrompt;
-        private static readonly IntPtr NativeFieldInfoPtr__preselectedDestination;
-        private static readonly IntPtr NativeFieldInfoPtr__selectingPlayer;
-        private static readonly IntPtr NativeFieldInfoPtr__source;
-        private static readonly IntPtr NativeFieldInfoPtr__successAction;
-        private static readonly IntPtr NativeFieldInfoPtr__suppressGameLogs;
-        private static readonly IntPtr NativeFieldInfoPtr__undoNode;
-        private static readonly IntPtr NativeMethodInfoPtr_ChallengeResolution_Private_IEnumerable_1_Action_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CheckAllyOutrage_Private_IEnumerable_1_Action_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CheckOutrage_Private_IEnumerable_1_Action_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Static_MovePiecesStateMachine_Match_SerializedMovePiecesStateMachine_0;
-        private static readonly IntPtr NativeMethodInfoPtr_MakeSerializedStateMachineAction_Protected_Virtual_SerializedTuberStateMachineAction_1_MovePiecesState_Match_0;
-        private static readonly IntPtr NativeMethodInfoPtr_OnCancelled_Protected_Virtual_IEnumerable_1_Action_0;
-        private static readonly IntPtr NativeMethodInfoPtr_OnCompleted_Protected_Virtual_IEnumerable_1_Action_0;
-        private static readonly IntPtr NativeMethodInfoPtr_OnSkip_Public_Virtual_Final_New_Action_Match_0;
+        private static readonly nint NativeFieldInfoPtr_GameLogs;
+        private static readonly nint NativeFieldInfoPtr__additionalEntities;
+        private static readonly nint NativeFieldInfoPtr__bonusBoots;
+        private static readonly nint NativeFieldInfoPtr__forced;
+        private static readonly nint NativeFieldInfoPtr__maxToMoveOverride;
+        private static readonly nint NativeFieldInfoPtr__minToMoveOverride;
+        private static readonly nint NativeFieldInfoPtr__moveDestinationPrompt;
+        private static readonly nint NativeFieldInfoPtr__moveNumberPrompt;
+        private static readonly nint NativeFieldInfoPtr__preselectedDestination;
+        private static readonly nint NativeFieldInfoPtr__selectingPlayer;
+        private static readonly nint NativeFieldInfoPtr__source;
+        private static readonly nint NativeFieldInfoPtr__successAction;
+        private static readonly nint NativeFieldInfoPtr__suppressGameLogs;
+        private static readonly nint NativeFieldInfoPtr__undoNode;
+        private static readonly nint NativeMethodInfoPtr_ChallengeResolution_Private_IEnumerable_1_Action_0;
+        private static readonly nint NativeMethodInfoPtr_CheckAllyOutrage_Private_IEnumerable_1_Action_0;
+        private static readonly nint NativeMethodInfoPtr_CheckOutrage_Private_IEnumerable_1_Action_0;
+        private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Static_MovePiecesStateMachine_Match_SerializedMovePiecesStateMachine_0;
+        private static readonly nint NativeMethodInfoPtr_MakeSerializedStateMachineAction_Protected_Virtual_SerializedTuberStateMachineAction_1_MovePiecesState_Match_0;
+        private static readonly nint NativeMethodInfoPtr_OnCancelled_Protected_Virtual_IEnumerable_1_Action_0;
+        private static readonly nint NativeMethodInfoPtr_OnCompleted_Protected_Virtual_IEnumerable_1_Action_0;
+        private static readonly nint NativeMethodInfoPtr_OnSkip_Public_Virtual_Final_New_Action_Match_0;
 
         static MovePiecesStateMachine()
         {

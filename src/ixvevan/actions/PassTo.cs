@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Canis;
 using Canis.actions;
-using Canis.actions.subjects;
 using Action = Canis.actions.Action;
 
 namespace ixvevan.actions

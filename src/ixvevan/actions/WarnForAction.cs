@@ -1,3 +1,4 @@
+using System;
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;

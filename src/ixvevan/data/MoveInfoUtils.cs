@@ -13,7 +13,7 @@ public static class MoveInfoUtils
 {
     static MoveInfoUtils()
     {
-        IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data", "MoveInfoUtils");
+        nint classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.data", "MoveInfoUtils");
         IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeMethodInfoPtr_AddMoveInfoToUndoNode_Public_Static_IEnumerable_1_Action_MoveInfo_UndoNode_1_TuberMatch_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddMoveInfoToUndoNode", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "MoveInfo", "UndoNode<TuberMatch>");
         NativeMethodInfoPtr_WasUndoableMove_Public_Static_Boolean_MoveInfo_IHasBoardPieces_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WasUndoableMove", "System.Boolean", "MoveInfo", "IHasBoardPieces");

@@ -16,7 +16,7 @@ public static class LocalizableTextExtensions
 {
     static LocalizableTextExtensions()
     {
-        IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.text", "LocalizableTextExtensions");
+        nint classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "ixvevan.text", "LocalizableTextExtensions");
         IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeMethodInfoPtr_GetBuildingString_Private_Static_String_BuildingTypes_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetBuildingString", "System.String", "BuildingTypes");
         NativeMethodInfoPtr_GetLandmarkString_Private_Static_String_Landmarks_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetLandmarkString", "System.String", "Landmarks");

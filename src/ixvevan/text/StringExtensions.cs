@@ -1,3 +1,4 @@
+using System;
 using Canis;
 using Canis.entities;
 using Canis.utils.localization;

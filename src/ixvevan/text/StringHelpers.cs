@@ -1,7 +1,5 @@
 using Canis.data;
-using Canis.devlab.core;
 using Canis.entities;
-using Canis.subsystems.boardGame;
 using System;
 using System.Text;
 using ixvevan.data;

@@ -9,13 +9,14 @@ namespace tuber.ai;
 
 public static class AIUtils
 {
+    private static readonly IntPtr NativeClassPtr;
     static AIUtils()
     {
-        Il2CppClassPointerStore<AIUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.ai", "AIUtils");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AIUtils>.NativeClassPtr);
-        NativeMethodInfoPtr_GetWeightMap_Public_Static_Dictionary_2_EntityID_Int32_SelectionWithTargetsRequired_AIProfile_Func_3_Entity_AIProfile_Int32_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, false, "GetWeightMap", "System.Collections.Generic.Dictionary<Canis.utils.ids.EntityID,System.Int32>", "Networking.selection.messages.SelectionWithTargetsRequired", "tuber.canis.entities.ai.AIProfile", "System.Func<Canis.entities.Entity,tuber.canis.entities.ai.AIProfile,System.Int32>", "Canis.Match");
-        NativeMethodInfoPtr_GetMin_Public_Static_Int32_SelectionWithTargetsRequired_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, false, "GetMin", "System.Int32", "Networking.selection.messages.SelectionWithTargetsRequired");
-        NativeMethodInfoPtr_GetMax_Public_Static_Int32_SelectionWithTargetsRequired_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, false, "GetMax", "System.Int32", "Networking.selection.messages.SelectionWithTargetsRequired");
+        AIUtils.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.ai", "AIUtils");
+        IL2CPP.il2cpp_runtime_class_init(AIUtils.NativeClassPtr);
+        NativeMethodInfoPtr_GetWeightMap_Public_Static_Dictionary_2_EntityID_Int32_SelectionWithTargetsRequired_AIProfile_Func_3_Entity_AIProfile_Int32_Match_0 = IL2CPP.GetIl2CppMethod(AIUtils.NativeClassPtr, false, "GetWeightMap", "System.Collections.Generic.Dictionary<Canis.utils.ids.EntityID,System.Int32>", "Networking.selection.messages.SelectionWithTargetsRequired", "tuber.canis.entities.ai.AIProfile", "System.Func<Canis.entities.Entity,tuber.canis.entities.ai.AIProfile,System.Int32>", "Canis.Match");
+        NativeMethodInfoPtr_GetMin_Public_Static_Int32_SelectionWithTargetsRequired_0 = IL2CPP.GetIl2CppMethod(AIUtils.NativeClassPtr, false, "GetMin", "System.Int32", "Networking.selection.messages.SelectionWithTargetsRequired");
+        NativeMethodInfoPtr_GetMax_Public_Static_Int32_SelectionWithTargetsRequired_0 = IL2CPP.GetIl2CppMethod(AIUtils.NativeClassPtr, false, "GetMax", "System.Int32", "Networking.selection.messages.SelectionWithTargetsRequired");
     }
 
     private static readonly nint NativeMethodInfoPtr_Optimize_Private_Static_AIChoice_TuberAIChoiceSelectionWithTargets_AIProfile_Func_3_Entity_AIProfile_Int32_Boolean_Boolean_String_0;
@@ -119,7 +120,7 @@ public static class AIUtils
     {
         static __c()
         {
-            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c");
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AIUtils.NativeClassPtr, "<>c");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
             NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
             NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_1");
@@ -379,7 +380,7 @@ public static class AIUtils
     {
         static __c__DisplayClass0_0()
         {
-            Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass0_0");
+            Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AIUtils.NativeClassPtr, "<>c__DisplayClass0_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr);
             NativeFieldInfoPtr_includeNegatives = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, "includeNegatives");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -448,7 +449,7 @@ public static class AIUtils
     {
         static __c__DisplayClass2_0()
         {
-            Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass2_0");
+            Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AIUtils.NativeClassPtr, "<>c__DisplayClass2_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr);
             NativeFieldInfoPtr_func = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, "func");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -522,7 +523,7 @@ public static class AIUtils
     {
         static __c__DisplayClass4_0()
         {
-            Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass4_0");
+            Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AIUtils.NativeClassPtr, "<>c__DisplayClass4_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr);
             NativeFieldInfoPtr_func = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, "func");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -588,7 +589,7 @@ public static class AIUtils
     {
         static __c__DisplayClass5_0()
         {
-            Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass5_0");
+            Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AIUtils.NativeClassPtr, "<>c__DisplayClass5_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr);
             NativeFieldInfoPtr_includeNegatives = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "includeNegatives");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -656,7 +657,7 @@ public static class AIUtils
     {
         static __c__DisplayClass7_0()
         {
-            Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass7_0");
+            Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AIUtils.NativeClassPtr, "<>c__DisplayClass7_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr);
             NativeFieldInfoPtr_func = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, "func");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -719,7 +720,7 @@ public static class AIUtils
     {
         static __c__DisplayClass9_0()
         {
-            Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIUtils>.NativeClassPtr, "<>c__DisplayClass9_0");
+            Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AIUtils.NativeClassPtr, "<>c__DisplayClass9_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr);
             NativeFieldInfoPtr_func = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, "func");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, false, ".ctor", "System.Void");

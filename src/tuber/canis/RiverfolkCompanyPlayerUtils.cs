@@ -14,11 +14,12 @@ namespace tuber.canis
 		/// </summary>
 		public static class RiverfolkCompanyPlayerUtils
 		{
+			private static readonly IntPtr NativeClassPtr;
 			static RiverfolkCompanyPlayerUtils()
 			{
-				Il2CppClassPointerStore<RiverfolkCompanyPlayerUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis", "RiverfolkCompanyPlayerUtils");
-				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RiverfolkCompanyPlayerUtils>.NativeClassPtr);
-				NativeMethodInfoPtr_GetAngryOttersDestination_Public_Static_Entity_TuberPlayerEntity_IHasBoardPieces_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RiverfolkCompanyPlayerUtils>.NativeClassPtr, false, "GetAngryOttersDestination", "Canis.entities.Entity", "tuber.canis.entities.TuberPlayerEntity", "tuber.canis.entities.IHasBoardPieces");
+				RiverfolkCompanyPlayerUtils.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis", "RiverfolkCompanyPlayerUtils");
+				IL2CPP.il2cpp_runtime_class_init(RiverfolkCompanyPlayerUtils.NativeClassPtr);
+				NativeMethodInfoPtr_GetAngryOttersDestination_Public_Static_Entity_TuberPlayerEntity_IHasBoardPieces_0 = IL2CPP.GetIl2CppMethod(RiverfolkCompanyPlayerUtils.NativeClassPtr, false, "GetAngryOttersDestination", "Canis.entities.Entity", "tuber.canis.entities.TuberPlayerEntity", "tuber.canis.entities.IHasBoardPieces");
 			}
 
 			// Entity GetAngryOttersDestination(this TuberPlayerEntity player, IHasBoardPieces causePlayer)

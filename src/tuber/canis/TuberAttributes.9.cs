@@ -3,14 +3,10 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using Canis.models.data;
-using Canis.analytics.events;
 using Canis.attributes;
 using Canis.enums;
-using Canis.sup;
 using Canis.utils;
 using Canis.utils.ids;
-using Canis.utils.cells;
 using ixvevan.data;
 using System;
 

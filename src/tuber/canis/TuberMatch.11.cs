@@ -1,27 +1,17 @@
 using Canis;
-using Canis.Canis.match;
-using Canis.comms;
-using Canis.states;
 using JsonFx.Json;
 using Networking;
-using Networking.messages;
 using Networking.selection.messages;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using Utils;
 using Canis.entities;
-using Canis.src.comms.match;
 using Canis.actions;
-using Canis.src.scripts.abilities;
 using Networking.selection;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Networking.selection.services;
-using Canis.src.entities;
-using static Canis.api.entities.IPlayerEntity;
-using Canis.api.entities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 

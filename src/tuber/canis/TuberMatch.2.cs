@@ -225,7 +225,7 @@ namespace tuber.canis
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 64256, XrefRangeEnd = 64260, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe context.Context DefaultSelectionContext()
+        public virtual unsafe context.Context DefaultSelectionContext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr intPtr;

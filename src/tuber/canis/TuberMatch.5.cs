@@ -93,7 +93,7 @@ namespace tuber.canis
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69132, XrefRangeEnd = 69163, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe System.Boolean SkipIsUndo(Soldedex.context.targetpickers.SelectedFrom selectedFrom) {
+        public virtual unsafe System.Boolean SkipIsUndo(Soldedex.context.targetpickers.SelectedFrom selectedFrom) {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
             // A null selectedFrom is passed on as a zero pointer.

@@ -29,7 +29,6 @@ using Canis.triggers;
 using Canis.utils.constants.enums;
 using Il2CppInterop.Runtime.Injection;
 using Canis.actions.messages.Admin;
-using AdminChangeTurnAdvanceAction = tuber.canis.actions.AdminChangeTurnAdvanceAction;
 using Canis.actions.core;
 using Canis;
 

@@ -437,6 +437,10 @@ namespace tuber.canis
         [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("tuber.canis.TuberMatch+<>c__DisplayClass109_0")]
         public sealed partial class __c__DisplayClass109_0 : global::Il2CppSystem.Object
         {
+            public __c__DisplayClass109_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Filled in once by the static constructor below.
             /// </summary>

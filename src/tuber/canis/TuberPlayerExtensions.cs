@@ -15,13 +15,14 @@ namespace tuber.canis
 		/// </summary>
 		public static class TuberPlayerExtensions
 		{
+			private static readonly IntPtr NativeClassPtr;
 			static TuberPlayerExtensions()
 			{
-				Il2CppClassPointerStore<TuberPlayerExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis", "TuberPlayerExtensions");
-				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TuberPlayerExtensions>.NativeClassPtr);
-				NativeMethodInfoPtr_GetCommonDaylightActivatedAbilities_Public_Static_IEnumerable_1_AbilityDefinition_TuberPlayerEntity_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerExtensions>.NativeClassPtr, false, "GetCommonDaylightActivatedAbilities", "System.Collections.Generic.IEnumerable<Canis.entities.AbilityDefinition>", "tuber.canis.entities.TuberPlayerEntity", "Soldedex.context.Context");
-				NativeMethodInfoPtr_CanBluffCards_Public_Static_Boolean_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerExtensions>.NativeClassPtr, false, "CanBluffCards", "System.Boolean", "tuber.canis.entities.TuberPlayerEntity");
-				NativeMethodInfoPtr_GetValidAmbushCards_Public_Static_List_1_Entity_TuberPlayerEntity_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerExtensions>.NativeClassPtr, false, "GetValidAmbushCards", "System.Collections.Generic.List<Canis.entities.Entity>", "tuber.canis.entities.TuberPlayerEntity", "Canis.entities.Entity");
+				TuberPlayerExtensions.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis", "TuberPlayerExtensions");
+				IL2CPP.il2cpp_runtime_class_init(TuberPlayerExtensions.NativeClassPtr);
+				NativeMethodInfoPtr_GetCommonDaylightActivatedAbilities_Public_Static_IEnumerable_1_AbilityDefinition_TuberPlayerEntity_Context_0 = IL2CPP.GetIl2CppMethod(TuberPlayerExtensions.NativeClassPtr, false, "GetCommonDaylightActivatedAbilities", "System.Collections.Generic.IEnumerable<Canis.entities.AbilityDefinition>", "tuber.canis.entities.TuberPlayerEntity", "Soldedex.context.Context");
+				NativeMethodInfoPtr_CanBluffCards_Public_Static_Boolean_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(TuberPlayerExtensions.NativeClassPtr, false, "CanBluffCards", "System.Boolean", "tuber.canis.entities.TuberPlayerEntity");
+				NativeMethodInfoPtr_GetValidAmbushCards_Public_Static_List_1_Entity_TuberPlayerEntity_Entity_0 = IL2CPP.GetIl2CppMethod(TuberPlayerExtensions.NativeClassPtr, false, "GetValidAmbushCards", "System.Collections.Generic.List<Canis.entities.Entity>", "tuber.canis.entities.TuberPlayerEntity", "Canis.entities.Entity");
 			}
 
 			// IEnumerable<AbilityDefinition> GetCommonDaylightActivatedAbilities(this TuberPlayerEntity player, Context context)
@@ -110,7 +111,7 @@ namespace tuber.canis
 			{
 				static __c__DisplayClass0_0()
 				{
-					Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerExtensions>.NativeClassPtr, "<>c__DisplayClass0_0");
+					Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(TuberPlayerExtensions.NativeClassPtr, "<>c__DisplayClass0_0");
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr);
 					NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
 					NativeMethodInfoPtr__GetCommonDaylightActivatedAbilities_b__0_Internal_Boolean_AbilityDefinition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, "<GetCommonDaylightActivatedAbilities>b__0", "System.Boolean", "Canis.entities.AbilityDefinition");
@@ -253,7 +254,7 @@ namespace tuber.canis
 			{
 				static __c__DisplayClass2_0()
 				{
-					Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerExtensions>.NativeClassPtr, "<>c__DisplayClass2_0");
+					Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(TuberPlayerExtensions.NativeClassPtr, "<>c__DisplayClass2_0");
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr);
 					NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
 					NativeMethodInfoPtr__GetValidAmbushCards_b__0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, "<GetValidAmbushCards>b__0", "System.Boolean", "Canis.entities.Entity");

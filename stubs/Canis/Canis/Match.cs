@@ -16,8 +16,9 @@ namespace Canis
 
         public readonly List<PlayerEntity> players = new();
         public readonly List<Entity> entities = new();
-        /// <summary>The match's configuration, by key.</summary>
+        /// <summary>The match's configuration, by key; confObj reads it.</summary>
         public readonly Dictionary<string, object> configuration = new();
+        public Configuration confObj => new(configuration);
         /// <summary>Actions queued to run after the running one ends, in order.</summary>
         public readonly List<Action> actionStack = new();
 
@@ -48,6 +49,25 @@ namespace Canis
                 actionStack.RemoveAt(0);
                 Run(next, 0);
             }
+        }
+
+        /// <summary>Typed reads of the match's configuration.</summary>
+        public readonly struct Configuration
+        {
+            readonly Dictionary<string, object> values;
+            public Configuration(Dictionary<string, object> values) { this.values = values; }
+
+            /// <summary>The value under key (the index-th one where it holds a list); default when unset.</summary>
+            public T Get<T>(string key, int? index = null)
+            {
+                object v = values.GetValueOrDefault(key);
+                if (index != null && v is System.Collections.IList list) v = index < list.Count ? list[index.Value] : null;
+                return v is T t ? t : default;
+            }
+            /// <summary>The switches set under key.</summary>
+            public IEnumerable<dynamic> GetSwitches(string key) => (values.GetValueOrDefault(key) as System.Collections.IEnumerable)?.Cast<object>() ?? Enumerable.Empty<object>();
+            /// <summary>How many values of T are set under key.</summary>
+            public int GetUnitValue<T>(string key, Func<Match, Match> match, int? index = null) => GetSwitches(key).Count(v => v is T);
         }
 
         void Run(Action action, int depth)
@@ -90,6 +110,7 @@ namespace Canis
         public virtual void HandleIdleResignFromGame(global::Canis.utils.ids.AccountID accountID) => throw Host.Body(this, nameof(HandleIdleResignFromGame));
         public virtual void Write(global::Il2CppSystem.Object message, global::Canis.utils.ids.AccountID accountID = default) => throw Host.Body(this, nameof(Write));
         public virtual global::Canis.actions.IMessageActionFactory MessageActionFactory { get; set; }
+        public virtual global::Canis.matchThread.MatchThreadVersion MatchThreadVersion { get; set; }
         public virtual bool IsAIOnly { get; set; }
         public virtual bool IsCampaign { get; set; }
         public virtual bool IsPassAndPlay { get; set; }

@@ -22,7 +22,7 @@ namespace Canis
         public dynamic Get(params object[] args) => throw Host.Body(this, nameof(Get));
         public System.Collections.Generic.List<Canis.entities.Entity> GetActiveEntities(params object[] args) => throw Host.Body(this, nameof(GetActiveEntities));
         public dynamic GetActivePlayer(params object[] args) => throw Host.Body(this, nameof(GetActivePlayer));
-        public System.Collections.Generic.List<Canis.entities.Entity> GetAllClearingIDs(params object[] args) => throw Host.Body(this, nameof(GetAllClearingIDs));
+        public dynamic GetAllClearingIDs(params object[] args) => throw Host.Body(this, nameof(GetAllClearingIDs));
         public dynamic GetBuilding(params object[] args) => throw Host.Body(this, nameof(GetBuilding));
         public dynamic GetBuildingClearing(params object[] args) => throw Host.Body(this, nameof(GetBuildingClearing));
         public dynamic GetCardinalDirectionFrom(params object[] args) => throw Host.Body(this, nameof(GetCardinalDirectionFrom));
@@ -41,6 +41,7 @@ namespace Canis
         public dynamic GetScore(params object[] args) => throw Host.Body(this, nameof(GetScore));
         public System.Collections.Generic.List<Canis.entities.Entity> GetTuberPlayers(params object[] args) => throw Host.Body(this, nameof(GetTuberPlayers));
         public dynamic GetTurnPlayer(params object[] args) => throw Host.Body(this, nameof(GetTurnPlayer));
+        public dynamic GetValidChoices(params object[] args) => throw Host.Body(this, nameof(GetValidChoices));
         public dynamic IsAllNodesEmpty(params object[] args) => throw Host.Body(this, nameof(IsAllNodesEmpty));
         public dynamic IsDeckbuildMatch(params object[] args) => throw Host.Body(this, nameof(IsDeckbuildMatch));
         public dynamic IsOpponentsTurn(params object[] args) => throw Host.Body(this, nameof(IsOpponentsTurn));
@@ -48,7 +49,7 @@ namespace Canis
         public dynamic ItemPool;
         public dynamic LoadTuberMatchData(params object[] args) => throw Host.Body(this, nameof(LoadTuberMatchData));
         public dynamic Logic;
-        public System.Collections.Generic.List<Canis.entities.Entity> Map;
+        public Canis.entities.Entity Map;
         public dynamic MatchState;
         public dynamic ModifyBasedOnData(params object[] args) => throw Host.Body(this, nameof(ModifyBasedOnData));
         public dynamic NextId(params object[] args) => throw Host.Body(this, nameof(NextId));
@@ -72,13 +73,12 @@ namespace Canis
         public dynamic alliance;
         public dynamic args;
         public dynamic bases;
-        public dynamic board;
+        public Canis.entities.Entity board;
         public dynamic boardData;
         public dynamic buildingTypeAmountEffectModifiers;
         public dynamic cache;
         public dynamic checkAndApplyGameOver(params object[] args) => throw Host.Body(this, nameof(checkAndApplyGameOver));
         public dynamic choice;
-        public dynamic confObj;
         public dynamic countPlayers;
         public dynamic curEvt;
         public static dynamic current;
@@ -90,7 +90,7 @@ namespace Canis
         public dynamic effectPattern;
         public dynamic elementTravelManager;
         public dynamic em;
-        public dynamic entityManager;
+        public Canis.entities.Entity entityManager;
         public dynamic entityTypesToEntityTuples;
         public dynamic field;
         public dynamic findItem(params object[] args) => throw Host.Body(this, nameof(findItem));
@@ -151,7 +151,7 @@ namespace Canis
         public dynamic undo;
         public dynamic usedCards;
         public dynamic warriors;
-        public dynamic world;
+        public Canis.entities.Entity world;
         public dynamic zg(params object[] args) => throw Host.Body(this, nameof(zg));
     }
 }

@@ -60,6 +60,12 @@ namespace Canis.DSL
         public LocalizableTextBuilder() { }
     }
 
+    public class AttributeBuilder : Il2CppSystem.Object
+    {
+        public AttributeBuilder(IntPtr pointer) : base(pointer) { }
+        public AttributeBuilder() { }
+    }
+
     public class TextVariableMutator : Il2CppSystem.Object
     {
         public TextVariableMutator(IntPtr pointer) : base(pointer) { }

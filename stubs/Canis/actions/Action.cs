@@ -24,6 +24,8 @@ namespace Canis.actions
         public virtual IEnumerable<Action> execute() { yield break; }
         public virtual void HandleReturningAction(Action action) { }
         public virtual SerializedAction MakeSerializedAction(Match match) => null;
+        /// <summary>The actions that take this one back (none by default).</summary>
+        public virtual Il2CppSystem.Collections.Generic.IEnumerable<Action> undo(Soldedex.context.Context context) => new Il2CppSystem.Collections.Generic.List<Action>();
 
         public override string ToString() => GetType().Name;
     }
@@ -36,6 +38,9 @@ namespace Canis.actions
         public CostAction(params object[] args) { this.args = args; match = Array.Find(args, a => a is Match) as Match; }
 
         public readonly object[] args;
+
+        /// <summary>Whether the cost can be paid in the context (nothing stands in the way by default).</summary>
+        public virtual bool CanBePaid(Soldedex.context.Context context) => true;
     }
 
     public partial class SequenceHelper : Action

@@ -117,5 +117,7 @@ namespace Canis.actions.responseparsers
     {
         public ResponseParser(IntPtr pointer) : base(pointer) { }
         public ResponseParser() { }
+
+        public virtual bool ResponseIsUndo(Match match, System.Collections.IEnumerable responseMessage) => throw Host.Body(this, nameof(ResponseIsUndo));
     }
 }

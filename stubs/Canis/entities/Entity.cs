@@ -19,17 +19,30 @@ namespace Canis.entities
         public Match match;
         public EntityID id;
         public EntityID Id => id;
+        public EntityID ID => id;
+        public EntityID EntityID => id;
+        public EntityID entityID => id;
+        public EntityID GetID() => id;
         public string name;
+        public string Name => name;
         public Entity parent;
+        public Entity Parent => parent;
+        public Entity parentEntity => parent;
         public readonly List<Entity> children = new();
-        public readonly List<object> components = new();
+        public List<Entity> childEntities => children;
+        /// <summary>The entity's components, each under an optional key.</summary>
+        public readonly List<(object key, object component)> components = new();
         public readonly List<IAttribute> attributes = new();
 
         public void AddChild(Entity child) { child.parent = this; if (!children.Contains(child)) children.Add(child); }
         public IEnumerable<T> GetChildren<T>() => children.OfType<T>();
-        public void AddComponent(object component) => components.Add(component);
-        public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
-        public bool HasComponent<T>() => components.OfType<T>().Any();
+        public void AddComponent(object component, object key = null) => components.Add((key, component));
+        IEnumerable<T> Components<T>() => components.Select(c => c.component).OfType<T>();
+        public T GetComponent<T>() => Components<T>().FirstOrDefault();
+        public T GetComponent<T>(object key) => components.Where(c => Equals(c.key, key)).Select(c => c.component).OfType<T>().FirstOrDefault();
+        public bool HasComponent<T>() => Components<T>().Any();
+        public T GetComponentInChildren<T>() => children.SelectMany(c => c.Components<T>()).FirstOrDefault();
+        public List<T> GetComponentsInDirectChildren<T>() => children.SelectMany(c => c.Components<T>()).ToList();
 
         public override string ToString() => name ?? id?.ToString() ?? GetType().Name;
     }
@@ -51,6 +64,10 @@ namespace Canis.entities
 
         public Match m => match;
         public virtual AbilityID GetAbilityID() => throw Host.Body(this, nameof(GetAbilityID));
+        /// <summary>What using the ability costs, which targets it may take and what it does (none by default).</summary>
+        public virtual CostAction Cost(Match match, Soldedex.context.Context context) => null;
+        public virtual Il2CppSystem.Collections.Generic.IEnumerable<Networking.selection.targetinformation.TargetInformation> Targets(Match match, Soldedex.context.Context context) => new Il2CppSystem.Collections.Generic.List<Networking.selection.targetinformation.TargetInformation>();
+        public virtual Il2CppSystem.Collections.Generic.IEnumerable<Action> Action(Match match, Soldedex.context.Context context) => new Il2CppSystem.Collections.Generic.List<Action>();
     }
 
     public partial class ActiveAbility : Il2CppSystem.Object
@@ -74,11 +91,23 @@ namespace Canis.entities
         public UndoNode(object undoAction, UndoNode<T> parent, params object[] args) { this.undoAction = undoAction; this.parent = parent; parent?.children.Add(this); }
 
         public T match;
+        public T Match => match;
+        public T TuberMatch => match;
+        public T tuberMatch => match;
+        public T NodeMatch => match;
+        public T State => match;
+        public T Owner => match;
         public object undoAction;
         public UndoNode<T> parent;
+        public UndoNode<T> Parent => parent;
+        public UndoNode<T> parentNode => parent;
+        public UndoNode<T> prev => parent;
+        public UndoNode<T> Previous => parent;
         public readonly List<UndoNode<T>> children = new();
+        public List<UndoNode<T>> Children => children;
         public readonly List<object> modifications = new();
-        public readonly Dictionary<string, object> data = new();
+        /// <summary>What the step stored, by key.</summary>
+        public dynamic data = new Dictionary<string, object>();
 
         public void Add(object modification) => modifications.Add(modification);
         public void addAction(Action action) => modifications.Add(action);

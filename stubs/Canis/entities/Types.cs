@@ -1,4 +1,4 @@
-// Stand-in for further engine framework types in Canis.entities and Canis.entities.ai: EntityFactory<K,V>, Player, ActiveAbility<M,D>, components, templates, AIChoiceType, MindControlAIChoice.
+// Stand-in for further engine framework types in Canis.entities (EntityFactory<K,V>, Player, Card, components, templates) and Canis.entities.ai (AIChoiceType, MindControlAIChoice).
 using System;
 
 namespace Canis.entities

@@ -32,6 +32,12 @@ namespace Canis.gameLogs
         public IGameLogManager() { }
     }
 
+    public class GameLogManager<T> : IGameLogManager
+    {
+        public GameLogManager(IntPtr pointer) : base(pointer) { }
+        public GameLogManager() { }
+    }
+
     public class AddGameLog<T> : Canis.actions.Action
     {
         public AddGameLog(IntPtr pointer) : base(pointer) { }

@@ -16,5 +16,8 @@ namespace Canis.tutorialScripts
     {
         public TutorialAction(IntPtr pointer) : base(pointer) { }
         public TutorialAction() { }
+
+        // The attributes the step sends to the client; a plain step sends none.
+        public virtual Canis.attributes.SerializableAttributes MakeSerializableAttributes(Soldedex.context.Context context) => new();
     }
 }

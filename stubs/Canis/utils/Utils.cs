@@ -1,4 +1,4 @@
-// Stand-in for the engine framework's helpers (Canis.utils, Canis.undo): Utils, Maybe<T>, UndoNodeBuilder<T>.
+// Stand-in for the engine framework's helpers (Canis.utils, Canis.utils.Extensions, Canis.undo): Utils, Maybe<T>, ExtensionMethods, UndoNodeBuilder<T>.
 using System;
 
 namespace Canis.utils
@@ -31,5 +31,15 @@ namespace Canis.undo
     {
         public UndoNodeBuilder(IntPtr pointer) : base(pointer) { }
         public UndoNodeBuilder() { }
+    }
+}
+
+namespace Canis.utils.Extensions
+{
+    public static class ExtensionMethods
+    {
+        // Looking ability definitions up by their repository ids is the host engine's.
+        public static Il2CppSystem.Collections.Generic.IEnumerable<Canis.entities.AbilityDefinition> GetAbilityDefinitionsWhere(Il2CppSystem.Collections.Generic.List<int> repositoryIds) =>
+            throw new NotSupportedException("ExtensionMethods.GetAbilityDefinitionsWhere is the host engine's");
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Canis;
 using Canis.actions;
-using Canis.interfaces;
-using Canis.actions.enums;
 using Canis.actions.serialized;
 using tuber.canis;
 

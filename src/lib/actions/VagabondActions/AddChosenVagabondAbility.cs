@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Canis.actions;
-using Canis.definitions;
-using Canis.definitions.classes;
 using Canis.entities;
 using Canis.events;
 using Canis.utils;

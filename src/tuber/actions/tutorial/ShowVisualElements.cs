@@ -22,4 +22,10 @@ public partial class ShowVisualElements : Action
         : this(m, new Il2CppStringArray(elements))
     {
     }
+
+    public ShowVisualElements(Match m, Il2CppStringArray elements) : base(m)
+    {
+        this.elements = new Il2CppSystem.Collections.Generic.List<string>();
+        foreach (string element in elements) this.elements.Add(element);
+    }
 }

@@ -2,7 +2,6 @@ using System;
 using Canis.entities;
 using Canis.utils.ids;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Networking.selection.messages.error;
 using Networking.selection.targetinformation;
 using tuber.canis.abilities;
 using tuber.canis.entities;

@@ -72,6 +72,15 @@ public static class TargetBuilderExtensions
 			: base(pointer)
 		{
 		}
+		static __c__DisplayClass0_0()
+		{
+			nint classPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.DSL", "TargetBuilderExtensions"), "<>c__DisplayClass0_0");
+			Il2CppClassPointerStore<TargetBuilderExtensions.__c__DisplayClass0_0>.NativeClassPtr = classPtr;
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr_predicate = IL2CPP.GetIl2CppField(classPtr, "predicate");
+			NativeMethodInfoPtr__WithCancelButton_b__0_Internal_Boolean_ScriptContext_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<WithCancelButton>b__0", "System.Boolean", "ScriptContext");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+		}
 	}
 
 	/// <summary>
@@ -95,5 +104,11 @@ public static class TargetBuilderExtensions
 		nint intPtr3 = intPtr2;
 		// A zero result maps to null, otherwise to the pooled wrapper for that native builder.
 		return (SelectedTargetBuilder)((intPtr3 == IntPtr.Zero) ? ((object)null) : Il2CppObjectPool.Get<SelectedTargetBuilder>(intPtr3));
+	}
+	static TargetBuilderExtensions()
+	{
+		nint classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.DSL", "TargetBuilderExtensions");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_WithCancelButton_Public_Static_SelectedTargetBuilder_SelectedTargetBuilder_ScriptQuery_1_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithCancelButton", "SelectedTargetBuilder", "SelectedTargetBuilder", "ScriptQuery<System.Boolean>");
 	}
 }

@@ -12,7 +12,6 @@ using Networking.rng;
 using Networking.selection.targetinformation;
 using tuber.canis.actions;
 using tuber.canis.entities;
-using tuber.canis.extensions;
 using ixvevan.data;
 using Action = Canis.actions.Action;
 

@@ -1,3 +1,4 @@
+using System;
 using Canis.entities;
 using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;

@@ -40,26 +40,26 @@ namespace tuber.canis.abilities{
             }
             
             // The begin handler is bound under BeginExecutionState only while
-            // completedEffectStates is below CompletedExecutionState; rebinding replaces nothing
+            // CurrentState is below CompletedExecutionState; rebinding replaces nothing
             // new each call, so repeated runs keep one entry per state number.
-            if(stateData.completedEffectStates<TuberAbilityStateMachine.CompletedExecutionState){
+            if(stateData.CurrentState<TuberAbilityStateMachine.CompletedExecutionState){
                 this.AddExecutionBinding(BeginExecutionState,this.BeginExecution);
             }       
 
             while(!IsComplete(stateData)){
                 ExecuteState es =null;
-                if(this.executionBindings.TryGetValue(stateData.completedEffectStates,out es)){
+                if(this.executionBindings.TryGetValue(stateData.CurrentState,out es)){
                     returnList ??= new();
                     returnList.AddRange(es(stateData,match,context));
-                } else if(stateData.completedEffectStates==TuberAbilityStateMachine.CompletedExecutionState){
+                } else if(stateData.CurrentState==TuberAbilityStateMachine.CompletedExecutionState){
                     stateData.actingEntity.FunctionalStatus = FunctionalStatus.Idle;
                     // Setting the state to int.MaxValue-1 marks the finish so the unit is set to
                     // idle only once; IsComplete overrides are expected to stop the loop here.
-                    stateData.completedEffectStates = int.MaxValue-1;
+                    stateData.CurrentState = int.MaxValue-1;
                 } else {
                     // An unbound state that is not the completed state ends the loop and leaves
                     // the state unchanged.
-                    Debug.Log("Execute state not bound and think we are at: "+stateData.completedEffectStates);
+                    Debug.Log("Execute state not bound and think we are at: "+stateData.CurrentState);
                     break;
                 }
                 // One bound handler's actions are returned per call, even when they are empty; the
@@ -67,7 +67,7 @@ namespace tuber.canis.abilities{
                 if(returnList!=null){ //captured to give to action and a way in case we ever get stuck
                     break;
                 } else { //otherwise process again
-                    stateData.completedEffectStates=ResumeExecution(stateData);
+                    stateData.CurrentState=ResumeExecution(stateData);
                 }
             }           
             if(returnList!=null){
@@ -91,8 +91,8 @@ namespace tuber.canis.abilities{
             return true;
         }
 
-        public override IEnumerable<Canis.actions.Action> Action(Match match, Context context){
-            yield break;
+        public override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> Action(Match match, Context context){
+            return new Il2CppSystem.Collections.Generic.List<Canis.actions.Action>();
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Canis.actions;
 using Canis.entities;
-using JetBrains.Annotations;
 using lib.actions;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;

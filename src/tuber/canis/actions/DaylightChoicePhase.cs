@@ -1,4 +1,3 @@
-using data;
 using Canis.entities;
 using Il2CppInterop.Runtime;
 using Networking;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Canis;
 using Canis.entities;
-using tuber.canis.map;
-using tuber.canis.scripts;
 using tuber.canis.entities;
 using Canis.actions;
 

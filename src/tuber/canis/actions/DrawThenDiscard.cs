@@ -6,9 +6,6 @@ using Canis.actions;
 using Canis;
 using Canis.entities;
 using Canis.actions.serialized;
-using tuber.canis.selectors;
-using tuber.canis.net;
-using tuber.canis.gameplay;
 
 namespace tuber.canis.actions
 {

@@ -6,7 +6,6 @@ using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
 using Canis.math;
-using tuber.canis.actions.serialized;
 using tuber.canis.entities;
 using Action = Canis.actions.Action;
 

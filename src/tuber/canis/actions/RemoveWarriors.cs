@@ -11,7 +11,6 @@ using Canis.stats;
 using Canis.utils;
 using Canis.utils.ids;
 using JsonFx.Json;
-using tuber.canis.actions.serialized;
 using tuber.canis.entities;
 using Action = Canis.actions.Action;
 

@@ -110,7 +110,7 @@ public class SelectAndSetupHireling : ixvevan.actions.TuberStateMachineAction<tu
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 218532, XrefRangeEnd = 218538, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> OnCompleted()
+	public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> OnCompleted()
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exception;

@@ -205,7 +205,7 @@ public class SelectAndSetupLandmark : TuberStateMachineAction<SetupLandmarkSubst
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 218937, XrefRangeEnd = 218943, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> OnCompleted()
+	public unsafe override System.Collections.Generic.IEnumerable<Action> OnCompleted()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

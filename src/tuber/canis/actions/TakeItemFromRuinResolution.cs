@@ -41,7 +41,7 @@ namespace tuber.canis.actions
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 222036, XrefRangeEnd = 222039, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> GetExtraResolutionActions(Entity item)
+		public virtual unsafe System.Collections.Generic.IEnumerable<Action> GetExtraResolutionActions(Entity item)
 		{
 			// This call only throws if the wrapper has no native object. It runs before the
 			// argument array is built, so a disposed or null-backed instance fails early.

@@ -30,7 +30,7 @@ namespace tuber.canis.actions {
 		
 		[Il2CppInteropAttributes.CallerCount(0)]
 		[Il2CppInteropAttributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 213708, XrefRangeEnd = 213714, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<TuberMatch> node)
+		public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<TuberMatch> node)
 		{
 			// Throws if this wrapper no longer refers to a native object, so the call never runs
 			// with a zero instance pointer.

@@ -39,7 +39,7 @@ public class UndoRemovePiece : BrariTecdoAction
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 216634, XrefRangeEnd = 216640, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
+	public unsafe override System.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
 	{
 		// Throws at once if this wrapper has no native object, before any argument is built.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -57,7 +57,7 @@ namespace tuber.canis.actions
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 218592, XrefRangeEnd = 218598,
             MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(
             Canis.entities.UndoNode<TuberMatch> node)
         {
             // Called for its null check alone: it throws if this wrapper has no native object

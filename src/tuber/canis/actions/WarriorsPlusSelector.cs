@@ -7,7 +7,6 @@ using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
 using Canis.utils.ids;
-using DwdJson;
 using Il2CppSystem.Linq;
 using JsonFx.Json;
 using UnityEngine;

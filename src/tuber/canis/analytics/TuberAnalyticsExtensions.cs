@@ -683,6 +683,44 @@ namespace tuber.canis.analytics
             private static readonly IntPtr NativeMethodInfoPtr__LogSupportersAnalytics_b__12_2_Internal_Suits_IGrouping_2_Suits_Entity_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__LogSupportersAnalytics_b__12_3_Internal_Int32_IGrouping_2_Suits_Entity_0;
+            static __c()
+            {
+                IntPtr classPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.analytics", "TuberAnalyticsExtensions"), "<>c");
+                Il2CppClassPointerStore<TuberAnalyticsExtensions.__c>.NativeClassPtr = classPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");
+                NativeFieldInfoPtr___9__12_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__12_0");
+                NativeFieldInfoPtr___9__12_1 = IL2CPP.GetIl2CppField(classPtr, "<>9__12_1");
+                NativeFieldInfoPtr___9__12_2 = IL2CPP.GetIl2CppField(classPtr, "<>9__12_2");
+                NativeFieldInfoPtr___9__12_3 = IL2CPP.GetIl2CppField(classPtr, "<>9__12_3");
+                NativeFieldInfoPtr___9__12_4 = IL2CPP.GetIl2CppField(classPtr, "<>9__12_4");
+                NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__3_0");
+                NativeMethodInfoPtr__LogPiecesAnalytics_b__3_0_Internal_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<LogPiecesAnalytics>b__3_0", "System.String", "Entity");
+                NativeMethodInfoPtr__LogSupportersAnalytics_b__12_0_Internal_List_1_Object_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<LogSupportersAnalytics>b__12_0", "List<System.Object>", "Entity");
+                NativeMethodInfoPtr__LogSupportersAnalytics_b__12_1_Internal_Suits_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<LogSupportersAnalytics>b__12_1", "Suits", "Entity");
+                NativeMethodInfoPtr__LogSupportersAnalytics_b__12_2_Internal_Suits_IGrouping_2_Suits_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<LogSupportersAnalytics>b__12_2", "Suits", "IGrouping<Suits,Entity>");
+                NativeMethodInfoPtr__LogSupportersAnalytics_b__12_3_Internal_Int32_IGrouping_2_Suits_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<LogSupportersAnalytics>b__12_3", "System.Int32", "IGrouping<Suits,Entity>");
+                NativeMethodInfoPtr__LogSupportersAnalytics_b__12_4_Internal_Object_ValueTuple_2_String_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<LogSupportersAnalytics>b__12_4", "System.Object", "ValueTuple<System.String,System.Object>");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+            }
+        }
+        static TuberAnalyticsExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.analytics", "TuberAnalyticsExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_AddPiecesAnalyticsData_Public_Static_Il2CppReferenceArray_1_ValueTuple_2_String_Object_Entity_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddPiecesAnalyticsData", "Il2CppReferenceArray<ValueTuple<System.String,System.Object>>", "Entity", "TuberPlayerEntity");
+            NativeMethodInfoPtr_AnalyticsMessageForDiscard_Public_Static_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AnalyticsMessageForDiscard", "System.String", "Entity");
+            NativeMethodInfoPtr_AnalyticsPieceType_Public_Static_String_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AnalyticsPieceType", "System.String", "Entity");
+            NativeMethodInfoPtr_CardAnalyticsData_Public_Static_Il2CppReferenceArray_1_ValueTuple_2_String_Object_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CardAnalyticsData", "Il2CppReferenceArray<ValueTuple<System.String,System.Object>>", "Entity");
+            NativeMethodInfoPtr_LogAnalytics_Public_Static_Void_TuberMatch_String_Il2CppReferenceArray_1_ValueTuple_2_String_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LogAnalytics", "System.Void", "TuberMatch", "System.String", "Il2CppReferenceArray<ValueTuple<System.String,System.Object>>");
+            NativeMethodInfoPtr_LogCardAnalytics_Public_Static_Void_TuberMatch_Entity_String_Il2CppReferenceArray_1_ValueTuple_2_String_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LogCardAnalytics", "System.Void", "TuberMatch", "Entity", "System.String", "Il2CppReferenceArray<ValueTuple<System.String,System.Object>>");
+            NativeMethodInfoPtr_LogPiecesAnalytics_Public_Static_Void_TuberMatch_Entity_String_Il2CppReferenceArray_1_ValueTuple_2_String_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LogPiecesAnalytics", "System.Void", "TuberMatch", "Entity", "System.String", "Il2CppReferenceArray<ValueTuple<System.String,System.Object>>");
+            NativeMethodInfoPtr_LogPiecesAnalytics_Public_Static_Void_TuberMatch_IEnumerable_1_Entity_String_Il2CppReferenceArray_1_ValueTuple_2_String_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LogPiecesAnalytics", "System.Void", "TuberMatch", "IEnumerable<Entity>", "System.String", "Il2CppReferenceArray<ValueTuple<System.String,System.Object>>");
+            NativeMethodInfoPtr_LogSupportersAnalytics_Public_Static_Void_IAlliancePlayerProperties_TuberMatch_Il2CppReferenceArray_1_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LogSupportersAnalytics", "System.Void", "IAlliancePlayerProperties", "TuberMatch", "Il2CppReferenceArray<Entity>");
+            NativeMethodInfoPtr_PieceAnalyticsData_Public_Static_Il2CppReferenceArray_1_ValueTuple_2_String_Object_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PieceAnalyticsData", "Il2CppReferenceArray<ValueTuple<System.String,System.Object>>", "Entity");
+            NativeMethodInfoPtr_RemovePiecesAnalyticsData_Public_Static_Il2CppReferenceArray_1_ValueTuple_2_String_Object_Entity_Entity_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemovePiecesAnalyticsData", "Il2CppReferenceArray<ValueTuple<System.String,System.Object>>", "Entity", "Entity", "TuberPlayerEntity");
+            NativeMethodInfoPtr_StealCardAnalyticsData_Public_Static_Il2CppReferenceArray_1_ValueTuple_2_String_Object_Entity_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "StealCardAnalyticsData", "Il2CppReferenceArray<ValueTuple<System.String,System.Object>>", "Entity", "TuberPlayerEntity");
+            NativeMethodInfoPtr_WithTuberAnalytics_Public_Static_Move_Move_String_Il2CppReferenceArray_1_ValueTuple_2_String_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithTuberAnalytics", "Move", "Move", "System.String", "Il2CppReferenceArray<ValueTuple<System.String,System.Object>>");
         }
     }
 }

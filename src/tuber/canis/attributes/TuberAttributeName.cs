@@ -1,4 +1,3 @@
-using Canis.gameplay;
 
 namespace tuber.canis.attributes
 {

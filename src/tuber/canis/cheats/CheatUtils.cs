@@ -62,7 +62,7 @@ namespace tuber.canis.cheats
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 143046, XrefRangeEnd = 143107, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static global::tuber.canis.entities.TuberPlayerEntity GetPlayerForFactionString(global::TuberMatch tm, string factionString)
+        public unsafe static global::tuber.canis.entities.TuberPlayerEntity GetPlayerForFactionString(global::tuber.canis.TuberMatch tm, string factionString)
         {
             // Filled in by il2cpp_runtime_invoke. It is non-zero only when the native code threw.
             System.IntPtr exception;
@@ -102,7 +102,7 @@ namespace tuber.canis.cheats
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 143107, XrefRangeEnd = 143199, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static global::tuber.canis.entities.TuberHirelingEntity GetHirelingForFactionString(global::TuberMatch tm, string factionString)
+        public unsafe static global::tuber.canis.entities.TuberHirelingEntity GetHirelingForFactionString(global::tuber.canis.TuberMatch tm, string factionString)
         {
             System.IntPtr exception;
             var args = new System.IntPtr[2];
@@ -128,7 +128,7 @@ namespace tuber.canis.cheats
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 143199, XrefRangeEnd = 143207, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static global::tuber.canis.entities.TuberPlayerEntity GetDefaultPlayer(global::TuberMatch tm, global::Soldedex.context.Context context)
+        public unsafe static global::tuber.canis.entities.TuberPlayerEntity GetDefaultPlayer(global::tuber.canis.TuberMatch tm, global::Soldedex.context.Context context)
         {
             System.IntPtr exception;
             var args = new System.IntPtr[2];

@@ -160,5 +160,19 @@ public static partial class PathfindingUtils
             : base(pointer)
         {
         }
+        static __c()
+        {
+            nint classPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.data", "PathfindingUtils"), "<>c");
+            Il2CppClassPointerStore<PathfindingUtils.__c>.NativeClassPtr = classPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");
+            NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__0_0");
+            NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(classPtr, "<>9__0_1");
+            NativeFieldInfoPtr___9__0_2 = IL2CPP.GetIl2CppField(classPtr, "<>9__0_2");
+            NativeMethodInfoPtr__MakePathfindingData_b__0_0_Internal_IEnumerable_1_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<MakePathfindingData>b__0_0", "IEnumerable<TuberBoardNode>", "TuberBoardNode");
+            NativeMethodInfoPtr__MakePathfindingData_b__0_1_Internal_IEnumerable_1_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<MakePathfindingData>b__0_1", "IEnumerable<TuberBoardNode>", "TuberBoardNode");
+            NativeMethodInfoPtr__MakePathfindingData_b__0_2_Internal_IEnumerable_1_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<MakePathfindingData>b__0_2", "IEnumerable<TuberBoardNode>", "TuberBoardNode");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+        }
     }
 }

@@ -60,4 +60,12 @@ public static partial class PathfindingUtils
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Path<TuberBoardNode>>(intPtr);
     }
+    static PathfindingUtils()
+    {
+        nint classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.data", "PathfindingUtils");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_FindShortestClearingPathTo_Public_Static_Path_1_TuberBoardNode_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FindShortestClearingPathTo", "Path<TuberBoardNode>", "TuberBoardNode", "TuberBoardNode");
+        NativeMethodInfoPtr_GetClearingStepsTo_Public_Static_Int32_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetClearingStepsTo", "System.Int32", "TuberBoardNode", "TuberBoardNode");
+        NativeMethodInfoPtr_MakePathfindingData_Public_Static_PathfindingData_TuberMatch_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MakePathfindingData", "PathfindingData", "TuberMatch");
+    }
 }

@@ -13,6 +13,10 @@ namespace tuber.canis.entities
         [global::System.Serializable]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__get_TuberBoardNodeDeser_b__167_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;
             private static readonly IntPtr NativeMethodInfoPtr__get_TuberBoardPathDeser_b__169_0_Internal_Entity_SerializedEntity_TuberMatch_Entity_0;

@@ -13,15 +13,16 @@ namespace tuber.canis.entities
     /// </summary>
     public static class HasBoardPiecesExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
         static HasBoardPiecesExtensions()
         {
-            Il2CppClassPointerStore<HasBoardPiecesExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities", "HasBoardPiecesExtensions");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HasBoardPiecesExtensions>.NativeClassPtr);
-            NativeMethodInfoPtr_AllPiecesCount_Public_Static_Int32_IHasBoardPieces_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HasBoardPiecesExtensions>.NativeClassPtr, false, "AllPiecesCount", "System.Int32", "tuber.canis.entities.IHasBoardPieces", "tuber.canis.entities.TuberBoardNode");
-            NativeMethodInfoPtr_WarriorCount_Public_Static_Int32_IHasBoardPieces_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HasBoardPiecesExtensions>.NativeClassPtr, false, "WarriorCount", "System.Int32", "tuber.canis.entities.IHasBoardPieces", "tuber.canis.entities.TuberBoardNode");
-            NativeMethodInfoPtr_BuildingCount_Public_Static_Int32_IHasBoardPieces_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HasBoardPiecesExtensions>.NativeClassPtr, false, "BuildingCount", "System.Int32", "tuber.canis.entities.IHasBoardPieces", "tuber.canis.entities.TuberBoardNode");
-            NativeMethodInfoPtr_TokenCount_Public_Static_Int32_IHasBoardPieces_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HasBoardPiecesExtensions>.NativeClassPtr, false, "TokenCount", "System.Int32", "tuber.canis.entities.IHasBoardPieces", "tuber.canis.entities.TuberBoardNode");
-            NativeMethodInfoPtr_BuildingAndTokenCount_Public_Static_Int32_IHasBoardPieces_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HasBoardPiecesExtensions>.NativeClassPtr, false, "BuildingAndTokenCount", "System.Int32", "tuber.canis.entities.IHasBoardPieces", "tuber.canis.entities.TuberBoardNode");
+            HasBoardPiecesExtensions.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities", "HasBoardPiecesExtensions");
+            IL2CPP.il2cpp_runtime_class_init(HasBoardPiecesExtensions.NativeClassPtr);
+            NativeMethodInfoPtr_AllPiecesCount_Public_Static_Int32_IHasBoardPieces_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(HasBoardPiecesExtensions.NativeClassPtr, false, "AllPiecesCount", "System.Int32", "tuber.canis.entities.IHasBoardPieces", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_WarriorCount_Public_Static_Int32_IHasBoardPieces_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(HasBoardPiecesExtensions.NativeClassPtr, false, "WarriorCount", "System.Int32", "tuber.canis.entities.IHasBoardPieces", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_BuildingCount_Public_Static_Int32_IHasBoardPieces_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(HasBoardPiecesExtensions.NativeClassPtr, false, "BuildingCount", "System.Int32", "tuber.canis.entities.IHasBoardPieces", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_TokenCount_Public_Static_Int32_IHasBoardPieces_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(HasBoardPiecesExtensions.NativeClassPtr, false, "TokenCount", "System.Int32", "tuber.canis.entities.IHasBoardPieces", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_BuildingAndTokenCount_Public_Static_Int32_IHasBoardPieces_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(HasBoardPiecesExtensions.NativeClassPtr, false, "BuildingAndTokenCount", "System.Int32", "tuber.canis.entities.IHasBoardPieces", "tuber.canis.entities.TuberBoardNode");
         }
 
         /// <summary>

@@ -1,9 +1,5 @@
 using System;
 using Il2CppSystem.Runtime.Remoting.Services;
-using static tuber.canis.globals.TuberGlobals;
-using static tuber.canis.globals.MatchTranscript;
-using static tuber.canis.globals.TuberIDs;
-using static utility.Utilities;
 using Il2CppSystem.Security.AccessControl;
 using Canis.match;
 using Canis.entities;

@@ -9,6 +9,10 @@ public partial class TuberBoardNode : TuberEntity
 {
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__WithNeighbors_b__12_0_Internal_EntityID_TuberBoardNode_0;
 		private static readonly IntPtr NativeMethodInfoPtr__WithRiverNeighbors_b__13_0_Internal_EntityID_TuberBoardNode_0;

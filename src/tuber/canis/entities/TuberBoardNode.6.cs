@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System.Runtime.CompilerServices;
 using Canis.entities;
-using Canis.lists;
 using tuber.canis;
 using ixvevan.data;
 using tuber.canis.entities;

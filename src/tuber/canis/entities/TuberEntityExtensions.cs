@@ -16,48 +16,49 @@ namespace tuber.canis.entities
 {
     public static class TuberEntityExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
         static TuberEntityExtensions()
         {
-            Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities", "TuberEntityExtensions");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr);
-            NativeMethodInfoPtr_ArchID_Public_Static_ArchetypeID_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "ArchID", "Canis.utils.ids.ArchetypeID", "Canis.entities.Entity");
-            NativeMethodInfoPtr_IsDamaged_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "IsDamaged", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_IsExhausted_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "IsExhausted", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_IsFresh_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "IsFresh", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_IsLostCityClearing_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "IsLostCityClearing", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_Suit_Public_Static_Suits_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "Suit", "ixvevan.data.Suits", "Canis.entities.Entity");
-            NativeMethodInfoPtr_Faction_Public_Static_Factions_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "Faction", "ixvevan.data.Factions", "Canis.entities.Entity");
-            NativeMethodInfoPtr_PieceType_Public_Static_PieceTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "PieceType", "ixvevan.data.PieceTypes", "Canis.entities.Entity");
-            NativeMethodInfoPtr_BuildingType_Public_Static_BuildingTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "BuildingType", "ixvevan.data.BuildingTypes", "Canis.entities.Entity");
-            NativeMethodInfoPtr_TokenType_Public_Static_TokenTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "TokenType", "ixvevan.data.TokenTypes", "Canis.entities.Entity");
-            NativeMethodInfoPtr_ItemType_Public_Static_ItemTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "ItemType", "ixvevan.data.ItemTypes", "Canis.entities.Entity");
-            NativeMethodInfoPtr_ItemList_Public_Static_Il2CppStructArray_1_ItemTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "ItemList", "ixvevan.data.ItemTypes[]", "Canis.entities.Entity");
-            NativeMethodInfoPtr_ItemSource_Public_Static_ItemSources_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "ItemSource", "ixvevan.data.ItemSources", "Canis.entities.Entity");
-            NativeMethodInfoPtr_CraftingType_Public_Static_CraftingTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "CraftingType", "ixvevan.data.CraftingTypes", "Canis.entities.Entity");
-            NativeMethodInfoPtr_VagabondCharacter_Public_Static_VagabondCharacters_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "VagabondCharacter", "ixvevan.data.VagabondCharacters", "Canis.entities.Entity");
-            NativeMethodInfoPtr_CardTraits_Public_Static_IEnumerable_1_CardTrait_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "CardTraits", "Il2CppSystem.Collections.Generic.IEnumerable<tuber.canis.data.enums.CardTrait>", "Canis.entities.Entity");
-            NativeMethodInfoPtr_StatusList_Public_Static_Il2CppStructArray_1_Statuses_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "StatusList", "ixvevan.data.Statuses[]", "Canis.entities.Entity");
-            NativeMethodInfoPtr_CraftCost_Public_Static_Il2CppStructArray_1_Suits_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "CraftCost", "ixvevan.data.Suits[]", "Canis.entities.Entity");
-            NativeMethodInfoPtr_VictoryPoints_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "VictoryPoints", "System.Int32", "Canis.entities.Entity");
-            NativeMethodInfoPtr_BoughtRiverfolkServices_Public_Static_List_1_RiverfolkService_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "BoughtRiverfolkServices", "System.Collections.Generic.List<ixvevan.data.RiverfolkService>", "Canis.entities.Entity");
-            NativeMethodInfoPtr_PlotType_Public_Static_PlotTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "PlotType", "ixvevan.data.PlotTypes", "Canis.entities.Entity");
-            NativeMethodInfoPtr_TokenFace_Public_Static_TokenFace_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "TokenFace", "ixvevan.data.TokenFace", "Canis.entities.Entity");
-            NativeMethodInfoPtr_MinisterType_Public_Static_MinisterTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "MinisterType", "ixvevan.data.MinisterTypes", "Canis.entities.Entity");
-            NativeMethodInfoPtr_IsSquire_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "IsSquire", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_IsNoble_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "IsNoble", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_IsLord_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "IsLord", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_IsSwayedMinister_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "IsSwayedMinister", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_RelicType_Public_Static_RelicTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "RelicType", "ixvevan.data.RelicTypes", "Canis.entities.Entity");
-            NativeMethodInfoPtr_SetupComplete_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "SetupComplete", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_SetupInProgress_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "SetupInProgress", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_LandmarkType_Public_Static_Landmarks_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "LandmarkType", "ixvevan.data.Landmarks", "Canis.entities.Entity");
-            NativeMethodInfoPtr_CanMove_Public_Static_Boolean_Entity_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "CanMove", "System.Boolean", "Canis.entities.Entity", "tuber.canis.entities.TuberBoardNode", "tuber.canis.entities.TuberBoardNode");
-            NativeMethodInfoPtr_CanBeBattled_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "CanBeBattled", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_CanBeRemoved_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "CanBeRemoved", "System.Boolean", "Canis.entities.Entity");
-            NativeMethodInfoPtr_OpenBuildSlots_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "OpenBuildSlots", "System.Int32", "Canis.entities.Entity");
-            NativeMethodInfoPtr_EntangleType_Public_Static_EntangleTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "EntangleType", "tuber.canis.data.enums.EntangleTypes", "Canis.entities.Entity");
-            NativeMethodInfoPtr_GetOtherEntangledAbilities_Public_Static_IEnumerable_1_Entity_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "GetOtherEntangledAbilities", "Il2CppSystem.Collections.Generic.IEnumerable<Canis.entities.Entity>", "Canis.entities.Entity");
-            NativeMethodInfoPtr_GetDiscardDestination_Public_Static_Entity_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, false, "GetDiscardDestination", "Canis.entities.Entity", "Canis.entities.Entity");
+            TuberEntityExtensions.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities", "TuberEntityExtensions");
+            IL2CPP.il2cpp_runtime_class_init(TuberEntityExtensions.NativeClassPtr);
+            NativeMethodInfoPtr_ArchID_Public_Static_ArchetypeID_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "ArchID", "Canis.utils.ids.ArchetypeID", "Canis.entities.Entity");
+            NativeMethodInfoPtr_IsDamaged_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "IsDamaged", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_IsExhausted_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "IsExhausted", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_IsFresh_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "IsFresh", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_IsLostCityClearing_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "IsLostCityClearing", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_Suit_Public_Static_Suits_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "Suit", "ixvevan.data.Suits", "Canis.entities.Entity");
+            NativeMethodInfoPtr_Faction_Public_Static_Factions_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "Faction", "ixvevan.data.Factions", "Canis.entities.Entity");
+            NativeMethodInfoPtr_PieceType_Public_Static_PieceTypes_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "PieceType", "ixvevan.data.PieceTypes", "Canis.entities.Entity");
+            NativeMethodInfoPtr_BuildingType_Public_Static_BuildingTypes_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "BuildingType", "ixvevan.data.BuildingTypes", "Canis.entities.Entity");
+            NativeMethodInfoPtr_TokenType_Public_Static_TokenTypes_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "TokenType", "ixvevan.data.TokenTypes", "Canis.entities.Entity");
+            NativeMethodInfoPtr_ItemType_Public_Static_ItemTypes_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "ItemType", "ixvevan.data.ItemTypes", "Canis.entities.Entity");
+            NativeMethodInfoPtr_ItemList_Public_Static_Il2CppStructArray_1_ItemTypes_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "ItemList", "ixvevan.data.ItemTypes[]", "Canis.entities.Entity");
+            NativeMethodInfoPtr_ItemSource_Public_Static_ItemSources_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "ItemSource", "ixvevan.data.ItemSources", "Canis.entities.Entity");
+            NativeMethodInfoPtr_CraftingType_Public_Static_CraftingTypes_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "CraftingType", "ixvevan.data.CraftingTypes", "Canis.entities.Entity");
+            NativeMethodInfoPtr_VagabondCharacter_Public_Static_VagabondCharacters_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "VagabondCharacter", "ixvevan.data.VagabondCharacters", "Canis.entities.Entity");
+            NativeMethodInfoPtr_CardTraits_Public_Static_IEnumerable_1_CardTrait_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "CardTraits", "Il2CppSystem.Collections.Generic.IEnumerable<tuber.canis.data.enums.CardTrait>", "Canis.entities.Entity");
+            NativeMethodInfoPtr_StatusList_Public_Static_Il2CppStructArray_1_Statuses_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "StatusList", "ixvevan.data.Statuses[]", "Canis.entities.Entity");
+            NativeMethodInfoPtr_CraftCost_Public_Static_Il2CppStructArray_1_Suits_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "CraftCost", "ixvevan.data.Suits[]", "Canis.entities.Entity");
+            NativeMethodInfoPtr_VictoryPoints_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "VictoryPoints", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_BoughtRiverfolkServices_Public_Static_List_1_RiverfolkService_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "BoughtRiverfolkServices", "System.Collections.Generic.List<ixvevan.data.RiverfolkService>", "Canis.entities.Entity");
+            NativeMethodInfoPtr_PlotType_Public_Static_PlotTypes_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "PlotType", "ixvevan.data.PlotTypes", "Canis.entities.Entity");
+            NativeMethodInfoPtr_TokenFace_Public_Static_TokenFace_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "TokenFace", "ixvevan.data.TokenFace", "Canis.entities.Entity");
+            NativeMethodInfoPtr_MinisterType_Public_Static_MinisterTypes_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "MinisterType", "ixvevan.data.MinisterTypes", "Canis.entities.Entity");
+            NativeMethodInfoPtr_IsSquire_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "IsSquire", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_IsNoble_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "IsNoble", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_IsLord_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "IsLord", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_IsSwayedMinister_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "IsSwayedMinister", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_RelicType_Public_Static_RelicTypes_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "RelicType", "ixvevan.data.RelicTypes", "Canis.entities.Entity");
+            NativeMethodInfoPtr_SetupComplete_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "SetupComplete", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_SetupInProgress_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "SetupInProgress", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_LandmarkType_Public_Static_Landmarks_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "LandmarkType", "ixvevan.data.Landmarks", "Canis.entities.Entity");
+            NativeMethodInfoPtr_CanMove_Public_Static_Boolean_Entity_TuberBoardNode_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "CanMove", "System.Boolean", "Canis.entities.Entity", "tuber.canis.entities.TuberBoardNode", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_CanBeBattled_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "CanBeBattled", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_CanBeRemoved_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "CanBeRemoved", "System.Boolean", "Canis.entities.Entity");
+            NativeMethodInfoPtr_OpenBuildSlots_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "OpenBuildSlots", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_EntangleType_Public_Static_EntangleTypes_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "EntangleType", "tuber.canis.data.enums.EntangleTypes", "Canis.entities.Entity");
+            NativeMethodInfoPtr_GetOtherEntangledAbilities_Public_Static_IEnumerable_1_Entity_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "GetOtherEntangledAbilities", "Il2CppSystem.Collections.Generic.IEnumerable<Canis.entities.Entity>", "Canis.entities.Entity");
+            NativeMethodInfoPtr_GetDiscardDestination_Public_Static_Entity_Entity_0 = IL2CPP.GetIl2CppMethod(TuberEntityExtensions.NativeClassPtr, false, "GetDiscardDestination", "Canis.entities.Entity", "Canis.entities.Entity");
         }
 
         private static readonly nint NativeMethodInfoPtr_ArchID_Public_Static_ArchetypeID_Entity_0;
@@ -679,7 +680,7 @@ namespace tuber.canis.entities
         {
             static __c()
             {
-                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, "<>c");
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(TuberEntityExtensions.NativeClassPtr, "<>c");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
                 NativeMethodInfoPtr__IsLostCityClearing_b__4_0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<IsLostCityClearing>b__4_0", "System.Boolean", "Canis.entities.Entity");
@@ -914,7 +915,7 @@ namespace tuber.canis.entities
         {
             static __c__DisplayClass36_0()
             {
-                Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, "<>c__DisplayClass36_0");
+                Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(TuberEntityExtensions.NativeClassPtr, "<>c__DisplayClass36_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr);
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, false, ".ctor", "System.Void");
                 NativeMethodInfoPtr__GetOtherEntangledAbilities_b__0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, false, "<GetOtherEntangledAbilities>b__0", "System.Boolean", "Canis.entities.Entity");
@@ -988,7 +989,7 @@ namespace tuber.canis.entities
         {
             static __c__DisplayClass37_0()
             {
-                Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberEntityExtensions>.NativeClassPtr, "<>c__DisplayClass37_0");
+                Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(TuberEntityExtensions.NativeClassPtr, "<>c__DisplayClass37_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr);
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, false, ".ctor", "System.Void");
                 NativeMethodInfoPtr__GetDiscardDestination_b__2_Internal_Boolean_TuberPlayArea_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, false, "<GetDiscardDestination>b__2", "System.Boolean", "tuber.canis.entities.TuberPlayArea");

@@ -15,7 +15,6 @@ using Il2CppInterop.Common.Attributes;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Text;
 using Il2CppSystem.Collections.Generic;
-using analytics.events;
 using Utils;
 using tuber;
 using tuber.canis.entities;

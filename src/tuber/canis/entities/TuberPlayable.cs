@@ -69,11 +69,12 @@ namespace tuber.canis.entities
 
     public static class TuberPlayableExtensions
     {
+        private static readonly System.IntPtr NativeClassPtr;
         static TuberPlayableExtensions()
         {
-            Il2CppClassPointerStore<TuberPlayableExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities", "TuberPlayableExtensions");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TuberPlayableExtensions>.NativeClassPtr);
-            NativeMethodInfoPtr_HasLegendaryForgeItems_Public_Static_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayableExtensions>.NativeClassPtr, false, "HasLegendaryForgeItems", "System.Boolean", "tuber.canis.entities.TuberPlayable");
+            TuberPlayableExtensions.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities", "TuberPlayableExtensions");
+            IL2CPP.il2cpp_runtime_class_init(TuberPlayableExtensions.NativeClassPtr);
+            NativeMethodInfoPtr_HasLegendaryForgeItems_Public_Static_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(TuberPlayableExtensions.NativeClassPtr, false, "HasLegendaryForgeItems", "System.Boolean", "tuber.canis.entities.TuberPlayable");
         }
 
         private static readonly nint NativeMethodInfoPtr_HasLegendaryForgeItems_Public_Static_Boolean_TuberPlayable_0;

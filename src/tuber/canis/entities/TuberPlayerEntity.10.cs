@@ -304,6 +304,10 @@ namespace tuber.canis.entities {
         }
         [ObfuscatedName("tuber.canis.entities.TuberPlayerEntity+<>c__DisplayClass130_0")]
         public sealed partial class __c__DisplayClass130_0 : Il2CppSystem.Object {
+            public __c__DisplayClass130_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// These pointers are only assigned in the static constructor below; every member
             /// reading them relies on that constructor having run first.

@@ -1,7 +1,6 @@
 using Utils;
 using System;
 using System.Collections.Generic;
-using Canis.match;
 using Canis.entities;
 using Canis.utils.ids;
 using Il2CppInterop.Runtime;
@@ -12,7 +11,7 @@ using tuber.canis.data.matchinitdata;
 
 namespace tuber.canis.entities;
 
-public abstract partial class TuberPlayerEntity : PlayerEntity
+public partial class TuberPlayerEntity : PlayerEntity
 {
 
     protected TuberPlayerEntity(TuberMatch _m, AccountID _acct, string playerName, TuberPlayerMatchInitData initData, string clientVersion, int turnPadding) : base(_match: _m, account: _acct, playerName: playerName, initData: initData, clientVersion: clientVersion, turnPadding: turnPadding)

@@ -17,8 +17,6 @@ using Canis.json;
 using Canis.actions;
 using Cons = Canis.entities.Entity;
 using Soldedex.context;
-using Canis.actions.migration;
-using Canis.boards;
 using Canis.utils;
 using Canis.utils.ids;
 using tuber.canis.actions;

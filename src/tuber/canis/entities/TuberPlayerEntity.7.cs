@@ -9,8 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Canis.actions;
 using Canis.data;
 using Canis.entities;
-using Canis.formats.analytics;
-using Canis.formats.datum;
 using Canis.utils.ids;
 using ixvevan.data;
 using Il2CppSystem.Collections.Generic;
@@ -229,6 +227,29 @@ public partial class TuberPlayerEntity : Canis.entities.PlayerEntity {
 		var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanBuildAt_Public_Boolean_TuberBoardNode_0, Pointer, (void**)__1, out var __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(__0);
+    }
+    // SetupPlayers' steps for each player, in order: the setup deck, the opening hand, then the
+    // faction's own setup actions.
+    public const int OpeningHandSize = 3;
+
+    /// <summary>The player takes the playmat's deck, the one that setup deals from, as its deck.</summary>
+    public void TakeSetupDeckAction() => Deck = TuberMatch.TuberPlaymat.Deck;
+
+    /// <summary>Draws the opening hand: the top cards of the deck (its last children) move to the hand.</summary>
+    public void DrawHandAction()
+    {
+        for (int i = 0; i < OpeningHandSize && Deck.children.Count > 0; i++)
+        {
+            Entity card = Deck.children[Deck.children.Count - 1];
+            Deck.children.Remove(card);
+            Hand.AddChild(card);
+        }
+    }
+
+    /// <summary>The faction's standard setup; a faction whose setup the rules write as an action of its own overrides this.</summary>
+    public virtual System.Collections.Generic.IEnumerable<Canis.actions.Action> FactionSetupActions()
+    {
+        yield return GetSetupActions(true);
     }
 }
 }

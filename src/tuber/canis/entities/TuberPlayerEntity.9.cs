@@ -3,6 +3,7 @@ using canis.archetypes;
 using Canis.entities;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Runtime = Il2CppInterop.Runtime.Runtime;
 using tuber.canis.data.winConditions;
 using tuber.canis.entities.ai;
 

@@ -20,7 +20,7 @@ namespace tuber.canis.entities
 	{
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 83411, XrefRangeEnd = 83417, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<TuberMatch> node)
+		public override unsafe global::System.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<TuberMatch> node)
 		{
 			// This call only validates the receiver. It throws on a null wrapper before any native
 			// call is made, and its result is discarded.
@@ -60,7 +60,7 @@ namespace tuber.canis.entities
 
 		[Il2CppInterop.Common.Attributes.CallerCount(459)]
 		[CachedScanResults(RefRangeStart = 1, RefRangeEnd = 460, XrefRangeStart = 1, XrefRangeEnd = 460, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public UndoMarquiseDeferFieldHospital() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UndoMarquiseDeferFieldHospital>.NativeClassPtr))
+		public unsafe UndoMarquiseDeferFieldHospital() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UndoMarquiseDeferFieldHospital>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(UndoMarquiseDeferFieldHospital.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);

@@ -315,4 +315,28 @@ public static class LogBuilder
     /// rather than reaching the null branch above.
     /// </summary>
     public static CanisTextVariables WithCardNames(CanisTextVariables tv, params Entity[] cards) => WithCardNames(tv, new Il2CppReferenceArray<Entity>(cards));
+    static LogBuilder()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.gameLogs", "LogBuilder");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_TV_Public_Static_TextVariables_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TV", "Canis.utils.localization.TextVariables");
+        NativeMethodInfoPtr_WithBuildingName_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithBuildingName", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithBurrowSuit_Public_Static_TextVariables_TextVariables_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithBurrowSuit", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables");
+        NativeMethodInfoPtr_WithCardName_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithCardName", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithCardNames_Public_Static_TextVariables_TextVariables_Il2CppReferenceArray_1_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithCardNames", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray`1<Canis.entities.Entity>");
+        NativeMethodInfoPtr_WithFaction2_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithFaction2", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithFaction_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithFaction", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithHireling_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithHireling", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithItem2_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem2", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithItem2_Public_Static_TextVariables_TextVariables_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem2", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "System.String");
+        NativeMethodInfoPtr_WithItem_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithItem", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithName_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithName", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithPieceList_Public_Static_TextVariables_TextVariables_List_1_TuberEntity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPieceList", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Il2CppSystem.Collections.Generic.List`1<tuber.canis.entities.TuberEntity>");
+        NativeMethodInfoPtr_WithPiece_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPiece", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithPlotToken_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithPlotToken", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithRelicType_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithRelicType", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithRetinueType_Public_Static_TextVariables_TextVariables_Entity_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithRetinueType", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity", "System.String");
+        NativeMethodInfoPtr_WithSuit_Public_Static_TextVariables_TextVariables_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithSuit", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Canis.entities.Entity");
+        NativeMethodInfoPtr_WithSuits_Public_Static_TextVariables_TextVariables_IEnumerable_1_Suits_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithSuits", "Canis.utils.localization.TextVariables", "Canis.utils.localization.TextVariables", "Il2CppSystem.Collections.Generic.IEnumerable`1<ixvevan.data.Suits>");
+    }
 }

@@ -1,8 +1,6 @@
 using System.Diagnostics;
-using Canis.effects.timing;
 using Canis.messages.effect;
 using Canis.messages.utility;
-using Canis.network;
 using Canis.utils.ids;
 using Canis.utils.localization;
 

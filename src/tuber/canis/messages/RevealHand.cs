@@ -1,7 +1,5 @@
-using Canis.effects.timing;
 using Canis.messages.effect;
 using Canis.messages.utility;
-using Canis.network;
 using Canis.utils.ids;
 using Canis.utils.localization;
 using System.Diagnostics;

@@ -1,6 +1,4 @@
 using Canis.attributes;
-using Canis.effects.timing;
-using Canis.messages.action.effects;
 using Canis.messages.effect;
 using Canis.messages.utility;
 using Canis.utils.ids;

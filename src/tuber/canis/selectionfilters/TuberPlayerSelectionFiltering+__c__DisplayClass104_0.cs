@@ -15,6 +15,15 @@ using tuber.canis.selectionfilters;
 namespace tuber.canis.selectionfilters;
 public partial class TuberPlayerSelectionFiltering : PlayerSelectionFiltering {
 public sealed partial class __c__DisplayClass104_0 : Il2CppSystem.Object {
+	private static readonly nint NativeFieldInfoPtr___4__this;
+	private static readonly nint NativeFieldInfoPtr___9__2;
+	private static readonly nint NativeFieldInfoPtr_additionalCheck;
+	private static readonly nint NativeFieldInfoPtr_bt;
+	private static readonly nint NativeFieldInfoPtr_force;
+	private static readonly nint NativeMethodInfoPtr__SelectDuchyBuilding_b__0_Internal_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr__SelectDuchyBuilding_b__1_Internal_IEnumerable_1_IAttribute_NetworkMessageEvent_0;
+	private static readonly nint NativeMethodInfoPtr__SelectDuchyBuilding_b__2_Internal_Boolean_BuildingTypes_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
 	/// Delegate field of the native object; a zero slot reads back as null rather than as a wrapper

@@ -14,6 +14,8 @@ namespace tuber.canis.selectionfilters
     {
         public sealed partial class __c__DisplayClass58_0 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_abilityID;
+            private static readonly nint NativeMethodInfoPtr__SelectAbility_b__0_Internal_Boolean_Entity_0;
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 71100, XrefRangeEnd = 71107, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _SelectAbility_b__0(Entity ent)
@@ -67,6 +69,13 @@ namespace tuber.canis.selectionfilters
                     // collector sees the new reference; a plain pointer write would bypass it.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass58_0.NativeFieldInfoPtr_abilityID)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
+            }
+            static __c__DisplayClass58_0()
+            {
+                Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass58_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, "<>c__DisplayClass58_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass58_0>.NativeClassPtr);
+                NativeFieldInfoPtr_abilityID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass58_0>.NativeClassPtr, "abilityID");
+                NativeMethodInfoPtr__SelectAbility_b__0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass58_0>.NativeClassPtr, false, "<SelectAbility>b__0", "System.Boolean", "Entity");
             }
         }
 

@@ -371,6 +371,10 @@ namespace tuber.canis.selectionfilters
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
+
+            public __c__DisplayClass81_0(IntPtr pointer) : base(pointer)
+            {
+            }
         }
     }
 }

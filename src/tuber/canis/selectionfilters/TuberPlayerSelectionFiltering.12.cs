@@ -13,6 +13,7 @@ namespace tuber.canis.selectionfilters
 	{
 		public sealed partial class __c__DisplayClass96_1 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___9__3;
 			public unsafe Il2CppSystem.Predicate<Entity> __9__3
 			{
 				get
@@ -32,6 +33,12 @@ namespace tuber.canis.selectionfilters
 					// collector could free or move the target while it is still in use.
 					IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__3)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
+			}
+			static __c__DisplayClass96_1()
+			{
+				Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass96_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, "<>c__DisplayClass96_1");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass96_1>.NativeClassPtr);
+				NativeFieldInfoPtr___9__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass96_1>.NativeClassPtr, "<>9__3");
 			}
 		}
 

@@ -13,6 +13,34 @@ namespace tuber.canis.selectionfilters
 {
     public partial class TuberPlayerSelectionFiltering : PlayerSelectionFiltering
     {
+        private static readonly nint NativeFieldInfoPtr_tm;
+        private static readonly nint NativeMethodInfoPtr_AcolyteCount_Protected_Func_1_Boolean_Func_2_Int32_Boolean_LizardCultPlayer_0;
+        private static readonly nint NativeMethodInfoPtr_CanBattleAgainstWarrior_Private_Func_1_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_CanRecruit_Protected_Func_1_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_CardInHand_Protected_Func_1_Boolean_ArchetypeID_TuberPlayerEntity_0;
+        private static readonly nint NativeMethodInfoPtr_CardInSupporters_Protected_Func_1_Boolean_ArchetypeID_WoodlandAlliancePlayer_0;
+        private static readonly nint NativeMethodInfoPtr_CardsInHandCount_Protected_Func_1_Boolean_Func_2_Entity_Boolean_Func_2_Int32_Boolean_TuberPlayerEntity_0;
+        private static readonly nint NativeMethodInfoPtr_ForceTrainAbility_Protected_SelectionFilter_WoodlandAlliancePlayer_0;
+        private static readonly nint NativeMethodInfoPtr_HasNotGatheredRetinue_Protected_Func_1_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_IsInExertActivations_Protected_Func_1_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_NoMoreActions_Protected_Func_1_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_Not_Protected_Func_1_Boolean_Func_1_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_OpponentHasRestriction_Protected_Func_1_Boolean_String_0;
+        private static readonly nint NativeMethodInfoPtr_ParentParentSelectArchetype_Private_Func_2_Entity_Boolean_ArchetypeID_0;
+        private static readonly nint NativeMethodInfoPtr_PreventEyrieRecruitTurmoil_Protected_SelectionFilter_0;
+        private static readonly nint NativeMethodInfoPtr_SelectAbility_Private_Func_2_Entity_Boolean_AbilityID_0;
+        private static readonly nint NativeMethodInfoPtr_SelectAnyOfEntities_Private_Func_2_Entity_Boolean_IEnumerable_1_EntityID_0;
+        private static readonly nint NativeMethodInfoPtr_SelectArchetype_Private_Func_2_Entity_Boolean_ArchetypeID_0;
+        private static readonly nint NativeMethodInfoPtr_SelectEntity_Private_Func_2_Entity_Boolean_EntityID_0;
+        private static readonly nint NativeMethodInfoPtr_SelectVagabond_Protected_SelectionFilter_0;
+        private static readonly nint NativeMethodInfoPtr_SelectionValidTargetsContains_Protected_Func_2_NetworkMessageEvent_Boolean_Func_2_Il2CppReferenceArray_1_EntityID_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr__CanBattleAgainstWarrior_b__71_0_Private_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr__CanRecruit_b__36_0_Private_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr__HasNotGatheredRetinue_b__11_0_Private_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr__IsInExertActivations_b__3_0_Private_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr__PreventEyrieRecruitTurmoil_b__9_0_Private_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr__PreventEyrieRecruitTurmoil_b__9_1_Private_IEnumerable_1_IAttribute_NetworkMessageEvent_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_TuberMatch_0;
         public unsafe TuberMatch tm
         {
             get
@@ -107,6 +135,35 @@ namespace tuber.canis.selectionfilters
             private static readonly nint NativeMethodInfoPtr__ClearChoices_b__76_0_Internal_IEnumerable_1_IAttribute_NetworkMessageEvent_0;
 
             private static readonly nint NativeMethodInfoPtr__SelectVagabond_b__107_0_Internal_IEnumerable_1_IAttribute_NetworkMessageEvent_0;
+            static __c()
+            {
+                nint classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, "<>c");
+                Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c>.NativeClassPtr = classPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");
+                NativeFieldInfoPtr___9__107_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__107_0");
+                NativeFieldInfoPtr___9__15_3 = IL2CPP.GetIl2CppField(classPtr, "<>9__15_3");
+                NativeFieldInfoPtr___9__15_4 = IL2CPP.GetIl2CppField(classPtr, "<>9__15_4");
+                NativeFieldInfoPtr___9__2_2 = IL2CPP.GetIl2CppField(classPtr, "<>9__2_2");
+                NativeFieldInfoPtr___9__2_3 = IL2CPP.GetIl2CppField(classPtr, "<>9__2_3");
+                NativeFieldInfoPtr___9__44_1 = IL2CPP.GetIl2CppField(classPtr, "<>9__44_1");
+                NativeFieldInfoPtr___9__45_2 = IL2CPP.GetIl2CppField(classPtr, "<>9__45_2");
+                NativeFieldInfoPtr___9__47_2 = IL2CPP.GetIl2CppField(classPtr, "<>9__47_2");
+                NativeFieldInfoPtr___9__48_2 = IL2CPP.GetIl2CppField(classPtr, "<>9__48_2");
+                NativeFieldInfoPtr___9__4_1 = IL2CPP.GetIl2CppField(classPtr, "<>9__4_1");
+                NativeFieldInfoPtr___9__4_2 = IL2CPP.GetIl2CppField(classPtr, "<>9__4_2");
+                NativeFieldInfoPtr___9__67_1 = IL2CPP.GetIl2CppField(classPtr, "<>9__67_1");
+                NativeFieldInfoPtr___9__76_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__76_0");
+                NativeFieldInfoPtr___9__9_2 = IL2CPP.GetIl2CppField(classPtr, "<>9__9_2");
+                NativeFieldInfoPtr___9__9_3 = IL2CPP.GetIl2CppField(classPtr, "<>9__9_3");
+                NativeFieldInfoPtr___9__9_4 = IL2CPP.GetIl2CppField(classPtr, "<>9__9_4");
+                NativeMethodInfoPtr__ClearChoices_b__76_0_Internal_IEnumerable_1_IAttribute_NetworkMessageEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<ClearChoices>b__76_0", "IEnumerable<IAttribute>", "NetworkMessageEvent");
+                NativeMethodInfoPtr__RequireBuyRiverfolkHandCard_b__45_2_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<RequireBuyRiverfolkHandCard>b__45_2", "System.Boolean", "Entity");
+                NativeMethodInfoPtr__RequireCommitFund_b__47_2_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<RequireCommitFund>b__47_2", "System.Boolean", "Entity");
+                NativeMethodInfoPtr__RequireSpendFund_b__48_2_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<RequireSpendFund>b__48_2", "System.Boolean", "Entity");
+                NativeMethodInfoPtr__SelectVagabond_b__107_0_Internal_IEnumerable_1_IAttribute_NetworkMessageEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<SelectVagabond>b__107_0", "IEnumerable<IAttribute>", "NetworkMessageEvent");
+                NativeMethodInfoPtr__WarriorsAt_b__67_1_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<WarriorsAt>b__67_1", "System.Boolean", "Entity");
+            }
         }
 
         [CallerCount(1)]
@@ -286,6 +343,39 @@ namespace tuber.canis.selectionfilters
         /// </summary>
         public TuberPlayerSelectionFiltering(IntPtr pointer) : base(pointer)
         {
+        }
+        static TuberPlayerSelectionFiltering()
+        {
+            Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.selectionfilters", "TuberPlayerSelectionFiltering");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr);
+            NativeFieldInfoPtr_tm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, "tm");
+            NativeMethodInfoPtr_AcolyteCount_Protected_Func_1_Boolean_Func_2_Int32_Boolean_LizardCultPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "AcolyteCount", "System.Func<System.Boolean>", "System.Func<System.Int32,System.Boolean>", "tuber.canis.entities.PlayableClasses.LizardCultPlayer");
+            NativeMethodInfoPtr_CanBattleAgainstWarrior_Private_Func_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "CanBattleAgainstWarrior", "System.Func<System.Boolean>");
+            NativeMethodInfoPtr_CanRecruit_Protected_Func_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "CanRecruit", "System.Func<System.Boolean>");
+            NativeMethodInfoPtr_CardInHand_Protected_Func_1_Boolean_ArchetypeID_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "CardInHand", "System.Func<System.Boolean>", "ArchetypeID", "TuberPlayerEntity");
+            NativeMethodInfoPtr_CardInSupporters_Protected_Func_1_Boolean_ArchetypeID_WoodlandAlliancePlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "CardInSupporters", "System.Func<System.Boolean>", "ArchetypeID", "WoodlandAlliancePlayer");
+            NativeMethodInfoPtr_CardsInHandCount_Protected_Func_1_Boolean_Func_2_Entity_Boolean_Func_2_Int32_Boolean_TuberPlayerEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "CardsInHandCount", "System.Func<System.Boolean>", "System.Func<Entity,System.Boolean>", "System.Func<System.Int32,System.Boolean>", "TuberPlayerEntity");
+            NativeMethodInfoPtr_ForceTrainAbility_Protected_SelectionFilter_WoodlandAlliancePlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "ForceTrainAbility", "SelectionFilter", "WoodlandAlliancePlayer");
+            NativeMethodInfoPtr_HasNotGatheredRetinue_Protected_Func_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "HasNotGatheredRetinue", "System.Func<System.Boolean>");
+            NativeMethodInfoPtr_IsInExertActivations_Protected_Func_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "IsInExertActivations", "System.Func<System.Boolean>");
+            NativeMethodInfoPtr_NoMoreActions_Protected_Func_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "NoMoreActions", "System.Func<System.Boolean>");
+            NativeMethodInfoPtr_Not_Protected_Func_1_Boolean_Func_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "Not", "System.Func<System.Boolean>", "System.Func<System.Boolean>");
+            NativeMethodInfoPtr_OpponentHasRestriction_Protected_Func_1_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "OpponentHasRestriction", "System.Func<System.Boolean>", "System.String");
+            NativeMethodInfoPtr_ParentParentSelectArchetype_Private_Func_2_Entity_Boolean_ArchetypeID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "ParentParentSelectArchetype", "System.Func<Entity,System.Boolean>", "ArchetypeID");
+            NativeMethodInfoPtr_PreventEyrieRecruitTurmoil_Protected_SelectionFilter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "PreventEyrieRecruitTurmoil", "SelectionFilter");
+            NativeMethodInfoPtr_SelectAbility_Private_Func_2_Entity_Boolean_AbilityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "SelectAbility", "System.Func<Entity,System.Boolean>", "AbilityID");
+            NativeMethodInfoPtr_SelectAnyOfEntities_Private_Func_2_Entity_Boolean_IEnumerable_1_EntityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "SelectAnyOfEntities", "System.Func<Entity,System.Boolean>", "System.Collections.Generic.IEnumerable<EntityID>");
+            NativeMethodInfoPtr_SelectArchetype_Private_Func_2_Entity_Boolean_ArchetypeID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "SelectArchetype", "System.Func<Entity,System.Boolean>", "ArchetypeID");
+            NativeMethodInfoPtr_SelectEntity_Private_Func_2_Entity_Boolean_EntityID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "SelectEntity", "System.Func<Entity,System.Boolean>", "EntityID");
+            NativeMethodInfoPtr_SelectVagabond_Protected_SelectionFilter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "SelectVagabond", "SelectionFilter");
+            NativeMethodInfoPtr_SelectionValidTargetsContains_Protected_Func_2_NetworkMessageEvent_Boolean_Func_2_Il2CppReferenceArray_1_EntityID_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "SelectionValidTargetsContains", "System.Func<NetworkMessageEvent,System.Boolean>", "System.Func<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<EntityID>,System.Boolean>");
+            NativeMethodInfoPtr__CanBattleAgainstWarrior_b__71_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "<CanBattleAgainstWarrior>b__71_0", "System.Boolean");
+            NativeMethodInfoPtr__CanRecruit_b__36_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "<CanRecruit>b__36_0", "System.Boolean");
+            NativeMethodInfoPtr__HasNotGatheredRetinue_b__11_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "<HasNotGatheredRetinue>b__11_0", "System.Boolean");
+            NativeMethodInfoPtr__IsInExertActivations_b__3_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "<IsInExertActivations>b__3_0", "System.Boolean");
+            NativeMethodInfoPtr__PreventEyrieRecruitTurmoil_b__9_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "<PreventEyrieRecruitTurmoil>b__9_0", "System.Boolean");
+            NativeMethodInfoPtr__PreventEyrieRecruitTurmoil_b__9_1_Private_IEnumerable_1_IAttribute_NetworkMessageEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, "<PreventEyrieRecruitTurmoil>b__9_1", "System.Collections.Generic.IEnumerable<IAttribute>", "NetworkMessageEvent");
+            NativeMethodInfoPtr__ctor_Public_Void_TuberMatch_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, false, ".ctor", "System.Void", "TuberMatch");
         }
     }
 }

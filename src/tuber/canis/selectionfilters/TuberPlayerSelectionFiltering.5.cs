@@ -14,6 +14,12 @@ namespace tuber.canis.selectionfilters
   {
     public sealed partial class __c__DisplayClass13_0 : Il2CppSystem.Object
     {
+      private static readonly IntPtr NativeFieldInfoPtr___4__this;
+      private static readonly IntPtr NativeFieldInfoPtr_additionalCheck;
+      private static readonly IntPtr NativeFieldInfoPtr_zone;
+      private static readonly IntPtr NativeMethodInfoPtr__ChooseKeepersDecamp_b__0_Internal_Boolean_0;
+      private static readonly IntPtr NativeMethodInfoPtr__ChooseKeepersDecamp_b__1_Internal_IEnumerable_1_IAttribute_NetworkMessageEvent_0;
+      private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
       /// <summary>
       /// Allocates a fresh native object of the nested type and wraps it; the managed wrapper is
       /// bound to that pointer before the native constructor runs, so the constructor body can pass
@@ -154,6 +160,17 @@ namespace tuber.canis.selectionfilters
         {
           *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(TuberPlayerSelectionFiltering.__c__DisplayClass13_0.NativeFieldInfoPtr_zone))) = value;
         }
+      }
+      static __c__DisplayClass13_0()
+      {
+        Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass13_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, "<>c__DisplayClass13_0");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass13_0>.NativeClassPtr);
+        NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass13_0>.NativeClassPtr, "<>4__this");
+        NativeFieldInfoPtr_additionalCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass13_0>.NativeClassPtr, "additionalCheck");
+        NativeFieldInfoPtr_zone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass13_0>.NativeClassPtr, "zone");
+        NativeMethodInfoPtr__ChooseKeepersDecamp_b__0_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass13_0>.NativeClassPtr, false, "<ChooseKeepersDecamp>b__0", "System.Boolean");
+        NativeMethodInfoPtr__ChooseKeepersDecamp_b__1_Internal_IEnumerable_1_IAttribute_NetworkMessageEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass13_0>.NativeClassPtr, false, "<ChooseKeepersDecamp>b__1", "System.Collections.Generic.IEnumerable<Canis.attributes.IAttribute>", "NetworkMessageEvent");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass13_0>.NativeClassPtr, false, ".ctor", "System.Void");
       }
     }
 
@@ -365,6 +382,10 @@ namespace tuber.canis.selectionfilters
     // Runs the native constructor; the result pointer is not needed.
     IL2CPP.il2cpp_runtime_invoke(TuberPlayerSelectionFiltering.__c__DisplayClass15_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
+      }
+
+      public __c__DisplayClass15_0(IntPtr pointer) : base(pointer)
+      {
       }
 
       [CallerCount(0)]

@@ -21,6 +21,13 @@ public partial class TuberPlayerSelectionFiltering : PlayerSelectionFiltering
 {
     public sealed partial class __c__DisplayClass17_0 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_additionalCheck;
+        private static readonly nint NativeFieldInfoPtr_archID;
+        private static readonly nint NativeFieldInfoPtr_retinue;
+        private static readonly nint NativeMethodInfoPtr__ChooseKeepersRetinueCard_b__0_Internal_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr__ChooseKeepersRetinueCard_b__1_Internal_IEnumerable_1_IAttribute_NetworkMessageEvent_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         [CallerCount(3212)]
         [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass17_0()

@@ -14,6 +14,9 @@ using Canis.attributes;
 namespace tuber.canis.selectionfilters {
     public partial class TuberPlayerSelectionFiltering : PlayerSelectionFiltering {
         public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object {
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeFieldInfoPtr_force;
+            private static readonly nint NativeFieldInfoPtr_zone;
             public unsafe TuberPlayerSelectionFiltering __4__this {
                 get {
                     // The native object is resolved on every access, so a wrapper whose native
@@ -64,6 +67,14 @@ namespace tuber.canis.selectionfilters {
                     IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     *(bool*)((byte*)objectPointer + (nint)IL2CPP.il2cpp_field_get_offset(TuberPlayerSelectionFiltering.__c__DisplayClass2_0.NativeFieldInfoPtr_force)) = (bool)value;
                 }
+            }
+            static __c__DisplayClass2_0()
+            {
+                Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, "<>c__DisplayClass2_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass2_0>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass2_0>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_force = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass2_0>.NativeClassPtr, "force");
+                NativeFieldInfoPtr_zone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass2_0>.NativeClassPtr, "zone");
             }
         }
 

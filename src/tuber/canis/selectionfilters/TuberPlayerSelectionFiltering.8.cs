@@ -14,6 +14,12 @@ public partial class TuberPlayerSelectionFiltering : PlayerSelectionFiltering
 {
     public sealed partial class __c__DisplayClass39_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr___9__2;
+        private static readonly IntPtr NativeFieldInfoPtr_additionalCheck;
+        private static readonly IntPtr NativeFieldInfoPtr_bt;
+        private static readonly IntPtr NativeFieldInfoPtr_force;
+        private static readonly IntPtr NativeMethodInfoPtr__SelectMarquiseBuilding_b__1_Internal_IEnumerable_1_IAttribute_NetworkMessageEvent_0;
         /// <summary>
         /// This wraps an existing native object. The caller must pass the address of an instance of
         /// this native class, because the accessors read fields at that class's offsets.
@@ -141,6 +147,17 @@ public partial class TuberPlayerSelectionFiltering : PlayerSelectionFiltering
                 IntPtr intPtr = ptrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__2);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptrNotNull, intPtr, IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
+        }
+        static __c__DisplayClass39_0()
+        {
+            Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass39_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, "<>c__DisplayClass39_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass39_0>.NativeClassPtr);
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass39_0>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr___9__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass39_0>.NativeClassPtr, "<>9__2");
+            NativeFieldInfoPtr_additionalCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass39_0>.NativeClassPtr, "additionalCheck");
+            NativeFieldInfoPtr_bt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass39_0>.NativeClassPtr, "bt");
+            NativeFieldInfoPtr_force = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass39_0>.NativeClassPtr, "force");
+            NativeMethodInfoPtr__SelectMarquiseBuilding_b__1_Internal_IEnumerable_1_IAttribute_NetworkMessageEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass39_0>.NativeClassPtr, false, "<SelectMarquiseBuilding>b__1", "IEnumerable<IAttribute>", "NetworkMessageEvent");
         }
     }
 

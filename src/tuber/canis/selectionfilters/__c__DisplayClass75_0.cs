@@ -14,6 +14,8 @@ public partial class TuberPlayerSelectionFiltering : Canis.selectionfilters.Play
 {
 	public sealed partial class __c__DisplayClass75_0 : Object
 	{
+		private static readonly nint NativeFieldInfoPtr___9__1;
+		private static readonly nint NativeFieldInfoPtr_invert;
 		/// <summary>
 		/// Reads and writes the bool in place inside the native object, at the offset the runtime
 		/// reports for the "invert" field.
@@ -47,6 +49,13 @@ public partial class TuberPlayerSelectionFiltering : Canis.selectionfilters.Play
 				// collector sees the new reference.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
+		}
+		static __c__DisplayClass75_0()
+		{
+			Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass75_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberPlayerSelectionFiltering>.NativeClassPtr, "<>c__DisplayClass75_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass75_0>.NativeClassPtr);
+			NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass75_0>.NativeClassPtr, "<>9__1");
+			NativeFieldInfoPtr_invert = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberPlayerSelectionFiltering.__c__DisplayClass75_0>.NativeClassPtr, "invert");
 		}
 	}
 }

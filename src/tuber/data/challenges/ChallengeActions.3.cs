@@ -5,9 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
 using System;
-using Console = Il2CppSystem.Console;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 
 namespace tuber.data.challenges
 {
@@ -15,6 +13,10 @@ namespace tuber.data.challenges
     {
         public sealed partial class __c : Object
         {
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Runs once, before the first instance is built or any static here is read. Every
             /// lookup below uses the class pointer, so assigning it must stay the first step.

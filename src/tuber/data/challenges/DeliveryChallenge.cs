@@ -9,6 +9,12 @@ namespace tuber.data.challenges
 {
     public abstract partial class DeliveryChallenge : Il2CppSystem.Object
     {
+        static DeliveryChallenge()
+        {
+            Il2CppClassPointerStore<DeliveryChallenge>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.data.challenges", "DeliveryChallenge");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeliveryChallenge>.NativeClassPtr);
+        }
+
         [ObfuscatedName("tuber.data.challenges.DeliveryChallenge+<DeployEggToClearing>d__2")]
         public sealed partial class _DeployEggToClearing_d__2 : Il2CppSystem.Object
         {

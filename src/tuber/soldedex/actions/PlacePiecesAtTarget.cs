@@ -11,7 +11,6 @@ using Canis.utils;
 using Canis.entities;
 using Canis.gameLogs;
 using Canis.undo;
-using Canis.components;
 using Canis.events;
 using Canis.actions;
 using Canis.utils.ids;

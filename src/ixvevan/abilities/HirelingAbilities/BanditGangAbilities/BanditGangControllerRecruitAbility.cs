@@ -8,7 +8,6 @@ using Canis.entities.ai;
 using Canis.messages;
 using Canis.utils;
 using Canis.utils.ids;
-using Canis.utils.ids.entities.ai;
 using Networking.selection.targetinformation;
 using tuber.canis;
 using tuber.canis.abilities;

@@ -1,18 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Canis.Intents;
-using Canis.utils.grid;
 using Canis.actions;
 
 using Canis;
 using Canis.entities;
 using tuber.canis;
 using tuber.canis.entities;
-using Utils.writers;
 
 using Utils;
-using Utils.analytics;
 using ixvevan.data;
 using Il2CppSystem.Linq;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Canis.actions;
-using Canis.deck;
 using Canis.entities;
 using tuber.actions;
 using tuber.canis;

@@ -7,7 +7,6 @@ using Canis.actions;
 using Soldedex.context;
 using ixvevan.data;
 using tuber.canis.entities.PlayableClasses;
-using Canis.location;
 using UnityEngine;
 using Action = Canis.actions.Action;
 

@@ -4,7 +4,6 @@ using Canis.actions;
 using Canis.actions.basicActions;
 using Canis.entities;
 using tuber.canis.actions;
-using tuber.canis.actions.keywords;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -11,10 +11,10 @@ using tuber.canis.actions;
 using tuber.canis.entities;
 using tuber.canis.entities.ai;
 using ixvevan.data;
-using Attributes = Il2CppInterop.Common.Attributes;
 using Runtime = Il2CppInterop.Runtime.Runtime;
 
 namespace tuber.canis.abilities.ExilesAndPartisansAbilities;
+using Attributes = Il2CppInterop.Common.Attributes;
 
 public partial class PropagandaBureauAbility : TuberAbilityStateMachine
 {

@@ -10,7 +10,6 @@ using Il2CppSystem;
 using tuber.canis.abilities;
 using tuber.canis.actions;
 using tuber.canis.entities;
-using tuber.canis.functions;
 using Action = Canis.actions.Action;
 using Console = Canis.Console;
 using Object = Il2CppSystem.Object;

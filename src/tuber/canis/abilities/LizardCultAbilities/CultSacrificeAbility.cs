@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Canis;
-using dw.json;
 using JsonFx.Serialization;
 using Canis.utils.ids;
 using Canis.entities.ai;

@@ -1,10 +1,10 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Attributes = Il2CppInterop.Common.Attributes;
 
 namespace tuber.canis.abilities.LizardCultAbilities
 {
+    using Attributes = Il2CppInterop.Common.Attributes;
     public partial class CultSanctifyAbility : TuberAbilityStateMachine 
     {
         public sealed partial class _Resume_d__18 : Il2CppSystem.Object

@@ -8,15 +8,9 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using JsonFx.Json;
 using tuber.canis.actions;
-using tuber.canis.actions.resource;
-using tuber.canis.backend.actions.core;
-using tuber.canis.commands.generic;
 using tuber.canis.entities;
 using tuber.canis.json;
-using tuber.canis.tools;
-using UnityUtils;
 using static Canis.abilities.TuberAbilityStateMachine;
-using static tuber.canis.abilities.GoldPanAbility;
 
 namespace tuber.canis.abilities.MarquiseDeCatAbilities
 {

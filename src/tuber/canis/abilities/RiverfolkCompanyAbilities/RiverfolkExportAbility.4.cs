@@ -8,7 +8,6 @@ using Canis.abilities;
 using Canis.actions;
 using Canis.entities;
 using Canis.entities.PlayerData;
-using tuber.canis.abilities.BaseCompanyAbilities;
 using tuber.canis.actions;
 using tuber.canis.entities.PlayableClasses;
 using ixvevan.data;

@@ -1,3 +1,4 @@
+using System;
 namespace tuber.canis.abilities.RiverfolkCompanyAbilities;
 
 public partial class RiverfolkExportAbility : TuberAbilityStateMachine

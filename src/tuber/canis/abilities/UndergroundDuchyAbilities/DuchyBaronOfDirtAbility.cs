@@ -5,7 +5,6 @@ using Soldedex.context;
 using Canis.entities;
 using Canis.messages;
 using Canis.utils.ids;
-using tuber.canis.behaviors.DirtVendor;
 using tuber.canis.entities.PlayableClasses;
 
 #region

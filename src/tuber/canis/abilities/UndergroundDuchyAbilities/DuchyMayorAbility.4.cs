@@ -6,12 +6,8 @@ using Soldedex.context;
 using Canis.functions;
 using Canis.managers.player;
 using Canis.player;
-using DwdJson;
 using System.Collections.Generic;
 using tuber.canis.actions;
-using tuber.canis.activation;
-using tuber.canis.functions;
-using tuber.canis.utils;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.abilities.UndergroundDuchyAbilities;

@@ -6,7 +6,6 @@ using Canis.actions;
 using Soldedex.context;
 using Canis.entities;
 using tuber.canis.actions;
-using tuber.canis.actions.EntityActions;
 using tuber.canis.entities;
 
 namespace tuber.canis.abilities.UndergroundDuchyAbilities

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using tuber.canis.cards;
 using Canis.entities;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using Canis.actions;
 using System.Diagnostics;
-using static tuber.canis.logging.Logger;
 using Soldedex.context;
 using Canis.utils.ids;
 using Canis;

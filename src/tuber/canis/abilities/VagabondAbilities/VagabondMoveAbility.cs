@@ -7,7 +7,6 @@ using Canis.influence;
 using Canis.messages;
 using Canis.utils.ids;
 using Canis.utils.positioning;
-using tuber.canis.utils;
 using Canis.actions;
 using Networking.selection.targetinformation;
 using static Networking.selection.targetinformation.TargetList;

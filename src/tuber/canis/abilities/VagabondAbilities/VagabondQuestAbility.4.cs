@@ -3,12 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using Canis;
 using Canis.abilities;
-using dwdjson;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using tuber.canis.actions;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.inventory;
 
 namespace tuber.canis.abilities.VagabondAbilities;
 

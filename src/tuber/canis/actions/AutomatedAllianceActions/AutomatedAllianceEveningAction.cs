@@ -6,8 +6,6 @@ using Canis;
 using Canis.actions;
 using tuber.canis.entities;
 using tuber.canis.entities.RootboticClasses;
-using tuber.canis.enums;
-using tuber.canis.enums.families;
 
 namespace tuber.canis.actions.AutomatedAllianceActions
 {

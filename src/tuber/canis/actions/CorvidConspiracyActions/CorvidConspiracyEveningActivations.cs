@@ -15,7 +15,6 @@ using Canis.utils.ids;
 
 using tuber.canis.entities.PlayableClasses;
 
-using static ixvevan.data.PhaseCategories;
 using static ixvevan.data.PhaseButtonTypes;
 
 using Action = Canis.actions.Action;

@@ -3,7 +3,6 @@ using Canis.actions;
 using Canis.entities;
 using System.Linq;
 using System.Collections.Generic;
-using tuber.canis.board;
 using tuber.canis.entities;
 using tuber.match;
 using tuber.match.actions.undo;

@@ -28,7 +28,7 @@ public class UndoPlacePlotAction : tuber.match.actions.undo.BrariTecdoAction
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 272251, XrefRangeEnd = 272257, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(Canis.entities.UndoNode<TuberMatch> node)
+    public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(Canis.entities.UndoNode<TuberMatch> node)
     {
         // Throws up front if this proxy no longer points at a native object, before the argument
         // array is built.

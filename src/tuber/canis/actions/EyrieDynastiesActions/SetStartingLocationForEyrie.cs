@@ -10,7 +10,6 @@ using Canis.actions.serialized;
 using tuber.canis;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.entities.undo;
 using Utils;
 
 namespace tuber.canis.actions.EyrieDynastiesActions

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
-using DwdJson;
 using Canis;
 using Canis.actions.serialized;
 using Canis.actions.serialized.Util;
-using util;
-using util.actions.serialized.effects;
 using analytics;
 using Utils;
 

@@ -4,7 +4,6 @@ using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
-using tuber.canis.entities.Cards;
 using tuber.canis.entities.PlayableClasses;
 
 namespace tuber.canis.actions.EyrieDynastiesActions

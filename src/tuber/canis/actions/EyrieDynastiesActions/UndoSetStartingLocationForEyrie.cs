@@ -7,11 +7,7 @@ using Canis;
 using Canis.actions;
 using Canis.entities;
 using Canis.effects;
-using tuber.canis.entities.Deck;
 using tuber.canis;
-using tuber.canis.entities.Exploration;
-using tuber.canis.effects;
-using tuber.canis.effects.filters.Condition;
 using tuber.canis.entities.PlayableClasses;
 using tuber.match.actions.undo;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Canis;
 using Canis.utils.ids;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.actions.gridPickActions;
-using tuber.canis.actions.KeepersInIronActions.KeepersActions;
 using Canis.gps;
 using System.Diagnostics.CodeAnalysis;
 using Canis.actions.UIActions;

@@ -11,14 +11,7 @@ using Canis.utils;
 using Canis.utils.ids;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.entities.PointStorage;
-using tuber.canis.inhand.DisplayNodes;
-using tuber.canis.match;
-using tuber.canis.phasecards;
-using tuber.canis.phasecards.DisplayNodes;
-using tuber.canisio;
 using ixvevan.data;
-using static tuber.canis.mods.ModClasses.ModMatch;
 
 namespace tuber.canis.actions.KeepersInIronActions;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
-using tuber.canis.actions.main.misc;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.KeepersInIronActions;

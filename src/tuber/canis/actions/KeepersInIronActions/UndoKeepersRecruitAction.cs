@@ -7,10 +7,7 @@ using Canis.entities.PlayableClasses;
 using Canis.utils.ids;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.entities.PlayableClasses.belts;
-using tuber.canis.entities.PlayableClasses.belts.keepersInIron;
 using tuber.match.actions.undo;
-using tuber.match.entities;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.KeepersInIronActions;

@@ -15,7 +15,7 @@ public class UndoPlaceWaystationAction : BrariTecdoAction
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 263153, XrefRangeEnd = 263159, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
+	public unsafe override System.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
 	{
 		// This call is made only for its check: it throws if the wrapper has no native object
 		// behind it, before any argument is marshalled.

@@ -5,8 +5,6 @@ using Canis.entities;
 using Canis.entities.zones;
 using Canis.actions;
 using Canis.actions.serialized;
-using tuber.canis.Match;
-using tuber.canis.events.serialized;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.LizardCultActions;

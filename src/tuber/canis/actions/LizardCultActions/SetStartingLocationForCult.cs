@@ -4,8 +4,6 @@ using System.Linq;
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
-using tuber.canis.entities.decks;
-using tuber.canis.entities.nodes;
 using tuber.canis.entities.PlayableClasses;
 using ixvevan.data;
 using ixvevan.entities;

@@ -32,7 +32,7 @@ public class UndoReturnRevealed : global::tuber.match.actions.undo.BrariTecdoAct
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256220, XrefRangeEnd = 256226, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> node)
+    public override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> node)
     {
         unsafe
         {

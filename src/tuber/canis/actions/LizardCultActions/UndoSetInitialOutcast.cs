@@ -21,7 +21,7 @@ namespace tuber.canis.actions.LizardCultActions
             UndoSetInitialOutcast.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UndoSetInitialOutcast>.NativeClassPtr, 100678885);
         }
 
-        public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<TuberMatch> node)
+        public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<TuberMatch> node)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;

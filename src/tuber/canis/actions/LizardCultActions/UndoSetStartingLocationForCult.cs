@@ -5,7 +5,6 @@ using System.Linq;
 using Canis.actions;
 using Canis.entities;
 using Canis.match;
-using tuber.canis.actions.onMoveActions;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using tuber.match.actions.undo;

@@ -12,12 +12,8 @@ using Canis.entities;
 using Canis.Extensions;
 using Canis.serialization;
 using Canis.utils.ids;
-using DwdJson;
-using DwdJson.mappers;
 using JsonFx.Json;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.entities.PlayableClasses.JsonMapper;
-using tuber.canis.representations;
 using UnityEngine;
 using Action = Canis.actions.Action;
 

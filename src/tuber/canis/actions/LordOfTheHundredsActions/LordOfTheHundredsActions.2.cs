@@ -1,7 +1,6 @@
 using Canis;
 using Canis.actions.serialized;
 using ixvevan.data;
-using tuber_lordofthehundreds;
 
 namespace tuber.canis.actions.LordOfTheHundredsActions;
 

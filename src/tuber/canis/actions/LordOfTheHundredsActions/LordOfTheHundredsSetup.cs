@@ -8,7 +8,6 @@ using Canis.actions;
 using Canis.actions.serialized;
 using Canis.enums;
 using Canis.attributes;
-using tuber.canis.entities.CardTypes;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using Action = Canis.actions.Action;

@@ -42,7 +42,7 @@ public class RazeItemFromRuinResolution : TakeItemFromRuinResolution
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279301,
          XrefRangeEnd = 279308, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action>
+    public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action>
         GetExtraResolutionActions(Canis.entities.Entity item)
     {
         // Fails early if this wrapper no longer points at a native object, before any arguments

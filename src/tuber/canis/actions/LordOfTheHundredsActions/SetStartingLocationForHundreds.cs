@@ -7,7 +7,6 @@ using Canis.entities.USSRLiberty;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using tuber.canis.entities;
-using tuber.src.utils;
 using tuber.canis.entities.PlayableClasses;
 using UnityEngine.TextCore;
 using System;

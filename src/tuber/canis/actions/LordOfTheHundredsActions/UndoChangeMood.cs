@@ -19,7 +19,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
             XrefRangeEnd = 274173,
             MetadataInitTokenRva = 0,
             MetadataInitFlagRva = 0)]
-        public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(Canis.entities.UndoNode<TuberMatch> node)
+        public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(Canis.entities.UndoNode<TuberMatch> node)
         {
             // RunAction is virtual, so the handle is resolved against this object's runtime class.
             // A native subclass override is then the one invoked, not always this class's body.

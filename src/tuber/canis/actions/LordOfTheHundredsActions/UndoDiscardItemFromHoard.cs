@@ -11,7 +11,7 @@ public class UndoDiscardItemFromHoard : global::tuber.match.actions.undo.BrariTe
 {
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 274488, XrefRangeEnd = 274494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> node)
+    public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(global::Canis.entities.UndoNode<global::tuber.canis.TuberMatch> node)
     {
         // This throws if this wrapper has no native object behind it. That way a dead wrapper
         // fails before any native call is made.

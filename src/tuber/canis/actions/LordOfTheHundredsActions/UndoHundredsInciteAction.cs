@@ -36,7 +36,7 @@ public class UndoHundredsInciteAction : tuber.match.actions.undo.BrariTecdoActio
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 275007, XrefRangeEnd = 275013)]
-    public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(Canis.entities.UndoNode<TuberMatch> node)
+    public unsafe override System.Collections.Generic.IEnumerable<global::Canis.actions.Action> RunAction(Canis.entities.UndoNode<TuberMatch> node)
     {
         // Fails early when this wrapper has no native object behind it, before any argument is
         // built.

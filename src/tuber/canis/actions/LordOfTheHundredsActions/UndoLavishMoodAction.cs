@@ -41,7 +41,7 @@ public class UndoLavishMoodAction : BrariTecdoAction
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 275734, XrefRangeEnd = 275740, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
+	public override unsafe System.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
 	{
 		// Converting this first makes a wrapper with no native object fail at once, before the
 		// argument buffer is built.

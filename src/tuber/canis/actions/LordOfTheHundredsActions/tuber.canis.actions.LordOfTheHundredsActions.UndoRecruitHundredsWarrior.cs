@@ -27,7 +27,7 @@ public class UndoRecruitHundredsWarrior : tuber.match.actions.undo.BrariTecdoAct
 	// IEnumerable`1<Action> RunAction(UndoNode`1<TuberMatch> node)
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279544, XrefRangeEnd = 279550, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(Canis.entities.UndoNode<TuberMatch> node) {
+	public override unsafe System.Collections.Generic.IEnumerable<Canis.actions.Action> RunAction(Canis.entities.UndoNode<TuberMatch> node) {
 		// This call only checks that this wrapper still points at a native object. It throws
 		// before any native code runs if it does not.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

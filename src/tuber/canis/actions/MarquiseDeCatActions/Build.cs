@@ -60,7 +60,7 @@ public class Build: Canis.actions.Action {
 
    [CallerCount(0)]
    [CachedScanResults(RefRangeStart = 0,RefRangeEnd = 0,XrefRangeStart = 249174,XrefRangeEnd = 249180,MetadataInitTokenRva = 0,MetadataInitFlagRva = 0)]
-   public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Canis.actions.Action> execute ()
+   public unsafe override System.Collections.Generic.IEnumerable<Canis.actions.Action> execute ()
    {
        // Throws before the native call when this wrapper has no native object behind it, instead
        // of passing a zero pointer to the runtime.

@@ -1,15 +1,10 @@
 using Canis;
 using ixvevan.data;
 using tuber.canis.entities;
-using tuber.canis.utils;
 using System;
 using System.Linq;
 using System.Collections.Generic;
 using tuber.canis.abilities;
-using tuber.canis.actions.DefaultActions;
-using tuber.canis.actions.serialized;
-using tuber.canis.cards;
-using tuber.canis.actions.abilities;
 
 namespace tuber.canis.actions.MarquiseDeCatActions
 {   

@@ -5,10 +5,8 @@ using System.Collections;
 
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.definitions;
 using tuber.canis.data;
 using ixvevan.data;
-using tuber.canis.actions.serialized;
 using Canis.utils;
 using Canis.utils.ids;
 using Canis;

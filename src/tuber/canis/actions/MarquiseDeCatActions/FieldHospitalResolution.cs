@@ -14,8 +14,6 @@ using Canis.utils;
 using Canis.utils.exceptions;
 using Canis.utils.extensions;
 using Canis.utils.services;
-using tuber.canis.actions.serialized;
-using tuber.canis.entities.visitors;
 using tuber.canis.entities.PlayableClasses;
 using Action = Canis.actions.Action;
 

@@ -18,7 +18,6 @@ using Canis.ui_elements.modals;
 using Canis.enums;
 using Canis.actions.abstractions;
 using tuber.canis.entities.PlayableClasses;
-using ExtensionMethods;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.MarquiseDeCatActions;

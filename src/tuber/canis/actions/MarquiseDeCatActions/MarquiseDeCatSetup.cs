@@ -10,8 +10,6 @@ using Canis.attributes;
 using Canis.entities;
 using Utils;
 
-using tuber.canis.actions.behaviors;
-using tuber.canis.actions.triggers;
 using tuber.canis.data;
 using tuber.canis.data.matchinitdata;
 using tuber.canis.entities;

@@ -7,7 +7,6 @@ using System.Linq;
 using tuber.canis.entities;
 using Canis.actions.marquisedecat;
 using Canis.entities;
-using tuber.canis.services;
 
 namespace tuber.canis.actions.MarquiseDeCatActions;
 

@@ -5,7 +5,6 @@ using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
 using Canis.utils.ids;
-using tuber.canis.effect_handling;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using Action = Canis.actions.Action;

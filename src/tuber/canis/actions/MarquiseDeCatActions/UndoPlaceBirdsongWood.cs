@@ -1,10 +1,7 @@
 using System;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
-using tuber.canis.entities.boardParts;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.players;
-using tuber.canis.utility;
 using Canis.actions;
 using Canis.entities;
 using Canis.entities.PlayerClasses;
@@ -13,7 +10,6 @@ using Canis.managers;
 using Canis.utils.ids;
 using Canis.utils.keywords;
 using tuber.match.actions.undo;
-using tuber.match.bots;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.MarquiseDeCatActions;

@@ -2,18 +2,20 @@ using System;
 using System.Collections.Generic;
 using Canis.entities;
 using Canis.utils.ids;
+using Soldedex.context.dependentEntities;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.RiverfolkCompanyActions;
 
 /// <summary>
-/// Moves the funds a player chose to a destination (commit, spend). The fund lists are handed in
-/// as functions of the player, so they are read when the action runs.
+/// Moves the funds a player chose (commit, spend), each to the entity that DestinationGen derives
+/// from it. The fund lists are handed in as functions of the player, so they are read when the
+/// action runs.
 /// </summary>
 public class MoveSelectedFunds : Action
 {
     public EntityID PlayerID;
-    public Entity Destination;
+    public DependentEntity DestinationGen;
     public string Key;
     public bool Cancellable;
     public int Amount;
@@ -25,12 +27,11 @@ public class MoveSelectedFunds : Action
     {
     }
 
-    public MoveSelectedFunds(EntityID playerID, Entity destination, string key, bool cancellable, int amount, bool usePendingConfirmation,
+    public MoveSelectedFunds(EntityID playerID, DependentEntity destinationGen, string key, bool cancellable, int amount, bool usePendingConfirmation,
         Func<Entity, Il2CppSystem.Collections.Generic.List<Entity>> chosenFunds, Func<Entity, Il2CppSystem.Collections.Generic.List<Entity>> specificFunds)
-        : base(destination.match)
     {
         PlayerID = playerID;
-        Destination = destination;
+        DestinationGen = destinationGen;
         Key = key;
         Cancellable = cancellable;
         Amount = amount;
@@ -45,7 +46,7 @@ public class MoveSelectedFunds : Action
         foreach (var fund in ChosenFunds(player))
         {
             fund.parent.children.Remove(fund);
-            Destination.AddChild(fund);
+            DestinationGen.For(fund).AddChild(fund);
         }
         yield break;
     }
@@ -64,4 +65,16 @@ public abstract class MoveSelectedFunds<T, TSer> : MoveSelectedFunds
     public abstract TSer SerializeSpecific();
 
     public override Canis.actions.serialized.SerializedAction MakeSerializedAction(Canis.Match match) => SerializeSpecific();
+}
+
+/// <summary>
+/// Runs an action on each element of a native array, in order.
+/// </summary>
+public static class Il2CppReferenceArrayExtensions
+{
+    public static void DoIL2CPP<T>(this Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<T> array, System.Action<T> action) where T : class
+    {
+        foreach (var item in array)
+            action(item);
+    }
 }

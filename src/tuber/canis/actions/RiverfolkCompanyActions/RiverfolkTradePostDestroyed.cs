@@ -2,7 +2,6 @@ using System.Linq;
 using Canis;
 using Canis.actions;
 using Canis.entities;
-using Canis.entities.PlayableClasses;
 using Canis.utils.ids;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.entities.PlayableClasses;

@@ -26,6 +26,10 @@ namespace tuber.canis.actions.RiverfolkCompanyActions
         public bool DoneTargeting { get; set; }
         public Il2CppReferenceArray<EntityID> ChosenFundIDs { get; set; }
 
+        public SerializedMoveSelectedFunds(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public virtual T MkSpecific(TuberMatch match)
         {
             return null;
@@ -37,7 +41,7 @@ namespace tuber.canis.actions.RiverfolkCompanyActions
             if (!DoneTargeting)
                 return MkSpecific(match.TryCast<TuberMatch>());
             else
-                return new MoveSelectedFunds(PlayerID, DestinationGen.Gen(match), Key, Cancellable, Amount, UsePendingConfirmation, delegate (Entity _)
+                return new MoveSelectedFunds(PlayerID, DestinationGen, Key, Cancellable, Amount, UsePendingConfirmation, delegate (Entity _)
                 {
                     // The fund lists are built lazily when the delegate runs, so ids resolve
                     // against the match at that moment, not at load time.

@@ -5,7 +5,6 @@ using UnityEngine;
 using Canis;
 using Canis.actions;
 using Canis.entities;
-using Canis.match;
 using Canis.utils.ids;
 using ixvevan.data;
 using tuber.match.actions.undo;

@@ -3,7 +3,6 @@ using tuber.canis.entities.PlayableClasses;
 using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
-using Canis.entities.PlayableClasses;
 using Canis.entities;
 using Canis.enums;
 using Utils;

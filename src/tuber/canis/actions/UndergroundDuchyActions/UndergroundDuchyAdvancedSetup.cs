@@ -74,7 +74,7 @@ namespace tuber.canis.actions.UndergroundDuchyActions
         {
             // The serialized form carries no fields, so player and turn number are not stored in
             // it.
-            return new UndergroundDuchyAdvancedSetupSerialized();
+            return new SerializedUndergroundDuchyAdvancedSetup();
         }
     }
 }

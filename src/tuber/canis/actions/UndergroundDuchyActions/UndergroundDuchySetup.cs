@@ -633,7 +633,7 @@ public class UndergroundDuchySetup : Canis.actions.Action
 			}
 			else
 			{
-				global::tuber.canis.entities.TuberMatch val = default(global::tuber.canis.entities.TuberMatch);
+				global::tuber.canis.TuberMatch val = default(global::tuber.canis.TuberMatch);
 				result = val;
 			}
 			return result;

@@ -15,7 +15,7 @@ namespace tuber.canis.actions.UndergroundDuchyActions;
 /// writes the faction's state and logs again.
 /// </summary>
 public class UndoDuchyReturnRevealed: BrariTecdoAction {
-	public override Il2CppSystem.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node) {
+	public override System.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node) {
 		TuberMatch tm = node.State;
 		UndergroundDuchyPlayer udp = null;
 		List<Entity> toReturn = new List<Entity>();

@@ -1,8 +1,8 @@
-global using global::System;
 global using global::Il2CppInterop.Runtime;
 global using global::Il2CppInterop.Runtime.Attributes;
 global using global::Il2CppInterop.Runtime.InteropTypes;
 global using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
+using global::System;
 using global::Canis;
 using global::Il2CppInterop.Common.Attributes;
 using global::Il2CppInterop.Runtime.Runtime;

@@ -216,7 +216,7 @@ public class SkipCompleteQuest : Action
         /// Current and NonGenericCurrent call different native getters but should yield the same
         /// object.
         /// </summary>
-        public Action Current
+        public unsafe Action Current
         {
             [CallerCount(13)]
             [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -248,7 +248,7 @@ public class SkipCompleteQuest : Action
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public Il2CppSystem.Object NonGenericCurrent
+        public unsafe Il2CppSystem.Object NonGenericCurrent
         {
             [CallerCount(13)]
             [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Canis.Utils;
 using Canis.entities;
 using Canis.actions;
 using tuber.canis.entities;

@@ -8,15 +8,10 @@ using System.Linq;
 using Canis.actions.serialized;
 using Canis.entities;
 using Canis.utils.ids;
-using static Canis.Constants;
-using static Canis.Utility;
-using static DesignStudio.CustomContent.Query.ContentBuilder.ContentBuilder;
 using Action = Canis.actions.Action;
 using Animations = Canis.Animations;
 using Match = Canis.Match;
 using Object = System.Object;
-using MovementAction = Canis.actions.MovementAction;
-using FromResource = DesignStudio.CustomContent.Query.CustomContentQuery.FromResource;
 
 namespace tuber.canis.actions.WoodlandAllianceActions
 {

@@ -1,4 +1,3 @@
-using tuber.canis.config;
 using System;
 using System.Collections.Generic;
 using Canis;

@@ -4,7 +4,6 @@ using System.Linq;
 using Canis.actions;
 using Canis.entities;
 using Canis.utils.ids;
-using tuber.canis.actions.world;
 using tuber.canis.entities.PlayableClasses;
 using tuber.match.actions.undo;
 using Action = Canis.actions.Action;

@@ -1,4 +1,6 @@
 using System;
+using Canis.utils.ids;
+using Il2CppInterop.Runtime.Injection;
 
 namespace tuber.canis.archetypes.CardArchetypes
 {

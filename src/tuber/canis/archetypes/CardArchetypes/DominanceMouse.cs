@@ -1,5 +1,4 @@
 using Canis.utils.ids;
-using Dwd;
 using JsonFx.Json;
 
 namespace tuber.canis.archetypes.CardArchetypes

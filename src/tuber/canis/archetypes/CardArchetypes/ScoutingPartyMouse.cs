@@ -1,8 +1,5 @@
 using Canis.utils.ids;
 using Il2CppInterop.Runtime.Injection;
-using tuber.canis.Matches.CardMatches;
-using tuber.canis.Cards;
-using Canis.assets.canisdex;
 
 namespace tuber.canis.archetypes.CardArchetypes
 {

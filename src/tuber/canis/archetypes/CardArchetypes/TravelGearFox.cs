@@ -1,7 +1,5 @@
 using Canis.utils.ids;
 using Il2CppInterop.Runtime.Injection;
-using tuber.canis.Matches.CardMatches;
-using tuber.canis.Cards;
 
 namespace tuber.canis.archetypes.CardArchetypes
 {

@@ -5,9 +5,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using tuber.Crumbs;
-using tuber.Crumbs.Traversal;
-using tuber.Crumbs.Utils;
 
 namespace tuber.canis.archetypes.LordOfTheHundredsArchetypes
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Canis.config.trackables.archetypes;
 using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

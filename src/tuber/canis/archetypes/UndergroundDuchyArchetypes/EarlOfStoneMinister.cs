@@ -1,11 +1,5 @@
 using Canis.utils.ids;
-using tuber.canis.events;
-using tuber.canis.frameworks;
-using tuber.canis.Npc;
-using tuber.canis.utils.npc;
-using tuber.State;
 using UnityEngine;
-using tuber.theater.TheaterPlayer.Stages;
 
 namespace tuber.canis.archetypes.UndergroundDuchyArchetypes
 {

@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using tuber.canis.data.geographies;
-using tuber.canis.data.resources;
 
 namespace tuber.canis.data.destinationGens;
 

@@ -59,5 +59,12 @@ namespace tuber.canis.data.i18n
         private static readonly IntPtr NativeMethodInfoPtr_WithHireling_Public_Static_LocalizableTextBuilder_LocalizableTextBuilder_String_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_WithHireling_Public_Static_LocalizableTextBuilder_String_String_0;
+        static TuberLocVars()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.data.i18n", "TuberLocVars");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_WithHireling_Public_Static_LocalizableTextBuilder_LocalizableTextBuilder_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithHireling", "LocalizableTextBuilder", "LocalizableTextBuilder", "System.String");
+            NativeMethodInfoPtr_WithHireling_Public_Static_LocalizableTextBuilder_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WithHireling", "LocalizableTextBuilder", "System.String", "System.String");
+        }
     }
 }

@@ -1,5 +1,5 @@
 using Canis.actions;
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 
 namespace tuber.canis.data.tutorialScripts
 {

@@ -1,12 +1,10 @@
 using Soldedex.context;
-using Canis.contexts;
 using Canis.entities;
 using Canis.tutorialScripts;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.entities;
-using tuber.canis.tasks;
 using ixvevan.data;
 
 namespace tuber.canis.data.tutorialScripts;
@@ -502,6 +500,10 @@ public partial class TuberTutorialScript : TutorialScript
             global::System.IntPtr* param = null;
             global::System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        public __c__DisplayClass23_0(global::System.IntPtr pointer) : base(pointer)
+        {
         }
     }
 }

@@ -18,6 +18,9 @@ namespace tuber.canis.data.tutorialScripts
         [ObfuscatedName("tuber.canis.data.tutorialScripts.TuberTutorialScript+<>c__DisplayClass30_0")]
         public sealed partial class __c__DisplayClass30_0 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_wpUnbuiltBases;
+            private static readonly nint NativeMethodInfoPtr__CanOrganizeAtNonBuiltBase_b__2_Internal_Boolean_Entity_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             // Methods
 
             [CallerCount(3212)]
@@ -93,6 +96,14 @@ namespace tuber.canis.data.tutorialScripts
                     // could let the target be collected while still held here.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
+            }
+            static __c__DisplayClass30_0()
+            {
+                Il2CppClassPointerStore<TuberTutorialScript.__c__DisplayClass30_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TuberTutorialScript>.NativeClassPtr, "<>c__DisplayClass30_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TuberTutorialScript.__c__DisplayClass30_0>.NativeClassPtr);
+                NativeFieldInfoPtr_wpUnbuiltBases = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberTutorialScript.__c__DisplayClass30_0>.NativeClassPtr, "wpUnbuiltBases");
+                NativeMethodInfoPtr__CanOrganizeAtNonBuiltBase_b__2_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberTutorialScript.__c__DisplayClass30_0>.NativeClassPtr, false, "<CanOrganizeAtNonBuiltBase>b__2", "System.Boolean", "Canis.entities.Entity");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TuberTutorialScript.__c__DisplayClass30_0>.NativeClassPtr, false, ".ctor", "System.Void");
             }
         }
 

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
 using ixvevan.data;
-using ixvevan.mainScene;
 
 namespace tuber.canis.data.tutorialScripts
 {
@@ -18,6 +17,13 @@ namespace tuber.canis.data.tutorialScripts
     {
         public sealed partial class _HirelingsRulesPart2_d__14 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___3__cardImage;
+            private static readonly IntPtr NativeFieldInfoPtr___3__faction;
+            private static readonly IntPtr NativeFieldInfoPtr___3__player;
+            private static readonly IntPtr NativeFieldInfoPtr___3__tm;
+            private static readonly IntPtr NativeFieldInfoPtr_faction;
+            private static readonly IntPtr NativeFieldInfoPtr_player;
+            private static readonly IntPtr NativeFieldInfoPtr_tm;
             /// <summary>
             /// Reading or writing this property goes straight to the native object's memory. The
             /// field's byte offset is looked up on every access, so the value always reflects the
@@ -180,6 +186,18 @@ namespace tuber.canis.data.tutorialScripts
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TutorialCampaignEmitter._HirelingsRulesPart2_d__14.NativeFieldInfoPtr___3__player)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                 }
+            }
+            static _HirelingsRulesPart2_d__14()
+            {
+                Il2CppClassPointerStore<TutorialCampaignEmitter._HirelingsRulesPart2_d__14>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TutorialCampaignEmitter>.NativeClassPtr, "<HirelingsRulesPart2>d__14");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TutorialCampaignEmitter._HirelingsRulesPart2_d__14>.NativeClassPtr);
+                NativeFieldInfoPtr___3__cardImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._HirelingsRulesPart2_d__14>.NativeClassPtr, "<>3__cardImage");
+                NativeFieldInfoPtr___3__faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._HirelingsRulesPart2_d__14>.NativeClassPtr, "<>3__faction");
+                NativeFieldInfoPtr___3__player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._HirelingsRulesPart2_d__14>.NativeClassPtr, "<>3__player");
+                NativeFieldInfoPtr___3__tm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._HirelingsRulesPart2_d__14>.NativeClassPtr, "<>3__tm");
+                NativeFieldInfoPtr_faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._HirelingsRulesPart2_d__14>.NativeClassPtr, "faction");
+                NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._HirelingsRulesPart2_d__14>.NativeClassPtr, "player");
+                NativeFieldInfoPtr_tm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._HirelingsRulesPart2_d__14>.NativeClassPtr, "tm");
             }
         }
 

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using ixvevan.actions;
 using ixvevan.data;
-using ixvevan.persistence;
 
 namespace tuber.canis.data.tutorialScripts {
     
@@ -178,6 +177,16 @@ namespace tuber.canis.data.tutorialScripts {
         }
         
         public sealed partial class _LegendaryForgeTutorialActions_d__30 : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr___3__cardImage;
+            private static readonly IntPtr NativeFieldInfoPtr___3__faction;
+            private static readonly IntPtr NativeFieldInfoPtr___3__landmark;
+            private static readonly IntPtr NativeFieldInfoPtr___3__player;
+            private static readonly IntPtr NativeFieldInfoPtr___3__tm;
+            private static readonly IntPtr NativeFieldInfoPtr_cardImage;
+            private static readonly IntPtr NativeFieldInfoPtr_faction;
+            private static readonly IntPtr NativeFieldInfoPtr_landmark;
+            private static readonly IntPtr NativeFieldInfoPtr_player;
+            private static readonly IntPtr NativeFieldInfoPtr_tm;
             
             public unsafe Entity landmark {
                 get {
@@ -348,6 +357,21 @@ namespace tuber.canis.data.tutorialScripts {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     *(Factions*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30.NativeFieldInfoPtr___3__faction)) = value;
                 }
+            }
+            static _LegendaryForgeTutorialActions_d__30()
+            {
+                Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TutorialCampaignEmitter>.NativeClassPtr, "<LegendaryForgeTutorialActions>d__30");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr);
+                NativeFieldInfoPtr___3__cardImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr, "<>3__cardImage");
+                NativeFieldInfoPtr___3__faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr, "<>3__faction");
+                NativeFieldInfoPtr___3__landmark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr, "<>3__landmark");
+                NativeFieldInfoPtr___3__player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr, "<>3__player");
+                NativeFieldInfoPtr___3__tm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr, "<>3__tm");
+                NativeFieldInfoPtr_cardImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr, "cardImage");
+                NativeFieldInfoPtr_faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr, "faction");
+                NativeFieldInfoPtr_landmark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr, "landmark");
+                NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr, "player");
+                NativeFieldInfoPtr_tm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._LegendaryForgeTutorialActions_d__30>.NativeClassPtr, "tm");
             }
         }
     }

@@ -3,12 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using Canis;
 using Canis.actions;
-using Canis.actions.logic;
-using Canis.debug;
 using Canis.entities;
-using Canis.entities.buildings;
-using Canis.itemInstance;
-using Canis.primatives;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
@@ -27,6 +22,25 @@ public abstract partial class TutorialCampaignEmitter : Il2CppSystem.Object
 {
 	public sealed partial class _MountainRulesPart1_d__34 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___3__cardImage;
+		private static readonly nint NativeFieldInfoPtr___3__faction;
+		private static readonly nint NativeFieldInfoPtr___3__player;
+		private static readonly nint NativeFieldInfoPtr___3__tm;
+		private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+		private static readonly nint NativeFieldInfoPtr_cardImage;
+		private static readonly nint NativeFieldInfoPtr_faction;
+		private static readonly nint NativeFieldInfoPtr_player;
+		private static readonly nint NativeFieldInfoPtr_tm;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 		/// <summary>
 		/// Holds the native step state as a raw int. Writing it changes where the next step
 		/// resumes, so it should normally be left to the native code.

@@ -14,6 +14,23 @@ namespace tuber.canis.data.tutorialScripts
 	{
 		public sealed partial class _MountainRulesPart3_d__36 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly IntPtr NativeFieldInfoPtr___3__cardImage;
+			private static readonly IntPtr NativeFieldInfoPtr___3__faction;
+			private static readonly IntPtr NativeFieldInfoPtr___3__player;
+			private static readonly IntPtr NativeFieldInfoPtr___3__tm;
+			private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+			private static readonly IntPtr NativeFieldInfoPtr__dismissBannerHighlight_5__5;
+			private static readonly IntPtr NativeFieldInfoPtr__dismissVisualHighlight_5__4;
+			private static readonly IntPtr NativeFieldInfoPtr__introAction_5__3;
+			private static readonly IntPtr NativeFieldInfoPtr__visualHighlight_5__2;
+			private static readonly IntPtr NativeFieldInfoPtr_cardImage;
+			private static readonly IntPtr NativeFieldInfoPtr_faction;
+			private static readonly IntPtr NativeFieldInfoPtr_player;
+			private static readonly IntPtr NativeFieldInfoPtr_tm;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 			/// <summary>
 			/// Hands out the native iterator object for the generic sequence, so enumeration runs
 			/// inside the IL2CPP runtime rather than in managed code. The result is wrapped through
@@ -321,6 +338,28 @@ namespace tuber.canis.data.tutorialScripts
 					IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(_MountainRulesPart3_d__36.NativeFieldInfoPtr__dismissBannerHighlight_5__5)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
+			}
+			static _MountainRulesPart3_d__36()
+			{
+				Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TutorialCampaignEmitter>.NativeClassPtr, "<MountainRulesPart3>d__36");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___3__cardImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "<>3__cardImage");
+				NativeFieldInfoPtr___3__faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "<>3__faction");
+				NativeFieldInfoPtr___3__player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "<>3__player");
+				NativeFieldInfoPtr___3__tm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "<>3__tm");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "<>l__initialThreadId");
+				NativeFieldInfoPtr__dismissBannerHighlight_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "<dismissBannerHighlight>5__5");
+				NativeFieldInfoPtr__dismissVisualHighlight_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "<dismissVisualHighlight>5__4");
+				NativeFieldInfoPtr__introAction_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "<introAction>5__3");
+				NativeFieldInfoPtr__visualHighlight_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "<visualHighlight>5__2");
+				NativeFieldInfoPtr_cardImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "cardImage");
+				NativeFieldInfoPtr_faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "faction");
+				NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "player");
+				NativeFieldInfoPtr_tm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, "tm");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Canis.actions.Action>.GetEnumerator", "System.Collections.Generic.IEnumerator<Canis.actions.Action>");
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TutorialCampaignEmitter._MountainRulesPart3_d__36>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
 			}
 		}
 

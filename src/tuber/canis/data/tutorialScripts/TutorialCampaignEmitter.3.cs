@@ -9,7 +9,6 @@ using Canis.data.xmls;
 using Canis.actions.property;
 using Canis.common.xmls;
 using Canis.common;
-using JsonXmlAttributes;
 using System.Xml.Serialization;
 using ActionId = Il2CppSystem.Int32;
 using Il2CppSystem.Collections;

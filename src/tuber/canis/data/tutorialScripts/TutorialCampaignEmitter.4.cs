@@ -2,8 +2,6 @@
 
 using Canis.actions;
 using Canis.entities;
-using tuber.canis.data.conditions;
-using tuber.canis.data.events;
 using tuber.canis.entities.PlayableClasses;
 using Action = Canis.actions.Action;
 

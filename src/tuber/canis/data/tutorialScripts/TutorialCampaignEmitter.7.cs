@@ -5,20 +5,9 @@ using System.Collections;
 using Il2CppInterop.Runtime;
 
 using Canis;
-using Canis.net.http;
 using Canis.entities;
-using Canis.tables;
-using Canis.net.http.WebSocket;
-using Canis.faux;
 
-using ixvevan.data.lobbyPlayers;
 using ixvevan.data;
-using ixvevan.data.matches;
-using Canis.controllers;
-using ixvevan.ui.startUI;
-using ixvevan.util;
-using ixvevan.data.tables;
-using ixvevan.data.dbos;
 
 using Action = Canis.actions.Action;
 

@@ -9,6 +9,27 @@ namespace tuber.canis.data.tutorialScripts
     {
         public sealed partial class _HirelingsRulesPart1_d__13 : global::Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___1__state;
+            private static readonly nint NativeFieldInfoPtr___2__current;
+            private static readonly nint NativeFieldInfoPtr___3__cardImage;
+            private static readonly nint NativeFieldInfoPtr___3__faction;
+            private static readonly nint NativeFieldInfoPtr___3__player;
+            private static readonly nint NativeFieldInfoPtr___3__tm;
+            private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+            private static readonly nint NativeFieldInfoPtr__dismissHirelingsHighlight_5__3;
+            private static readonly nint NativeFieldInfoPtr__introAction_5__2;
+            private static readonly nint NativeFieldInfoPtr_cardImage;
+            private static readonly nint NativeFieldInfoPtr_faction;
+            private static readonly nint NativeFieldInfoPtr_player;
+            private static readonly nint NativeFieldInfoPtr_tm;
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Canis_actions_Action__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Action_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Canis_actions_Action__get_Current_Private_Virtual_Final_New_get_Action_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
             /// <summary>
             /// Resolves the native class, its fields and its methods once, before any member of
             /// this wrapper is used; every accessor below reads these cached handles and depends on

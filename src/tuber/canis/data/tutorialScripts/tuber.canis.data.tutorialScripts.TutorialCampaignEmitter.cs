@@ -11,6 +11,11 @@ public abstract partial class TutorialCampaignEmitter : Object
 {
 	public sealed partial class _BuyRiverfolkServicesPart2_d__39 : Object
 	{
+		private static readonly nint NativeFieldInfoPtr___3__cardImage;
+		private static readonly nint NativeFieldInfoPtr___3__faction;
+		private static readonly nint NativeFieldInfoPtr___3__player;
+		private static readonly nint NativeFieldInfoPtr_cardImage;
+		private static readonly nint NativeFieldInfoPtr_faction;
 		public unsafe Canis.entities.PlayerEntity __3__player
 		{
 			get
@@ -83,6 +88,16 @@ public abstract partial class TutorialCampaignEmitter : Object
 			{
 				*(Factions*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__faction)) = value;
 			}
+		}
+		static _BuyRiverfolkServicesPart2_d__39()
+		{
+			Il2CppClassPointerStore<TutorialCampaignEmitter._BuyRiverfolkServicesPart2_d__39>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TutorialCampaignEmitter>.NativeClassPtr, "<BuyRiverfolkServicesPart2>d__39");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TutorialCampaignEmitter._BuyRiverfolkServicesPart2_d__39>.NativeClassPtr);
+			NativeFieldInfoPtr___3__cardImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._BuyRiverfolkServicesPart2_d__39>.NativeClassPtr, "<>3__cardImage");
+			NativeFieldInfoPtr___3__faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._BuyRiverfolkServicesPart2_d__39>.NativeClassPtr, "<>3__faction");
+			NativeFieldInfoPtr___3__player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._BuyRiverfolkServicesPart2_d__39>.NativeClassPtr, "<>3__player");
+			NativeFieldInfoPtr_cardImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._BuyRiverfolkServicesPart2_d__39>.NativeClassPtr, "cardImage");
+			NativeFieldInfoPtr_faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialCampaignEmitter._BuyRiverfolkServicesPart2_d__39>.NativeClassPtr, "faction");
 		}
 	}
 

@@ -2,7 +2,11 @@ namespace tuber.canis.entities.HirelingClasses
 {
     public class FlameBearersHireling : TuberHirelingEntity
     {
-        public FlameBearersHireling(Canis.Match m, global::canis.archetypes.Archetype arch) : base(m, arch)
+        public FlameBearersHireling(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public FlameBearersHireling(Canis.Match m, global::canis.archetypes.Archetype arch) : base(m, arch, null)
         {
         }
 

@@ -41,8 +41,8 @@ public class OtterDiversHireling : tuber.canis.entities.TuberHirelingEntity {
 	public unsafe OtterDiversHireling(Canis.Match m, global::canis.archetypes.Archetype arch) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<tuber.canis.entities.HirelingClasses.OtterDiversHireling>.NativeClassPtr)) {
 		System.IntPtr exc;
 		void** param_cast = stackalloc void*[2];
-		param_cast[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
-		param_cast[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(arch);
+		param_cast[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
+		param_cast[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(arch);
 		System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.canis.entities.HirelingClasses.OtterDiversHireling.NativeMethodInfoPtr__ctor_Public_Void_Match_Archetype_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_cast, out exc);
 		// A native exception is rethrown here as a managed one, so a failed constructor does not
 		// return normally.
@@ -54,9 +54,9 @@ public class OtterDiversHireling : tuber.canis.entities.TuberHirelingEntity {
 	public unsafe OtterDiversHireling(Canis.messages.SerializedEntity se, tuber.canis.TuberMatch m, Canis.entities.Entity parent) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<tuber.canis.entities.HirelingClasses.OtterDiversHireling>.NativeClassPtr)) {
 		System.IntPtr exc;
 		void** param_cast = stackalloc void*[3];
-		param_cast[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(se);
-		param_cast[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
-		param_cast[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parent);
+		param_cast[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(se);
+		param_cast[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
+		param_cast[2] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parent);
 		System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.canis.entities.HirelingClasses.OtterDiversHireling.NativeMethodInfoPtr__ctor_Public_Void_SerializedEntity_TuberMatch_Entity_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_cast, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -85,7 +85,7 @@ public class OtterDiversHireling : tuber.canis.entities.TuberHirelingEntity {
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exc;
 		void** param_cast = stackalloc void*[1];
-		param_cast[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
+		param_cast[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
 		System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.canis.entities.HirelingClasses.OtterDiversHireling.NativeMethodInfoPtr_GainControlContextValue_Public_Virtual_Single_TuberPlayerEntity_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_cast, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed single-precision result is read straight from the unboxed memory.

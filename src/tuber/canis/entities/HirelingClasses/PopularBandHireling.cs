@@ -57,8 +57,8 @@ public class PopularBandHireling : tuber.canis.entities.TuberHirelingEntity {
 	public unsafe PopularBandHireling(Canis.Match m, global::canis.archetypes.Archetype arch) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<tuber.canis.entities.HirelingClasses.PopularBandHireling>.NativeClassPtr)) {
 		System.IntPtr exc;
 		void** param_cast = stackalloc void*[2];
-		param_cast[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
-		param_cast[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(arch);
+		param_cast[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
+		param_cast[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(arch);
 		System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.canis.entities.HirelingClasses.PopularBandHireling.NativeMethodInfoPtr__ctor_Public_Void_Match_Archetype_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_cast, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -68,9 +68,9 @@ public class PopularBandHireling : tuber.canis.entities.TuberHirelingEntity {
 	public unsafe PopularBandHireling(Canis.messages.SerializedEntity se, tuber.canis.TuberMatch m, Canis.entities.Entity parent) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<tuber.canis.entities.HirelingClasses.PopularBandHireling>.NativeClassPtr)) {
 		System.IntPtr exc;
 		void** param_cast = stackalloc void*[3];
-		param_cast[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(se);
-		param_cast[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
-		param_cast[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parent);
+		param_cast[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(se);
+		param_cast[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m);
+		param_cast[2] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parent);
 		System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.canis.entities.HirelingClasses.PopularBandHireling.NativeMethodInfoPtr__ctor_Public_Void_SerializedEntity_TuberMatch_Entity_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_cast, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -118,7 +118,7 @@ public class PopularBandHireling : tuber.canis.entities.TuberHirelingEntity {
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exc;
 		void** param_cast = stackalloc void*[1];
-		param_cast[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(clearing);
+		param_cast[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(clearing);
 		System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.canis.entities.HirelingClasses.PopularBandHireling.NativeMethodInfoPtr_FactionWarriorsAt_Public_List_1_Entity_TuberBoardNode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_cast, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		System.IntPtr obj2 = ret;
@@ -147,7 +147,7 @@ public class PopularBandHireling : tuber.canis.entities.TuberHirelingEntity {
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exc;
 		void** param_cast = stackalloc void*[1];
-		param_cast[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
+		param_cast[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
 		System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.canis.entities.HirelingClasses.PopularBandHireling.NativeMethodInfoPtr_GainControlContextValue_Public_Virtual_Single_TuberPlayerEntity_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_cast, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);

@@ -4,8 +4,6 @@ using Canis;
 using Canis.data;
 using Canis.entities;
 using Canis.messages;
-using Canis.messages.ObjectPool;
-using Canis.rooms;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

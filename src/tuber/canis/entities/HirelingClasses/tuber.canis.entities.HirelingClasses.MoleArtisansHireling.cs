@@ -83,7 +83,8 @@ public class MoleArtisansHireling : TuberHirelingEntity
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			// The card is passed as a native pointer; a null card becomes a zero pointer.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GainControlContextValue_b__0_Internal_Boolean_TuberPlayable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(card) }, out exc);
+			IntPtr* __args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(card) };
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GainControlContextValue_b__0_Internal_Boolean_TuberPlayable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -139,7 +140,8 @@ public class MoleArtisansHireling : TuberHirelingEntity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RevealArea_Public_Virtual_Final_New_set_Void_TuberPlayArea_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) }, out exc);
+			IntPtr* __args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RevealArea_Public_Virtual_Final_New_set_Void_TuberPlayArea_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -150,11 +152,12 @@ public class MoleArtisansHireling : TuberHirelingEntity
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MoleArtisansHireling>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_Archetype_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[2]
+		IntPtr* __args = stackalloc IntPtr[2]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(m),
 			IL2CPP.Il2CppObjectBaseToPtr(arch)
-		}, out exc);
+		};
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_Archetype_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -164,12 +167,13 @@ public class MoleArtisansHireling : TuberHirelingEntity
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MoleArtisansHireling>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SerializedEntity_TuberMatch_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[3]
+		IntPtr* __args = stackalloc IntPtr[3]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(se),
 			IL2CPP.Il2CppObjectBaseToPtr(m),
 			IL2CPP.Il2CppObjectBaseToPtr(parent)
-		}, out exc);
+		};
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SerializedEntity_TuberMatch_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -210,7 +214,8 @@ public class MoleArtisansHireling : TuberHirelingEntity
 		IntPtr exc;
 		// Dispatch is virtual, so the native override for the runtime type decides the value. A
 		// null player is passed as a zero pointer and not checked here.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GainControlContextValue_Public_Virtual_Single_TuberPlayerEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(player) }, out exc);
+		IntPtr* __args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(player) };
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GainControlContextValue_Public_Virtual_Single_TuberPlayerEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed float, and the unbox reads its payload in place.
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);

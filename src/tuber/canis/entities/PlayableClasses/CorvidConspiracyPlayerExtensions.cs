@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Entity = Canis.entities.Entity;
 using List_1 = Il2CppSystem.Collections.Generic.List<ixvevan.data.PlotTypes>;
-using TuberBoardNode = ixvevan.entities.components.board.TuberBoardNode;
+using TuberBoardNode = tuber.canis.entities.TuberBoardNode;
 
 namespace tuber.canis.entities.PlayableClasses;
 
@@ -15,13 +15,14 @@ namespace tuber.canis.entities.PlayableClasses;
 /// </summary>
 public static class CorvidConspiracyPlayerExtensions
 {
+    private static readonly IntPtr NativeClassPtr;
     static CorvidConspiracyPlayerExtensions()
     {
-        Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "CorvidConspiracyPlayerExtensions");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr);
-        NativeFieldInfoPtr_BasePlotTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr, "BasePlotTypes");
-        NativeMethodInfoPtr_PossiblePlotTypes_Public_Static_List_1_PlotTypes_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr, false, "PossiblePlotTypes", "List_1", "Canis.entities.Entity");
-        NativeMethodInfoPtr_GetPlot_Public_Static_Entity_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr, false, "GetPlot", "Canis.entities.Entity", "tuber.canis.entities.TuberBoardNode");
+        CorvidConspiracyPlayerExtensions.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "CorvidConspiracyPlayerExtensions");
+        IL2CPP.il2cpp_runtime_class_init(CorvidConspiracyPlayerExtensions.NativeClassPtr);
+        NativeFieldInfoPtr_BasePlotTypes = IL2CPP.GetIl2CppField(CorvidConspiracyPlayerExtensions.NativeClassPtr, "BasePlotTypes");
+        NativeMethodInfoPtr_PossiblePlotTypes_Public_Static_List_1_PlotTypes_Entity_0 = IL2CPP.GetIl2CppMethod(CorvidConspiracyPlayerExtensions.NativeClassPtr, false, "PossiblePlotTypes", "List_1", "Canis.entities.Entity");
+        NativeMethodInfoPtr_GetPlot_Public_Static_Entity_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(CorvidConspiracyPlayerExtensions.NativeClassPtr, false, "GetPlot", "Canis.entities.Entity", "tuber.canis.entities.TuberBoardNode");
     }
 
     #region GENERATED PROPERTIES
@@ -110,7 +111,7 @@ public static class CorvidConspiracyPlayerExtensions
     {
         static __c()
         {
-            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CorvidConspiracyPlayerExtensions>.NativeClassPtr, "<>c");
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(CorvidConspiracyPlayerExtensions.NativeClassPtr, "<>c");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
             NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
             NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__1_0");

@@ -7,7 +7,7 @@ namespace tuber.canis.entities.PlayableClasses {
         public sealed class __c__DisplayClass4_0 : Il2CppSystem.Object {
             static __c__DisplayClass4_0()
             {
-                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IAlliancePlayerPropertiesUtils>.NativeClassPtr, "<>c__DisplayClass4_0");
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(IAlliancePlayerPropertiesUtils.NativeClassPtr, "<>c__DisplayClass4_0");
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr);
                 NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
                 NativeMethodInfoPtr__GetAvailableNodesForSympathy_b__1_Internal_Boolean_TuberBoardNode_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, "<GetAvailableNodesForSympathy>b__1", "System.Boolean", "tuber.canis.entities.TuberBoardNode");

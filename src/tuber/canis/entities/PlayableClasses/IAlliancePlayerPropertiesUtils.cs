@@ -1,11 +1,12 @@
 namespace tuber.canis.entities.PlayableClasses {
     public static partial class IAlliancePlayerPropertiesUtils {
+        private static readonly System.IntPtr NativeClassPtr;
         static IAlliancePlayerPropertiesUtils()
         {
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IAlliancePlayerPropertiesUtils>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "IAlliancePlayerPropertiesUtils");
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IAlliancePlayerPropertiesUtils>.NativeClassPtr);
-            NativeMethodInfoPtr_InitPrivateInformation_Public_Static_Void_IAlliancePlayerProperties_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IAlliancePlayerPropertiesUtils>.NativeClassPtr, false, "InitPrivateInformation", "System.Void", "tuber.canis.entities.PlayableClasses.IAlliancePlayerProperties");
-            NativeMethodInfoPtr_GetRemoveDestination_Public_Static_Entity_IAlliancePlayerProperties_Entity_IHasBoardPieces_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IAlliancePlayerPropertiesUtils>.NativeClassPtr, false, "GetRemoveDestination", "Canis.entities.Entity", "tuber.canis.entities.PlayableClasses.IAlliancePlayerProperties", "Canis.entities.Entity", "tuber.canis.entities.IHasBoardPieces");
+            IAlliancePlayerPropertiesUtils.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "IAlliancePlayerPropertiesUtils");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(IAlliancePlayerPropertiesUtils.NativeClassPtr);
+            NativeMethodInfoPtr_InitPrivateInformation_Public_Static_Void_IAlliancePlayerProperties_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(IAlliancePlayerPropertiesUtils.NativeClassPtr, false, "InitPrivateInformation", "System.Void", "tuber.canis.entities.PlayableClasses.IAlliancePlayerProperties");
+            NativeMethodInfoPtr_GetRemoveDestination_Public_Static_Entity_IAlliancePlayerProperties_Entity_IHasBoardPieces_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(IAlliancePlayerPropertiesUtils.NativeClassPtr, false, "GetRemoveDestination", "Canis.entities.Entity", "tuber.canis.entities.PlayableClasses.IAlliancePlayerProperties", "Canis.entities.Entity", "tuber.canis.entities.IHasBoardPieces");
         }
 
         /// <summary>
@@ -70,7 +71,7 @@ namespace tuber.canis.entities.PlayableClasses {
         public sealed class __c : Il2CppSystem.Object {
             static __c()
             {
-                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IAlliancePlayerPropertiesUtils>.NativeClassPtr, "<>c");
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(IAlliancePlayerPropertiesUtils.NativeClassPtr, "<>c");
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr);
                 NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
                 NativeMethodInfoPtr__GetAvailableNodesForSympathy_b__4_0_Internal_Boolean_TuberBoardNode_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetAvailableNodesForSympathy>b__4_0", "System.Boolean", "tuber.canis.entities.TuberBoardNode");

@@ -12,12 +12,13 @@ namespace tuber.canis.entities.PlayableClasses;
 // tuber.canis.entities.PlayableClasses.IEyriePlayerPropertiesUtils
 public static class IEyriePlayerPropertiesUtils
 {
+    private static readonly IntPtr NativeClassPtr;
     static IEyriePlayerPropertiesUtils()
     {
-        Il2CppClassPointerStore<IEyriePlayerPropertiesUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "IEyriePlayerPropertiesUtils");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IEyriePlayerPropertiesUtils>.NativeClassPtr);
-        NativeMethodInfoPtr_GetRemoveDestination_Public_Static_Entity_IEyriePlayerProperties_Entity_IHasBoardPieces_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEyriePlayerPropertiesUtils>.NativeClassPtr, false, "GetRemoveDestination", "Canis.entities.Entity", "tuber.canis.entities.PlayableClasses.IEyriePlayerProperties", "Canis.entities.Entity", "tuber.canis.entities.IHasBoardPieces");
-        NativeMethodInfoPtr_GetRoostPoints_Public_Static_Int32_IEyriePlayerProperties_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEyriePlayerPropertiesUtils>.NativeClassPtr, false, "GetRoostPoints", "System.Int32", "tuber.canis.entities.PlayableClasses.IEyriePlayerProperties");
+        IEyriePlayerPropertiesUtils.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "IEyriePlayerPropertiesUtils");
+        IL2CPP.il2cpp_runtime_class_init(IEyriePlayerPropertiesUtils.NativeClassPtr);
+        NativeMethodInfoPtr_GetRemoveDestination_Public_Static_Entity_IEyriePlayerProperties_Entity_IHasBoardPieces_0 = IL2CPP.GetIl2CppMethod(IEyriePlayerPropertiesUtils.NativeClassPtr, false, "GetRemoveDestination", "Canis.entities.Entity", "tuber.canis.entities.PlayableClasses.IEyriePlayerProperties", "Canis.entities.Entity", "tuber.canis.entities.IHasBoardPieces");
+        NativeMethodInfoPtr_GetRoostPoints_Public_Static_Int32_IEyriePlayerProperties_0 = IL2CPP.GetIl2CppMethod(IEyriePlayerPropertiesUtils.NativeClassPtr, false, "GetRoostPoints", "System.Int32", "tuber.canis.entities.PlayableClasses.IEyriePlayerProperties");
     }
 
     /// <summary>

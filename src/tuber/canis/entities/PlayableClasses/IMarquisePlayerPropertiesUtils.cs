@@ -4,12 +4,13 @@ using System;
 
 namespace tuber.canis.entities.PlayableClasses {
     public static class IMarquisePlayerPropertiesUtils {
+        private static readonly IntPtr NativeClassPtr;
         static IMarquisePlayerPropertiesUtils()
         {
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IMarquisePlayerPropertiesUtils>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "IMarquisePlayerPropertiesUtils");
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IMarquisePlayerPropertiesUtils>.NativeClassPtr);
-            NativeMethodInfoPtr_GetRemoveDestination_Public_Static_Entity_TuberPlayerEntity_Entity_IHasBoardPieces_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IMarquisePlayerPropertiesUtils>.NativeClassPtr, false, "GetRemoveDestination", "Canis.entities.Entity", "tuber.canis.entities.TuberPlayerEntity", "Canis.entities.Entity", "tuber.canis.entities.IHasBoardPieces");
-            NativeMethodInfoPtr_DamagePerPiece_Public_Static_Int32_IMarquisePlayerProperties_Entity_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IMarquisePlayerPropertiesUtils>.NativeClassPtr, false, "DamagePerPiece", "System.Int32", "tuber.canis.entities.PlayableClasses.IMarquisePlayerProperties", "Canis.entities.Entity");
+            IMarquisePlayerPropertiesUtils.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "IMarquisePlayerPropertiesUtils");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(IMarquisePlayerPropertiesUtils.NativeClassPtr);
+            NativeMethodInfoPtr_GetRemoveDestination_Public_Static_Entity_TuberPlayerEntity_Entity_IHasBoardPieces_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(IMarquisePlayerPropertiesUtils.NativeClassPtr, false, "GetRemoveDestination", "Canis.entities.Entity", "tuber.canis.entities.TuberPlayerEntity", "Canis.entities.Entity", "tuber.canis.entities.IHasBoardPieces");
+            NativeMethodInfoPtr_DamagePerPiece_Public_Static_Int32_IMarquisePlayerProperties_Entity_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(IMarquisePlayerPropertiesUtils.NativeClassPtr, false, "DamagePerPiece", "System.Int32", "tuber.canis.entities.PlayableClasses.IMarquisePlayerProperties", "Canis.entities.Entity");
         }
 
         private static readonly nint NativeMethodInfoPtr_commonMarquiseInitialize_Public_Static_Void_IMarquisePlayerProperties_Factions_Boolean_0;

@@ -197,6 +197,10 @@ namespace tuber.canis.entities.PlayableClasses
         [ObfuscatedName("tuber.canis.entities.PlayableClasses.KeepersInIronPlayer+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
             [CallerCount(3212)]
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c()

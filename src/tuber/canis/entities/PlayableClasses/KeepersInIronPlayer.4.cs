@@ -1,11 +1,7 @@
 #nullable enable
 
-using Canis.battle;
 using Soldedex.context;
-using Canis.doodad;
 using Canis.entities;
-using Canis.fighters;
-using Canis.managers;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;

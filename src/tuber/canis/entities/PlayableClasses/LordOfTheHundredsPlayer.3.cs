@@ -12,6 +12,10 @@ namespace tuber.canis.entities.PlayableClasses
         [ObfuscatedName("tuber.canis.entities.PlayableClasses.LordOfTheHundredsPlayer+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Each nint field holds a native field or method handle, filled once by the static
             /// constructor and never changed after. A handle that stays zero means the lookup did

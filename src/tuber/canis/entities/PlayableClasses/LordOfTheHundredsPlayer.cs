@@ -96,4 +96,9 @@ public partial class LordOfTheHundredsPlayer : TuberPlayerEntity
         return GetOppressClearings();
     }
     
+    /// <summary>The Lord of the Hundreds' standard setup is the rules' own action.</summary>
+    public override System.Collections.Generic.IEnumerable<Action> FactionSetupActions()
+    {
+        yield return new tuber.canis.actions.LordOfTheHundredsActions.LordOfTheHundredsSetup(this, (TuberMatch)match);
+    }
 }

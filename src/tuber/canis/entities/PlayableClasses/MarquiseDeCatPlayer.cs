@@ -18,4 +18,10 @@ public class MarquiseDeCatPlayer : TuberPlayerEntity
 	public MarquiseDeCatPlayer(IntPtr pointer) : base(pointer)
 	{
 	}
+
+    /// <summary>The Marquise's standard setup is the rules' own action.</summary>
+    public override System.Collections.Generic.IEnumerable<Canis.actions.Action> FactionSetupActions()
+    {
+        yield return new tuber.canis.actions.MarquiseDeCatActions.MarquiseDeCatSetup(this, match);
+    }
 }

@@ -1298,5 +1298,11 @@ namespace tuber.canis.entities.PlayableClasses
 
             private static readonly IntPtr NativeMethodInfoPtr__ToDebugString_b__1_Internal_Boolean_Entity_0;
         }
+
+        /// <summary>The Riverfolk Company's standard setup is the rules' own action.</summary>
+        public override System.Collections.Generic.IEnumerable<Canis.actions.Action> FactionSetupActions()
+        {
+            yield return new tuber.canis.actions.RiverfolkCompanyActions.RiverfolkCompanySetup(this, (TuberMatch)match);
+        }
     }
 }

@@ -1,14 +1,8 @@
 using System;
 using System.Collections.Generic;
 using ixvevan.data;
-using Canis.dataNodes;
-using Canis.entities.contexts;
 using Canis.entities;
-using Canis.entities.cards;
-using Canis.utils.spawning;
 using Canis.utils;
-using Canis.entities.factions;
-using Canis.utils.extension;
 using tuber.canis.entities;
 using tuber.canis.data;
 
@@ -19,7 +13,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
-using Canis.utils.variables;
 using ixvevan.utils;
 
 using IL2CPPList = Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>;

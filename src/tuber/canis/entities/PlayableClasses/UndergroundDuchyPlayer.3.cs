@@ -16,6 +16,10 @@ namespace tuber.canis.entities.PlayableClasses
         public sealed partial class
             __c : Il2CppSystem.Object
         {
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Allocates a fresh native object of the nested class and then runs its native
             /// constructor on it, so the wrapper and native instance are created together.

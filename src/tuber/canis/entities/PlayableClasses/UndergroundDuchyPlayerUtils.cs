@@ -7,11 +7,12 @@ namespace tuber.canis.entities.PlayableClasses;
 
 public static class UndergroundDuchyPlayerUtils
 {
+    private static readonly System.IntPtr NativeClassPtr;
     static UndergroundDuchyPlayerUtils()
     {
-        Il2CppClassPointerStore<UndergroundDuchyPlayerUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "UndergroundDuchyPlayerUtils");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UndergroundDuchyPlayerUtils>.NativeClassPtr);
-        NativeMethodInfoPtr_GetBurrowWarfareDestination_Public_Static_Entity_TuberPlayerEntity_IHasBoardPieces_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UndergroundDuchyPlayerUtils>.NativeClassPtr, false, "GetBurrowWarfareDestination", "Canis.entities.Entity", "tuber.canis.entities.TuberPlayerEntity", "tuber.canis.entities.IHasBoardPieces");
+        UndergroundDuchyPlayerUtils.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "UndergroundDuchyPlayerUtils");
+        IL2CPP.il2cpp_runtime_class_init(UndergroundDuchyPlayerUtils.NativeClassPtr);
+        NativeMethodInfoPtr_GetBurrowWarfareDestination_Public_Static_Entity_TuberPlayerEntity_IHasBoardPieces_0 = IL2CPP.GetIl2CppMethod(UndergroundDuchyPlayerUtils.NativeClassPtr, false, "GetBurrowWarfareDestination", "Canis.entities.Entity", "tuber.canis.entities.TuberPlayerEntity", "tuber.canis.entities.IHasBoardPieces");
     }
 
     // Static method infos

@@ -1,7 +1,6 @@
 using System;
 using Canis;
 using Canis.entities;
-using Canis.entities.cards;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -57,6 +56,10 @@ namespace tuber.canis.entities.PlayableClasses
         [ObfuscatedName("tuber.canis.entities.PlayableClasses.VagabondPlayer+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Wrapper for the native nested "&lt;&gt;c" class, which holds the player's
             /// non-capturing lambdas and their cached delegates; the "&lt;&gt;9__N_M" fields below

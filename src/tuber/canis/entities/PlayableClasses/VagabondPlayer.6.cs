@@ -1,10 +1,6 @@
 using System;
 using Canis;
 using Canis.entities;
-using Canis.entities.playable;
-using Canis.entities.playable.cards;
-using Canis.entities.cards;
-using Canis.entities.playableclasses;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -286,11 +282,12 @@ namespace tuber.canis.entities.PlayableClasses
 
     public static class VagabondPlayerUtils
     {
+        private static readonly IntPtr NativeClassPtr;
         static VagabondPlayerUtils()
         {
-            Il2CppClassPointerStore<VagabondPlayerUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "VagabondPlayerUtils");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VagabondPlayerUtils>.NativeClassPtr);
-            NativeMethodInfoPtr_UniformCraftSuits_Public_Static_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VagabondPlayerUtils>.NativeClassPtr, false, "UniformCraftSuits", "System.Boolean", "tuber.canis.entities.TuberPlayable");
+            VagabondPlayerUtils.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.PlayableClasses", "VagabondPlayerUtils");
+            IL2CPP.il2cpp_runtime_class_init(VagabondPlayerUtils.NativeClassPtr);
+            NativeMethodInfoPtr_UniformCraftSuits_Public_Static_Boolean_TuberPlayable_0 = IL2CPP.GetIl2CppMethod(VagabondPlayerUtils.NativeClassPtr, false, "UniformCraftSuits", "System.Boolean", "tuber.canis.entities.TuberPlayable");
         }
 
         private static readonly nint NativeMethodInfoPtr_UniformCraftSuits_Public_Static_Boolean_TuberPlayable_0;

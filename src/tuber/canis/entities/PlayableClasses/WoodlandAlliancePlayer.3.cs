@@ -89,6 +89,10 @@ namespace tuber.canis.entities.PlayableClasses
         [ObfuscatedName("tuber.canis.entities.PlayableClasses.WoodlandAlliancePlayer+<>c")]
         public sealed partial class __c : global::Il2CppSystem.Object
         {
+            public __c(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly nint NativeFieldInfoPtr___9;
 
             private static readonly nint NativeFieldInfoPtr___9__6_2;

@@ -525,7 +525,7 @@ public class AutomatedAlliancePlayer : RootboticPlayer
 			IntPtr intPtr = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RevoltClearingOrdering, (void*)(&intPtr));
 			IntPtr intPtr2 = intPtr;
-			return (IComparer<TuberBoardNode>)((intPtr2 == IntPtr.Zero) ? null : ((IComparer<TuberBoardNode>)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IComparer<global::tuber.canis.data.boardpieces.TuberBoardNode>>(intPtr2)));
+			return (IComparer<TuberBoardNode>)((intPtr2 == IntPtr.Zero) ? null : ((IComparer<TuberBoardNode>)global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IComparer<global::tuber.canis.entities.TuberBoardNode>>(intPtr2)));
 		}
 		set
 		{
@@ -711,7 +711,7 @@ public class AutomatedAlliancePlayer : RootboticPlayer
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SympatheticClearings_Public_IEnumerable_1_TuberBoardNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
-		return (IEnumerable<TuberBoardNode>)((intPtr3 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::tuber.canis.data.boardpieces.TuberBoardNode>>(intPtr3));
+		return (IEnumerable<TuberBoardNode>)((intPtr3 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::tuber.canis.entities.TuberBoardNode>>(intPtr3));
 	}
 
 	/// <summary>

@@ -24,26 +24,27 @@ namespace tuber.canis.entities.RootboticClasses
     /// </summary>
     public static class MechanicalMindUtils
     {
+        private static readonly IntPtr NativeClassPtr;
         static MechanicalMindUtils()
         {
-            Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.RootboticClasses", "MechanicalMindUtils");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr);
-            NativeMethodInfoPtr_MapClearingPriority_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "MapClearingPriority", "System.Int32", "Canis.entities.Entity");
-            NativeMethodInfoPtr_ClearingPriority_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "ClearingPriority", "System.Int32", "Canis.entities.Entity");
-            NativeMethodInfoPtr_HighestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "HighestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Collections.Generic.IEnumerable<tuber.canis.entities.TuberBoardNode>");
-            NativeMethodInfoPtr_HighestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IOrderedEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "HighestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>");
-            NativeMethodInfoPtr_LowestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "LowestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Collections.Generic.IEnumerable<tuber.canis.entities.TuberBoardNode>");
-            NativeMethodInfoPtr_LowestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IOrderedEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "LowestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>");
-            NativeMethodInfoPtr_FactionScore_Private_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "FactionScore", "System.Int32", "Canis.entities.Entity");
-            NativeMethodInfoPtr_VPsOfTargetPiecePlayer_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "VPsOfTargetPiecePlayer", "System.Int32", "Canis.entities.Entity");
-            NativeMethodInfoPtr_PiecesOfTargetPieceFactionInParentClearing_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "PiecesOfTargetPieceFactionInParentClearing", "System.Int32", "Canis.entities.Entity");
-            NativeMethodInfoPtr_PlayerPiecesInClearing_Public_Static_Func_2_TuberPlayerEntity_Int32_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "PlayerPiecesInClearing", "System.Func<tuber.canis.entities.TuberPlayerEntity,System.Int32>", "tuber.canis.entities.TuberBoardNode");
-            NativeMethodInfoPtr_PiecesInClearing_Public_Static_Int32_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "PiecesInClearing", "System.Int32", "tuber.canis.entities.TuberBoardNode");
-            NativeMethodInfoPtr_EnemyBuildingsOfTargetPieceFactionInParentClearing_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "EnemyBuildingsOfTargetPieceFactionInParentClearing", "System.Int32", "Canis.entities.Entity");
-            NativeMethodInfoPtr_IsRootboticCoopAlly_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, false, "IsRootboticCoopAlly", "System.Boolean", "Canis.entities.Entity");
-            NativeFieldInfoPtr_MapClearingOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "MapClearingOrder");
-            NativeFieldInfoPtr_ClearingOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "ClearingOrder");
-            NativeFieldInfoPtr_FactionOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "FactionOrder");
+            MechanicalMindUtils.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.RootboticClasses", "MechanicalMindUtils");
+            IL2CPP.il2cpp_runtime_class_init(MechanicalMindUtils.NativeClassPtr);
+            NativeMethodInfoPtr_MapClearingPriority_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "MapClearingPriority", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_ClearingPriority_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "ClearingPriority", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_HighestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "HighestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Collections.Generic.IEnumerable<tuber.canis.entities.TuberBoardNode>");
+            NativeMethodInfoPtr_HighestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IOrderedEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "HighestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>");
+            NativeMethodInfoPtr_LowestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "LowestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Collections.Generic.IEnumerable<tuber.canis.entities.TuberBoardNode>");
+            NativeMethodInfoPtr_LowestPriorityClearing_Public_Static_IOrderedEnumerable_1_TuberBoardNode_IOrderedEnumerable_1_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "LowestPriorityClearing", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>", "Il2CppSystem.Linq.IOrderedEnumerable<tuber.canis.entities.TuberBoardNode>");
+            NativeMethodInfoPtr_FactionScore_Private_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "FactionScore", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_VPsOfTargetPiecePlayer_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "VPsOfTargetPiecePlayer", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_PiecesOfTargetPieceFactionInParentClearing_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "PiecesOfTargetPieceFactionInParentClearing", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_PlayerPiecesInClearing_Public_Static_Func_2_TuberPlayerEntity_Int32_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "PlayerPiecesInClearing", "System.Func<tuber.canis.entities.TuberPlayerEntity,System.Int32>", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_PiecesInClearing_Public_Static_Int32_TuberBoardNode_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "PiecesInClearing", "System.Int32", "tuber.canis.entities.TuberBoardNode");
+            NativeMethodInfoPtr_EnemyBuildingsOfTargetPieceFactionInParentClearing_Public_Static_Int32_Entity_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "EnemyBuildingsOfTargetPieceFactionInParentClearing", "System.Int32", "Canis.entities.Entity");
+            NativeMethodInfoPtr_IsRootboticCoopAlly_Public_Static_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(MechanicalMindUtils.NativeClassPtr, false, "IsRootboticCoopAlly", "System.Boolean", "Canis.entities.Entity");
+            NativeFieldInfoPtr_MapClearingOrder = IL2CPP.GetIl2CppField(MechanicalMindUtils.NativeClassPtr, "MapClearingOrder");
+            NativeFieldInfoPtr_ClearingOrder = IL2CPP.GetIl2CppField(MechanicalMindUtils.NativeClassPtr, "ClearingOrder");
+            NativeFieldInfoPtr_FactionOrder = IL2CPP.GetIl2CppField(MechanicalMindUtils.NativeClassPtr, "FactionOrder");
         }
 
         /// <summary>
@@ -489,7 +490,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __O()
             {
-                Il2CppClassPointerStore<__O>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "__O");
+                Il2CppClassPointerStore<__O>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "__O");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__O>.NativeClassPtr);
                 NativeFieldInfoPtr__0___MapClearingPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__O>.NativeClassPtr, "_0___MapClearingPriority");
                 NativeFieldInfoPtr__1___ClearingPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__O>.NativeClassPtr, "_1___ClearingPriority");
@@ -575,7 +576,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __c()
             {
-                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c");
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "<>c");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
                 NativeMethodInfoPtr__RollRandomTraits_b__0_0_Internal_Boolean_ArchetypeID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RollRandomTraits>b__0_0", "System.Boolean", "Canis.utils.ids.ArchetypeID");
@@ -919,7 +920,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __c__DisplayClass0_0()
             {
-                Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass0_0");
+                Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "<>c__DisplayClass0_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr);
                 NativeFieldInfoPtr_faction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, "faction");
                 NativeFieldInfoPtr_predeterminedTraits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, "predeterminedTraits");
@@ -1032,7 +1033,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __c__DisplayClass12_0()
             {
-                Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass12_0");
+                Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "<>c__DisplayClass12_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr);
                 NativeFieldInfoPtr_selfFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, "selfFaction");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -1102,7 +1103,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __c__DisplayClass13_0()
             {
-                Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass13_0");
+                Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "<>c__DisplayClass13_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr);
                 NativeFieldInfoPtr_selfFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr, "selfFaction");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -1167,7 +1168,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __c__DisplayClass14_0()
             {
-                Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass14_0");
+                Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "<>c__DisplayClass14_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr);
                 NativeFieldInfoPtr_selfFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, "selfFaction");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -1231,7 +1232,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __c__DisplayClass15_0()
             {
-                Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass15_0");
+                Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "<>c__DisplayClass15_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr);
                 NativeFieldInfoPtr_targetFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, "targetFaction");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -1295,7 +1296,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __c__DisplayClass17_0()
             {
-                Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass17_0");
+                Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "<>c__DisplayClass17_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr);
                 NativeFieldInfoPtr_entFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, "entFaction");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -1360,7 +1361,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __c__DisplayClass18_0()
             {
-                Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass18_0");
+                Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "<>c__DisplayClass18_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr);
                 NativeFieldInfoPtr_clearing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, "clearing");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -1440,7 +1441,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __c__DisplayClass18_1()
             {
-                Il2CppClassPointerStore<__c__DisplayClass18_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass18_1");
+                Il2CppClassPointerStore<__c__DisplayClass18_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "<>c__DisplayClass18_1");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass18_1>.NativeClassPtr);
                 NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass18_1>.NativeClassPtr, "player");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass18_1>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -1519,7 +1520,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __c__DisplayClass1_0()
             {
-                Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass1_0");
+                Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "<>c__DisplayClass1_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr);
                 NativeFieldInfoPtr_enumDifficulty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, "enumDifficulty");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -1584,7 +1585,7 @@ namespace tuber.canis.entities.RootboticClasses
         {
             static __c__DisplayClass20_0()
             {
-                Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MechanicalMindUtils>.NativeClassPtr, "<>c__DisplayClass20_0");
+                Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(MechanicalMindUtils.NativeClassPtr, "<>c__DisplayClass20_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr);
                 NativeFieldInfoPtr_entFaction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, "entFaction");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr, false, ".ctor", "System.Void");

@@ -6,20 +6,11 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using tuber.canis.entities;
-using Canis.entities.player;
-using Networking.data.chat;
 using tuber.canis.data;
 using Canis.entities;
-using Canis.entities.player.deck;
-using Canis.net;
 using Canis.utils.ids;
 using tuber.canis.data.enums;
 using ixvevan.data;
-using Canis.entities.playmat;
-using Networking.data.dto.enums;
-using Networking.data.dto.move;
-using Networking.data;
-using Canis.entities.board.node;
 
 namespace tuber.canis.entities.ai
 {

@@ -21,7 +21,6 @@ using tuber.canis.entities.ai;
 using tuber.canis.entities.PlayableClasses;
 using tuber.canis.json;
 using tuber.canis.selectionfilters;
-using Utils.Utils;
 using Utils;
 using analytics;
 using JsonFx.Json;

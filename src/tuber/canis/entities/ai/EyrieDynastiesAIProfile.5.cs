@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using System;
 using System.Linq;
-using Array = Il2CppSystem.Array;
-using String = Il2CppSystem.String;
 using Type = Il2CppSystem.Type;
 
 namespace tuber.canis.entities.ai;

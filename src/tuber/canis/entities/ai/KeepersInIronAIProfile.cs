@@ -3,8 +3,6 @@ using analytics;
 using Canis;
 using Canis.entities;
 using Canis.entities.ai;
-using Canis.state.serialization.entities;
-using Canis.system.connectivity;
 using Canis.utils;
 using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;

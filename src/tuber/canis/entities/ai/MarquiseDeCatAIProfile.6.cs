@@ -1,6 +1,5 @@
 using System;
 using Canis.entities;
-using Canis.entities.board;
 using Canis.utils;
 using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;
@@ -249,6 +248,10 @@ namespace tuber.canis.entities.ai
         [ObfuscatedName("tuber.canis.entities.ai.MarquiseDeCatAIProfile+<>c__DisplayClass41_0")]
         public sealed partial class __c__DisplayClass41_0 : Object
         {
+            public __c__DisplayClass41_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
             static __c__DisplayClass41_0()
             {
                 // This class carries state shared by the march planning helpers. All of its field

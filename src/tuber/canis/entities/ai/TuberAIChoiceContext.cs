@@ -84,11 +84,11 @@ public class TuberAIChoiceContext : Canis.entities.ai.AIChoiceContext
             // result is used.
             Il2CppException.RaiseExceptionIfNecessary(ex);
             nint num2 = num;
-            Canis.entities.ai.AIProfile result;
+            AIProfile result;
             // A zero result becomes null rather than a wrapper around an empty pointer.
             if (num != 0)
             {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Canis.entities.ai.AIProfile>(num2);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AIProfile>(num2);
                 return result;
             }
 

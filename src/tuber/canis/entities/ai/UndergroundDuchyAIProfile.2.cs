@@ -209,7 +209,7 @@ namespace tuber.canis.entities.ai
       {
         Il2CppClassPointerStore<UndergroundDuchyAIProfile.__c__DisplayClass8_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UndergroundDuchyAIProfile>.NativeClassPtr, "<>c__DisplayClass8_1");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UndergroundDuchyAIProfile.__c__DisplayClass8_1>.NativeClassPtr);
-        UndergroundDuchyAIProfile.__c__DisplayClass8_1.NativeFieldInfoPtr_suitDiff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UndergroundDuchyAIProfile.__c__DisplayClass8_1>.NativeClassPtr, nameof (suitDiff));
+        UndergroundDuchyAIProfile.__c__DisplayClass8_1.NativeFieldInfoPtr_suitDiff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UndergroundDuchyAIProfile.__c__DisplayClass8_1>.NativeClassPtr, "suitDiff");
         // The native field name differs from the managed handle name, so the literal must match
         // the native metadata.
         UndergroundDuchyAIProfile.__c__DisplayClass8_1.NativeFieldInfoPtr_field_Public___c__DisplayClass8_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UndergroundDuchyAIProfile.__c__DisplayClass8_1>.NativeClassPtr, "CS$<>8__locals1");

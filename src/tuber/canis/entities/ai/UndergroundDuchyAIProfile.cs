@@ -13,6 +13,10 @@ namespace tuber.canis.entities.ai
 {
     public partial class UndergroundDuchyAIProfile : AIProfile
     {
+        public UndergroundDuchyAIProfile(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Resolves every native handle exactly once per process. All wrapper members depend on
         /// these static pointers being set before their first call.

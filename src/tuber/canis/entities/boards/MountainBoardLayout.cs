@@ -205,7 +205,7 @@ namespace tuber.canis.entities.boards
             
             private static readonly IntPtr NativeFieldInfoPtr___9__4_0;
             
-            public unsafe static global::Il2CppSystem.Func<global::tuber.canis.entities.boards.TuberBoardNode, global::Canis.utils.ids.EntityID> __9__4_0
+            public unsafe static global::Il2CppSystem.Func<global::tuber.canis.entities.TuberBoardNode, global::Canis.utils.ids.EntityID> __9__4_0
             {
                 get
                 {
@@ -214,14 +214,14 @@ namespace tuber.canis.entities.boards
                     // it.
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MountainBoardLayout.__c.NativeFieldInfoPtr___9__4_0, (void*)(&intPtr));
                     IntPtr intPtr2 = intPtr;
-                    global::Il2CppSystem.Func<global::tuber.canis.entities.boards.TuberBoardNode, global::Canis.utils.ids.EntityID> result;
+                    global::Il2CppSystem.Func<global::tuber.canis.entities.TuberBoardNode, global::Canis.utils.ids.EntityID> result;
                     if (intPtr2 == (IntPtr)0)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::tuber.canis.entities.boards.TuberBoardNode, global::Canis.utils.ids.EntityID>>(intPtr2);
+                        result = Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::tuber.canis.entities.TuberBoardNode, global::Canis.utils.ids.EntityID>>(intPtr2);
                     }
                     return result;
                 }

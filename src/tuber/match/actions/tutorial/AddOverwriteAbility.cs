@@ -66,6 +66,16 @@ public partial class AddOverwriteAbility : Action
 	{
 	}
 
+	public unsafe AddOverwriteAbility(Match m, Il2CppReferenceArray<AbilityID> abs)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddOverwriteAbility>.NativeClassPtr))
+	{
+		nint* __args = stackalloc nint[2];
+		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(m);
+		__args[1] = IL2CPP.Il2CppObjectBaseToPtr(abs);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_Il2CppReferenceArray_1_AbilityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public AddOverwriteAbility(nint pointer)
 		: base(pointer)
 	{

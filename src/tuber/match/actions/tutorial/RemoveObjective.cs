@@ -30,6 +30,14 @@ namespace tuber.match.actions.tutorial {
 		public RemoveObjective(Match m, params int[] idxs) : this(m, new Il2CppStructArray<int>(idxs)) { 
 		}
 
+		public unsafe RemoveObjective(Match m, Il2CppStructArray<int> idxs) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RemoveObjective>.NativeClassPtr)) {
+			nint* __args = stackalloc nint[2];
+			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(m);
+			__args[1] = IL2CPP.Il2CppObjectBaseToPtr(idxs);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		public RemoveObjective(nint pointer) : base(pointer) {
 		}
 

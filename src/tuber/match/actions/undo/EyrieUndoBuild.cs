@@ -301,7 +301,7 @@ public class EyrieUndoBuild : BrariTecdoAction
     {
       get
       {
-        IntPtr intPtr = (IntPtr) *(IntPtr*) ((IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(EyrieUndoBuild._RunAction_d__1.NativeFieldInfoPtr___2__current));
+        IntPtr intPtr = *(IntPtr*) ((IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(EyrieUndoBuild._RunAction_d__1.NativeFieldInfoPtr___2__current));
         Canis.actions.Action action;
         if ((IntPtr) intPtr == IntPtr.Zero)
         {
@@ -346,7 +346,7 @@ public class EyrieUndoBuild : BrariTecdoAction
     {
       get
       {
-        IntPtr intPtr = (IntPtr) *(IntPtr*) ((IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(EyrieUndoBuild._RunAction_d__1.NativeFieldInfoPtr_node));
+        IntPtr intPtr = *(IntPtr*) ((IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(EyrieUndoBuild._RunAction_d__1.NativeFieldInfoPtr_node));
         UndoNode<TuberMatch> undoNode;
         if ((IntPtr) intPtr == IntPtr.Zero)
         {
@@ -369,7 +369,7 @@ public class EyrieUndoBuild : BrariTecdoAction
     {
       get
       {
-        IntPtr intPtr = (IntPtr) *(IntPtr*) ((IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(EyrieUndoBuild._RunAction_d__1.NativeFieldInfoPtr___3__node));
+        IntPtr intPtr = *(IntPtr*) ((IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(EyrieUndoBuild._RunAction_d__1.NativeFieldInfoPtr___3__node));
         UndoNode<TuberMatch> undoNode;
         if ((IntPtr) intPtr == IntPtr.Zero)
         {
@@ -396,7 +396,7 @@ public class EyrieUndoBuild : BrariTecdoAction
     {
       get
       {
-        IntPtr intPtr = (IntPtr) *(IntPtr*) ((IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(EyrieUndoBuild._RunAction_d__1.NativeFieldInfoPtr__tm_5__2));
+        IntPtr intPtr = *(IntPtr*) ((IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(EyrieUndoBuild._RunAction_d__1.NativeFieldInfoPtr__tm_5__2));
         TuberMatch tuberMatch;
         if ((IntPtr) intPtr == IntPtr.Zero)
         {

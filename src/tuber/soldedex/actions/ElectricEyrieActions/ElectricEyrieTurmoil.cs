@@ -58,7 +58,7 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
         public ElectricEyrieTurmoil(System.IntPtr pointer) : base(pointer) { }
 
         // Properties
-        public unsafe tuber.soldedex.entities.RootboticClasses.ElectricEyriePlayer player
+        public unsafe tuber.canis.entities.RootboticClasses.ElectricEyriePlayer player
         {
             get
             {
@@ -69,7 +69,7 @@ namespace tuber.soldedex.actions.ElectricEyrieActions
                 // This reads the raw reference stored in the native field. Zero means the field
                 // holds no player.
                 nint objectPtr = *(nint*)fieldPtr;
-                return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.soldedex.entities.RootboticClasses.ElectricEyriePlayer>(objectPtr);
+                return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.canis.entities.RootboticClasses.ElectricEyriePlayer>(objectPtr);
             }
             set
             {

@@ -12,6 +12,10 @@ namespace tuber.soldedex.entities.PlayableClasses;
 
 public partial class LordOfTheHundredsPlayer : TuberPlayerEntity
 {
+	public LordOfTheHundredsPlayer(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_get_self_Public_get_TuberPlayerEntity_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_HoardCommand_Public_get_TuberItemArea_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_HoardCommand_Public_set_Void_TuberItemArea_0;

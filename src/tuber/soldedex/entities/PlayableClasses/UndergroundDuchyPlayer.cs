@@ -5,6 +5,10 @@ namespace tuber.soldedex.entities.PlayableClasses;
 
 public partial class UndergroundDuchyPlayer:TuberPlayerEntity
 {
+    public UndergroundDuchyPlayer(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// A single board node rather than a play area; null until assigned.
     /// </summary>

@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using tuber.canis.entities;
 using tuber.canis.entities.ai;
@@ -6,6 +7,10 @@ namespace tuber.soldedex.entities.ai;
 
 public partial class EyrieDynastiesAIProfile : AIProfile
 {
+    public EyrieDynastiesAIProfile(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
   public sealed partial class _WillBuildDecreeTurmoil_d__38 : Il2CppSystem.Object
   {
       private static readonly System.IntPtr NativeFieldInfoPtr___4__this;

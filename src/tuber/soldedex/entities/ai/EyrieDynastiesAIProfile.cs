@@ -8,7 +8,7 @@ using tuber.canis.entities;
 namespace tuber.soldedex.entities.ai
 {
 
-    public partial class EyrieDynastiesAIProfile : entities.ai.AIProfile
+    public partial class EyrieDynastiesAIProfile : tuber.canis.entities.ai.AIProfile
     {
         public sealed partial class __c__DisplayClass37_1 : Il2CppSystem.Object
         {

@@ -6,6 +6,10 @@ namespace tuber.soldedex.entities.ai
 {
   public partial class MarquiseDeCatAIProfile : AIProfile
   {
+      public MarquiseDeCatAIProfile(System.IntPtr pointer) : base(pointer)
+      {
+      }
+
       private static readonly System.IntPtr NativeFieldInfoPtr_player;
       private static readonly System.IntPtr NativeFieldInfoPtr_cachedPlan;
       private static readonly System.IntPtr NativeFieldInfoPtr_EntityMoveCache;

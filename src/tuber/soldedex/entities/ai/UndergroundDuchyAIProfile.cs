@@ -11,6 +11,10 @@ namespace tuber.soldedex.entities.ai
 {
     public partial class UndergroundDuchyAIProfile : AIProfile
     {
+        public UndergroundDuchyAIProfile(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public sealed partial class __c__DisplayClass8_0 : Il2CppSystem.Object
         {
             static __c__DisplayClass8_0()

@@ -3,6 +3,10 @@ namespace tuber.soldedex.entities.ai
 {
     public partial class VagabondAIProfile : AIProfile
     {
+        public VagabondAIProfile(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Each nint here is a handle into the IL2CPP runtime that Il2CppInterop uses to read a
         /// native field or call a native method. A zero handle cannot be used, so every call

@@ -2,15 +2,10 @@ using System;
 
 
 using Canis.utils.ids;
-using Canis.health;
-using Canis.effects;
 
 using Canis;
 using Canis.actions;
-using Canis.random;
 using Canis.utils;
-using Canis.character.spells;
-using Canis.visualizer;
 
 namespace lib.canis.ixvevan.actions.VagabondActions
 {

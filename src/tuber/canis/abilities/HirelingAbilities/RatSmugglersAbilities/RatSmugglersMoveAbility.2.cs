@@ -14,7 +14,6 @@ using tuber.canis.actions;
 using tuber.canis.entities;
 using Action = Canis.actions.Action;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 
 namespace tuber.canis.abilities.HirelingAbilities.RatSmugglersAbilities
 {

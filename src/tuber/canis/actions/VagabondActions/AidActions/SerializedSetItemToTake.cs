@@ -14,6 +14,6 @@ public class SerializedSetItemToTake : SerializedAction
 {
     public override Action GenAction(Match match)
     {
-        return new SetItemToTakeAction(match);
+        return new SetItemToTake(match);
     }
 }

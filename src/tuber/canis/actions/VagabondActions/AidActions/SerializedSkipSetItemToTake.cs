@@ -17,6 +17,6 @@ public class SerializedSkipSetItemToTake : SerializedAction
     /// </summary>
     public override Action GenAction(Match match)
     {
-        return new SkipSetItemToTakeAction(match);
+        return new SkipSetItemToTake(match);
     }
 }

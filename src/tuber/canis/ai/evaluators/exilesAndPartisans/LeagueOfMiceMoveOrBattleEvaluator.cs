@@ -1,6 +1,5 @@
 using Canis.entities.ai;
 using System.Linq;
-using tuber.canis.managers.ai;
 using Il2CppSystem.Collections.Generic;
 
 namespace tuber.canis.ai.evaluators.exilesAndPartisans {

@@ -1,7 +1,6 @@
 using Canis.entities.ai;
 using Il2CppSystem.Collections.Generic;
 using System.Linq;
-using tuber.canis.managers.ai;
 
 namespace tuber.canis.ai.evaluators.exilesAndPartisans {
 	public class SaboteursChooseCardEvaluator : AISelectionEvaluator {

@@ -11,7 +11,6 @@ using Canis.entities.PlayableClasses;
 using Canis.resources.augment_resources;
 using Canis.systems.boardsystem;
 using tuber.canis.attributes;
-using tuber.canis.entities.evaluation;
 using tuber.canis.entities.PlayableClasses;
 
 namespace tuber.canis.ai.evaluators.hundreds

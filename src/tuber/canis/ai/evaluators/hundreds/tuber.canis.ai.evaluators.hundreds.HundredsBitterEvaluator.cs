@@ -99,7 +99,7 @@ public class HundredsBitterEvaluator : Canis.entities.ai.AISelectionEvaluator
         {
         }
         
-        public unsafe tuber.canis.entities.ai.LordOfTheHundredsAIProfile aiProfile
+        public unsafe tuber.soldedex.entities.ai.LordOfTheHundredsAIProfile aiProfile
         {
             get
             {
@@ -108,11 +108,11 @@ public class HundredsBitterEvaluator : Canis.entities.ai.AISelectionEvaluator
                 // so it follows native layout changes without a hard-coded offset.
                 var __value = (__pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aiProfile));
                 var __result = *(nint*) __value;
-                tuber.canis.entities.ai.LordOfTheHundredsAIProfile __resultObject;
+                tuber.soldedex.entities.ai.LordOfTheHundredsAIProfile __resultObject;
                 if (__result == 0)
                     __resultObject = null;
                 else
-                    __resultObject = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.canis.entities.ai.LordOfTheHundredsAIProfile>(__result);
+                    __resultObject = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.soldedex.entities.ai.LordOfTheHundredsAIProfile>(__result);
                 return __resultObject;
             }
             set

@@ -1,3 +1,4 @@
+using Canis;
 using Canis.attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -4,23 +4,15 @@ using System.Linq;
 using Canis;
 using Canis.math;
 using ixvevan.data;
-using tuber.canis.entities.ai.choice;
 using tuber.canis.entities;
-using tuber.canis.commands.entities;
-using tuber.canis.entities.cards;
 using System.Collections.Generic;
-using tuber.canis.entities.cards.enums;
 using Il2CppSystem.Linq;
 using tuber.canis.entities.PlayableClasses;
 using tuber.canis.analytics;
-using tuber.canis.entities.ai.choice.tile;
+using tuber.ai.choices;
 using Canis.utils.html;
 using Canis.entities;
 using Canis.entities.data;
-using tuber.canis.utils;
-using tuber.canis.entities.companies;
-using tuber.canis.entities.pathfinding.map;
-using tuber.canis.enums;
 
 namespace tuber.canis.ai.evaluators.riverfolk
 {

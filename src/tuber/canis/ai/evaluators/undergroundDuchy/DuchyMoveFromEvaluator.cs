@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using tuber.canis;
 using JsonFx;
-using DwdJson;
 using Utils;
 
 namespace tuber.canis.ai.evaluators.undergroundDuchy;

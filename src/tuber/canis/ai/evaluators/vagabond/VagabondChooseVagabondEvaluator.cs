@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using tuber.canis.data;
 using tuber.canis.entities;
-using tuber.canis.modes.match;
 
 namespace tuber.canis.ai.evaluators.vagabond;
 

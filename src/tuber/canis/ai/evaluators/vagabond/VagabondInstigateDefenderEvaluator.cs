@@ -4,9 +4,7 @@ using Canis.entities;
 using Canis.entities.ai;
 using Canis.utils.types;
 using tuber.canis.entities;
-using tuber.canis.entities.ai.evaluators.instigate;
 using tuber.canis.entities.PlayableClasses;
-using tuber.canis.util;
 using ixvevan.data;
 
 namespace tuber.canis.ai.evaluators.vagabond

@@ -1,10 +1,4 @@
-using Canis.creaturePresets;
-using Canis.networking;
 using UnityEngine;
-using Canis.ruleManagement;
-using Canis.turnManagement;
-using Canis.cardManagement.cardClasses;
-using Canis.turnManagement.phases;
 using Canis.utils.ids;
 using Newtonsoft.Json.Linq;
 

@@ -7,19 +7,10 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
 using System.Runtime.CompilerServices;
 
-using Canis.effects;
 using Canis;
-using Canis.puppet;
-using Canis.puppet.actions;
-using Canis.card;
-using Canis.designtime;
-using Canis.designtime.config;
-using Canis.UI.puppets.containers;
 using Canis.utils;
 using Canis.utils.ids;
 
-using tuber.canis.constants;
-using tuber.canis.effecttypes;
 
 namespace tuber.canis.archetypes.CardArchetypes.ExilesAndPartisans{
     public class SwapMeet : TuberArchetype{

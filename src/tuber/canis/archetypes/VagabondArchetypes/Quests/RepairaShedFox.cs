@@ -1,13 +1,4 @@
 using Canis.utils.ids;
-using tuber.canis.events;
-using tuber.canis.events.Quests;
-using tuber.canis.frameworks;
-using tuber.canis.Npc;
-using tuber.canis.utils.npc;
-using tuber.d;
-using tuber.menus;
-using tuber.State;
-using tuber.theater.TheaterPlayer.Stages;
 using UnityEngine;
 
 namespace tuber.canis.archetypes.VagabondArchetypes.Quests

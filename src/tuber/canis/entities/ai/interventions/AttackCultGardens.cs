@@ -165,7 +165,7 @@ namespace tuber.canis.entities.ai.interventions
                 // The write goes through the GC write barrier so the collector sees the new
                 // reference. A raw pointer store here could let the referenced object be collected
                 // or left stale.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AttackCultGardens.NativeFieldInfoPtr__Requirements_k__BackingField), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AttackCultGardens.NativeFieldInfoPtr__Requirements_k__BackingField), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
 

@@ -160,7 +160,7 @@ namespace tuber.canis.entities.ai.interventions
 				// The store goes through the runtime's write barrier so the garbage collector sees
 				// the new reference. A raw pointer write could let the referenced object be
 				// collected while still in use. A null value stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AttackMarquiseWoodAndProduction.NativeFieldInfoPtr__Requirements_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(AttackMarquiseWoodAndProduction.NativeFieldInfoPtr__Requirements_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 			}
 		}
 		

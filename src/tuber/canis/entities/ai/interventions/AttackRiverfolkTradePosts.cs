@@ -159,7 +159,7 @@ public class AttackRiverfolkTradePosts : Intervention
 			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores go through the GC write barrier so the native collector sees the new
 			// reference; writing the pointer directly could let it free or miss the object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(void*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Requirements_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(void*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Requirements_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
 

@@ -183,7 +183,7 @@ namespace tuber.canis.entities.ai.interventions
                 // Reference fields on native objects are written through the garbage collector's
                 // write barrier. A raw pointer store could let the collector miss the new
                 // reference and free an object that is still reachable.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(AttackToDamageVagabondItems.NativeFieldInfoPtr__Requirements_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(AttackToDamageVagabondItems.NativeFieldInfoPtr__Requirements_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
 

@@ -232,6 +232,16 @@ public partial class CombinatedInterventionRequirement : Il2CppSystem.Object
 	{
 	}
 
+	public unsafe CombinatedInterventionRequirement(CombinationMode mode, Il2CppReferenceArray<IInterventionRequirement> subreqs)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CombinatedInterventionRequirement>.NativeClassPtr))
+	{
+		nint* __args = stackalloc nint[2];
+		__args[0] = (nint)(&mode);
+		__args[1] = IL2CPP.Il2CppObjectBaseToPtr(subreqs);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CombinationMode_Il2CppReferenceArray_1_IInterventionRequirement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object without allocating or running a constructor.
 	/// </summary>

@@ -9,12 +9,13 @@ namespace tuber.canis.entities.ai.interventions;
 /// </summary>
 public static class InterventionRequirementUtils
 {
+    private static readonly IntPtr NativeClassPtr;
 	static InterventionRequirementUtils()
 	{
-		Il2CppClassPointerStore<InterventionRequirementUtils>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.ai.interventions", "InterventionRequirementUtils");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InterventionRequirementUtils>.NativeClassPtr);
-		NativeMethodInfoPtr_And_Public_Static_IInterventionRequirement_IInterventionRequirement_IInterventionRequirement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InterventionRequirementUtils>.NativeClassPtr, false, "And", "tuber.canis.entities.ai.interventions.IInterventionRequirement", "tuber.canis.entities.ai.interventions.IInterventionRequirement", "tuber.canis.entities.ai.interventions.IInterventionRequirement");
-		NativeMethodInfoPtr_Or_Public_Static_IInterventionRequirement_IInterventionRequirement_IInterventionRequirement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InterventionRequirementUtils>.NativeClassPtr, false, "Or", "tuber.canis.entities.ai.interventions.IInterventionRequirement", "tuber.canis.entities.ai.interventions.IInterventionRequirement", "tuber.canis.entities.ai.interventions.IInterventionRequirement");
+		InterventionRequirementUtils.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.entities.ai.interventions", "InterventionRequirementUtils");
+		IL2CPP.il2cpp_runtime_class_init(InterventionRequirementUtils.NativeClassPtr);
+		NativeMethodInfoPtr_And_Public_Static_IInterventionRequirement_IInterventionRequirement_IInterventionRequirement_0 = IL2CPP.GetIl2CppMethod(InterventionRequirementUtils.NativeClassPtr, false, "And", "tuber.canis.entities.ai.interventions.IInterventionRequirement", "tuber.canis.entities.ai.interventions.IInterventionRequirement", "tuber.canis.entities.ai.interventions.IInterventionRequirement");
+		NativeMethodInfoPtr_Or_Public_Static_IInterventionRequirement_IInterventionRequirement_IInterventionRequirement_0 = IL2CPP.GetIl2CppMethod(InterventionRequirementUtils.NativeClassPtr, false, "Or", "tuber.canis.entities.ai.interventions.IInterventionRequirement", "tuber.canis.entities.ai.interventions.IInterventionRequirement", "tuber.canis.entities.ai.interventions.IInterventionRequirement");
 	}
 
 	private static readonly nint NativeMethodInfoPtr_And_Public_Static_IInterventionRequirement_IInterventionRequirement_IInterventionRequirement_0;

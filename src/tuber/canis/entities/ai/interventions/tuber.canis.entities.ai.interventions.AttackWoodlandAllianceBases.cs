@@ -41,7 +41,7 @@ namespace tuber.canis.entities.ai.interventions
 				// Writing through the collector's write barrier, not a plain pointer store, keeps
 				// the native garbage collector aware of the new reference; a raw store could let
 				// the referenced object be collected or moved unnoticed.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(AttackWoodlandAllianceBases.NativeFieldInfoPtr__Requirements_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(AttackWoodlandAllianceBases.NativeFieldInfoPtr__Requirements_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 			}
 		}
 

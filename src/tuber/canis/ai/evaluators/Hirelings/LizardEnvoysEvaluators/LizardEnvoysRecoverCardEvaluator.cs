@@ -1,13 +1,10 @@
-global using Il2CppInterop.Runtime;
-global using Il2CppInterop.Runtime.Attributes;
-global using Il2CppInterop.Runtime.InteropTypes;
-global using Il2CppInterop.Runtime.InteropTypes.Arrays;
-global using System;
-global using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Injection;
+using System;
 using Il2CppSystem.Collections.Generic;
-using tuber.canis.extensions;
-using tuber.canis.utils;
-using tuber.canis.entities.wrappers;
 
 using Canis;
 using Canis.attributes;

@@ -1,9 +1,6 @@
 using Canis;
-using Canis.ai.evaluators;
 using Canis.entities.ai;
-using tuber.canis.ai.choices.board.choices;
 using tuber.canis.ai.evaluators;
-using tuber.canis.data.broker;
 using tuber.canis.entities;
 using ixvevan.data;
 

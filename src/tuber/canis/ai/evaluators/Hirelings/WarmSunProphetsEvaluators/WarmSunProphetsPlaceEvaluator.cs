@@ -1,11 +1,8 @@
 using Canis;
-using Canis.ai.evaluators;
 using Canis.entities.ai;
 using Il2CppSystem.Linq;
-using tuber.canis.ai.choices.board.choices;
 using tuber.canis.ai.evaluators;
 using tuber.canis.data;
-using tuber.canis.data.broker;
 using tuber.canis.entities;
 using ixvevan.data;
 

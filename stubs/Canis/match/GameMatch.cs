@@ -1,0 +1,15 @@
+// Stand-in for the engine framework's Canis.match.GameMatch: the running match, reached through Instance.
+using System;
+using Canis.entities;
+
+namespace Canis.match
+{
+    public class GameMatch : Match
+    {
+        public GameMatch(IntPtr pointer) : base(pointer) { }
+        public GameMatch() { }
+
+        public static GameMatch Instance;
+        public PlayerEntity player0;
+    }
+}
