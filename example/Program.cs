@@ -46,14 +46,16 @@ namespace example
                 Type playerClass = typeof(TuberPlayerEntity).Assembly.GetType($"tuber.canis.entities.PlayableClasses.{playerData.Faction}Player") ?? typeof(TuberPlayerEntity);
                 var player = (TuberPlayerEntity)typeof(Program).GetMethod(nameof(New)).MakeGenericMethod(playerClass).Invoke(null, null);
                 player.name = playerData.Faction.ToString();
+                // The engine's own record of the match's players (TuberMatch.AddPlayer is the game's body).
                 match.players.Add(player);
                 match.AddEntity(player);
             }
             match.ActionRunning += (action, depth) => print(new string(' ', 2 * depth) + action);
-            var sendInit = Type.GetType("tuber.match.actions.SendInitializeGameMessages, ixvevan");
-            foreach (var action in new[] { New<SetupPlayers>(), sendInit == null ? null : (Canis.actions.Action)Activator.CreateInstance(sendInit, match) })
+            var setup = new List<Canis.actions.Action> { New<SetupPlayers>() };
+            if (Type.GetType("tuber.match.actions.SendInitializeGameMessages, ixvevan") is Type send)
+                setup.Add((Canis.actions.Action)Activator.CreateInstance(send, match));
+            foreach (var action in setup)
             {
-                if (action == null) continue;
                 try { match.RunAction(action); }
                 catch (Il2CppException e) { print(e.Message); }
             }

@@ -86,7 +86,7 @@ namespace Il2CppSystem.Collections.Generic
         public bool Exists(System.Predicate<T> match) => Items.Exists(match);
         public T Find(Predicate<T> match) => Items.Find(match.Invoke);
         public void ForEach(Action<T> action) => Items.ForEach(action.Invoke);
-        public void Sort(Comparison<T> comparison) => Items.Sort(comparison);
+        public void Sort(System.Comparison<T> comparison) => Items.Sort(comparison);
         public new Enumerator GetEnumerator() => new Enumerator(Items.GetEnumerator());
 
         public static implicit operator List<T>(SCG.List<T> list) => list == null ? null : new List<T>(list);

@@ -1,4 +1,4 @@
-// Stand-in for the game's runtime library delegates (Il2CppSystem.Delegate, Func<...>, Action<...>, Predicate<T>), each holding the managed delegate it runs.
+// Stand-in for the game's runtime library delegates (Il2CppSystem.Delegate, Func<...>, Action<...>, Predicate<T>, Comparison<T>), each holding the managed delegate it runs.
 using System;
 
 namespace Il2CppSystem
@@ -68,6 +68,13 @@ namespace Il2CppSystem
         public Action(System.Action<T1, T2> a) : base(a) { }
         public void Invoke(T1 arg1, T2 arg2) => As<System.Action<T1, T2>>()(arg1, arg2);
         public static implicit operator Action<T1, T2>(System.Action<T1, T2> a) => a == null ? null : new(a);
+    }
+
+    public sealed class Comparison<T> : MulticastDelegate
+    {
+        public Comparison(IntPtr pointer) : base(pointer) { }
+        public Comparison(System.Comparison<T> c) : base(c) { }
+        public int Invoke(T x, T y) => As<System.Comparison<T>>()(x, y);
     }
 
     public sealed class Predicate<T> : MulticastDelegate

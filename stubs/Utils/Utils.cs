@@ -1,6 +1,7 @@
-// Stand-in for the game's Utils library (Utils.Cached<T>, Utils.AbilityEqualityComparer).
+// Stand-in for the game's Utils library (Utils.Cached<T>, Utils.AbilityEqualityComparer, the Filter extension).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Canis.entities;
 
 namespace Utils
@@ -18,5 +19,11 @@ namespace Utils
             ReferenceEquals(x, y) || (x != null && y != null && Equals(x.GetAbilityID(), y.GetAbilityID()));
 
         public int GetHashCode(AbilityDefinition ability) => ability?.GetAbilityID()?.GetHashCode() ?? 0;
+    }
+
+    public static class EnumerableExtensions
+    {
+        // The items that pass the predicate, in order (lazily, like Where).
+        public static IEnumerable<T> Filter<T>(this IEnumerable<T> source, Func<T, bool> predicate) => source.Where(predicate);
     }
 }

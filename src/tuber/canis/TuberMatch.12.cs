@@ -29,5 +29,8 @@ namespace tuber.canis
             /// </summary>
             Resign 
         }
+
+        /// <summary>The match's configuration, as the configuration interpretor reads it.</summary>
+        public System.Collections.Generic.Dictionary<string, object> conf => configuration;
     }
 }

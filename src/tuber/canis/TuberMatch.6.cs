@@ -1,18 +1,12 @@
 using Canis.actions;
 using Canis.gameLogs;
 using tuber.canis.actions;
-using Canis.config;
-using Canis.saveManager;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem;
 using Action = Canis.actions.Action;
 using Canis.utils.ids;
 using Canis.utils;
 using Il2CppSystem.Threading.Tasks;
-using Canis.utils.constants;
-using Canis.utils.messaging;
-using Canis.asyncUtils;
-using Canis.actions.messages;
 using Canis.networking;
 using Task = Il2CppSystem.Threading.Tasks.Task;
 using Canis.entities;
@@ -24,12 +18,7 @@ using tuber.canis.data;
 using tuber.ai;
 using tuber.canis.selectionfilters;
 using tuber.canis.analytics;
-using Canis.gameLogs.entries;
-using Canis.triggers;
-using Canis.utils.constants.enums;
 using Il2CppInterop.Runtime.Injection;
-using Canis.actions.messages.Admin;
-using Canis.actions.core;
 using Canis;
 
 namespace tuber.canis;
@@ -79,7 +68,7 @@ public partial class TuberMatch : Match
             // Find returns null when no listed player has this account id, so currentPlayer may
             // end up null rather than unchanged.
             matchEntity.data.currentPlayer =
-                ((TuberMatch) base.m).players.Find(new System.Predicate<AccountID>(k => k == player.data.account_id));
+                ((TuberMatch) base.m).players.Find(new System.Predicate<PlayerEntity>(k => k.accountID == player.data.account_id));
             var actions = new List<Action>();
             actions.Add(matchEntity);
             return actions.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Action>>();

@@ -22,6 +22,9 @@ namespace tuber.canis {
 			return ptr == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::tuber.canis.entities.TuberPlaymat>(ptr);
 		}}
 		
+		/// <summary>The entity the match is played on: its playmat.</summary>
+		public global::Canis.entities.Entity playingEntity => TuberPlaymat;
+
 		public global::tuber.canis.TuberMatchInitData TuberMatchInitData {[global::Il2CppInterop.Common.Attributes.CallerCount(108), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 63195, RefRangeEnd = 63303, XrefRangeStart = 63193, XrefRangeEnd = 63195, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get {
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TuberMatchInitData_Public_get_TuberMatchInitData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);

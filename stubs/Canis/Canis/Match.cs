@@ -22,6 +22,25 @@ namespace Canis
         /// <summary>Actions queued to run after the running one ends, in order.</summary>
         public readonly List<Action> actionStack = new();
 
+        /// <summary>The game's saved player data, the match's queues and its cue controller (the host's).</summary>
+        public readonly SavedGame game = new();
+        public readonly Queues queueManager = new();
+        public readonly CueController cueController = new();
+
+        public class SavedGame : Il2CppSystem.Object
+        {
+            public entities.helper.PlayerSaveData? lookupPlayerData(AccountID account) => throw Host.Body(this, nameof(lookupPlayerData));
+        }
+        public class Queues : Il2CppSystem.Object
+        {
+            public List<PlayerEntity> gatherPlayersOfType(entities.helper.PlayerAttributeType type, AccountID except) => throw Host.Body(this, nameof(gatherPlayersOfType));
+        }
+        public class CueController : Il2CppSystem.Object
+        {
+            public readonly CueViewState CueView = new();
+            public class CueViewState : Il2CppSystem.Object { public bool isLoadedServer; }
+        }
+
         /// <summary>Host hook: called with each action just before its execute() runs, and its depth in the loop.</summary>
         public event System.Action<Action, int> ActionRunning;
 

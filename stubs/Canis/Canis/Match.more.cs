@@ -64,7 +64,6 @@ namespace Canis
         public dynamic Snapshot(params object[] args) => throw Host.Body(this, nameof(Snapshot));
         public dynamic StartCoroutine(params object[] args) => throw Host.Body(this, nameof(StartCoroutine));
         public dynamic TURNS;
-        public dynamic Time;
         public dynamic WarriorPool;
         public dynamic actionManager;
         public dynamic activePlayer;
@@ -95,7 +94,6 @@ namespace Canis
         public dynamic field;
         public dynamic findItem(params object[] args) => throw Host.Body(this, nameof(findItem));
         public dynamic flags;
-        public dynamic game;
         public dynamic gameData;
         public dynamic gameInfo;
         public dynamic gameLog;
@@ -132,7 +130,6 @@ namespace Canis
         public dynamic playerWhoStartsSetup;
         public dynamic player_count;
         public dynamic playersById;
-        public dynamic queueManager;
         public dynamic randInt(params object[] args) => throw Host.Body(this, nameof(randInt));
         public dynamic recordLog(params object[] args) => throw Host.Body(this, nameof(recordLog));
         public dynamic remainingActs;

@@ -11,23 +11,39 @@ namespace Canis.actions
         public Action(IntPtr pointer) : base(pointer) { }
         public Action() { }
         public Action(Match m) { match = m; }
+        public Action(string name) { this.name = name; }
+        public Action(Match m, int sortIndex) : this(m) { this.sortIndex = sortIndex; }
         /// <summary>Forms that name the action or hand it a saved form or an undo node beside its match.</summary>
         public Action(object first, Match m) : this(m) { this.first = first; }
         public Action(Match m, object second) : this(m) { this.first = second; }
 
         public Match match;
-        public Match m => match;
+        public Match m { get => match; set => match = value; }
+        public string name;
+        public int sortIndex;
         public readonly object first;
         public Entity triggeringEntity;
+        public object triggeringCallback;
+        /// <summary>The actions that this one packs (run lazily by execute()).</summary>
+        public IEnumerator<Action> action;
         public readonly List<(string, string)> parameters = new();
 
-        public virtual IEnumerable<Action> execute() { yield break; }
+        public virtual IEnumerable<Action> execute()
+        {
+            while (action != null && action.MoveNext()) yield return action.Current;
+        }
+
+        public void CopyActionVariablesAndMethods(Action other)
+        {
+            match = other.match; name ??= other.name; triggeringEntity = other.triggeringEntity; triggeringCallback = other.triggeringCallback;
+            parameters.AddRange(other.parameters);
+        }
         public virtual void HandleReturningAction(Action action) { }
         public virtual SerializedAction MakeSerializedAction(Match match) => null;
         /// <summary>The actions that take this one back (none by default).</summary>
-        public virtual Il2CppSystem.Collections.Generic.IEnumerable<Action> undo(Soldedex.context.Context context) => new Il2CppSystem.Collections.Generic.List<Action>();
+        public virtual IEnumerable<Action> undo(Soldedex.context.Context context) => new List<Action>();
 
-        public override string ToString() => GetType().Name;
+        public override string ToString() => name ?? GetType().Name;
     }
 
     public partial class CostAction : Action
@@ -39,8 +55,11 @@ namespace Canis.actions
 
         public readonly object[] args;
 
+        public List<Entity> validTargets = new();
+
         /// <summary>Whether the cost can be paid in the context (nothing stands in the way by default).</summary>
         public virtual bool CanBePaid(Soldedex.context.Context context) => true;
+        public virtual void Init(Soldedex.context.Context context) => throw Host.Body(this, nameof(Init));
     }
 
     public partial class SequenceHelper : Action

@@ -6,16 +6,11 @@ namespace Canis.actions
     public partial class Action
     {
         public dynamic Caster;
-        public dynamic CityEvening;
         public dynamic ConfirmAction;
-        public dynamic CopyActionVariablesAndMethods(params object[] args) => throw Host.Body(this, nameof(CopyActionVariablesAndMethods));
-        public dynamic CorvidConspiracyPath;
         public dynamic CreateActionLogAddNotification(params object[] args) => throw Host.Body(this, nameof(CreateActionLogAddNotification));
         public dynamic CultistDecree(params object[] args) => throw Host.Body(this, nameof(CultistDecree));
         public dynamic DestinationOverride;
         public dynamic EvaluateRelativeDestination;
-        public dynamic Faction;
-        public dynamic FastAndFurious;
         public dynamic ForPlayer(params object[] args) => throw Host.Body(this, nameof(ForPlayer));
         public dynamic FreeCost;
         public dynamic GameManager;
@@ -30,7 +25,6 @@ namespace Canis.actions
         public dynamic MakeGenericSerializedStateMachineAction<T1>(params object[] args) => throw Host.Body(this, nameof(MakeGenericSerializedStateMachineAction));
         public dynamic MakeSimpleSerializedAction(params object[] args) => throw Host.Body(this, nameof(MakeSimpleSerializedAction));
         public dynamic MasteryIfAvailable;
-        public dynamic Match;
         public dynamic OnSkip(params object[] args) => throw Host.Body(this, nameof(OnSkip));
         public dynamic Origin;
         public dynamic OverrideDestination;
@@ -47,8 +41,6 @@ namespace Canis.actions
         public dynamic Step;
         public dynamic Strict;
         public dynamic Target;
-        public dynamic Type;
-        public dynamic Undo(params object[] args) => throw Host.Body(this, nameof(Undo));
         public dynamic UpgradeDecree(params object[] args) => throw Host.Body(this, nameof(UpgradeDecree));
         public dynamic UsesMasteryIfAvailable;
         public dynamic ValidAction;
@@ -60,7 +52,6 @@ namespace Canis.actions
         public dynamic _place(params object[] args) => throw Host.Body(this, nameof(_place));
         public dynamic _sequence;
         public dynamic _turn;
-        public dynamic action;
         public dynamic actionType;
         public dynamic adjust_TC(params object[] args) => throw Host.Body(this, nameof(adjust_TC));
         public dynamic board(params object[] args) => throw Host.Body(this, nameof(board));
@@ -100,7 +91,6 @@ namespace Canis.actions
         public dynamic stateMachine;
         public dynamic supportState;
         public dynamic triggerEvent;
-        public dynamic triggeringCallback;
         public dynamic turn_down(params object[] args) => throw Host.Body(this, nameof(turn_down));
         public dynamic type;
         public dynamic undoCardReplacementFromBirdsong(params object[] args) => throw Host.Body(this, nameof(undoCardReplacementFromBirdsong));

@@ -30,7 +30,7 @@ namespace Canis.actions
         public readonly int priority;
     }
 
-    public class MoveAction : Action
+    public partial class MoveAction : Action
     {
         public MoveAction(IntPtr pointer) : base(pointer) { }
         public MoveAction(params object[] args) { this.args = args; match = Array.Find(args, a => a is Match) as Match; }
@@ -119,5 +119,38 @@ namespace Canis.actions.responseparsers
         public ResponseParser() { }
 
         public virtual bool ResponseIsUndo(Match match, System.Collections.IEnumerable responseMessage) => throw Host.Body(this, nameof(ResponseIsUndo));
+        public virtual System.Collections.Generic.IEnumerable<T> ParseResponse(Match match, object responseMessage) => throw Host.Body(this, nameof(ParseResponse));
+    }
+}
+
+namespace Canis.actions
+{
+    /// <summary>Waits until the condition holds (the host's frames pass meanwhile).</summary>
+    public class WaitForAction : Action
+    {
+        public WaitForAction(IntPtr pointer) : base(pointer) { }
+        public WaitForAction(Func<bool> until) { this.until = until; }
+
+        public readonly Func<bool> until;
+        public override System.Collections.Generic.IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
+    }
+
+    /// <summary>Sends each player the packet made for it.</summary>
+    public class SendGlobalMessageAction : Action
+    {
+        public SendGlobalMessageAction(IntPtr pointer) : base(pointer) { }
+        public SendGlobalMessageAction(Func<Recipient, object> packetFor) { this.packetFor = packetFor; }
+
+        public readonly Func<Recipient, object> packetFor;
+        public override System.Collections.Generic.IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
+    }
+
+    /// <summary>A player's connection that a message goes to.</summary>
+    public class Recipient : Il2CppSystem.Object
+    {
+        public Recipient(IntPtr pointer) : base(pointer) { }
+        public Recipient() { }
+
+        public long systemTime() => throw Host.Body(this, nameof(systemTime));
     }
 }

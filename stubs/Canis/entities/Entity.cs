@@ -25,6 +25,7 @@ namespace Canis.entities
         public EntityID GetID() => id;
         public string name;
         public string Name => name;
+        public Canis.status.FunctionalStatus FunctionalStatus { get; set; }
         public Entity parent;
         public Entity Parent => parent;
         public Entity parentEntity => parent;
@@ -34,6 +35,7 @@ namespace Canis.entities
         public readonly List<(object key, object component)> components = new();
         public readonly List<IAttribute> attributes = new();
 
+        public T FindEntity<T>(Func<T, bool> predicate) => children.OfType<T>().FirstOrDefault(predicate);
         public void AddChild(Entity child) { child.parent = this; if (!children.Contains(child)) children.Add(child); }
         public IEnumerable<T> GetChildren<T>() => children.OfType<T>();
         public void AddComponent(object component, object key = null) => components.Add((key, component));
@@ -43,6 +45,14 @@ namespace Canis.entities
         public bool HasComponent<T>() => Components<T>().Any();
         public T GetComponentInChildren<T>() => children.SelectMany(c => c.Components<T>()).FirstOrDefault();
         public List<T> GetComponentsInDirectChildren<T>() => children.SelectMany(c => c.Components<T>()).ToList();
+        public bool hasComponent(components.ComponentType type) => components.Any(c => Equals(c.key, type));
+        public object getComponent(components.ComponentType type) => components.FirstOrDefault(c => Equals(c.key, type)).component;
+        public T getComponent<T>(components.ComponentType type) => GetComponent<T>(type);
+        public bool Is<T>(out T result) where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase => (result = TryCast<T>()) != null;
+        public List<Entity> getEntitiesWhoAreOwned() => throw Host.Body(this, nameof(getEntitiesWhoAreOwned));
+        public Entity getPointerType(helper.PointerType type) => throw Host.Body(this, nameof(getPointerType));
+        public bool isMounted() => throw Host.Body(this, nameof(isMounted));
+        public bool attributeCheck(helper.PlayerAttributeType type) => throw Host.Body(this, nameof(attributeCheck));
 
         public override string ToString() => name ?? id?.ToString() ?? GetType().Name;
     }
@@ -52,8 +62,17 @@ namespace Canis.entities
         public PlayerEntity(IntPtr pointer) : base(pointer) { }
         public PlayerEntity() { }
         public PlayerEntity(Match m, string name = null, Entity parent = null) : base(m, name, parent) { }
+        public PlayerEntity(Match _match, AccountID account, string playerName, PlayerMatchInitData initData, string clientVersion, int turnPadding) : base(_match, playerName)
+        {
+            accountID = account; this.initData = initData; this.clientVersion = clientVersion; this.turnPadding = turnPadding;
+        }
 
         public AccountID accountID;
+        public PlayerMatchInitData initData;
+        public string clientVersion;
+        public int turnPadding;
+        Canis.actions.behaviors.PlayerClient _client;
+        public Canis.actions.behaviors.PlayerClient client => _client ??= new(this);
     }
 
     public partial class AbilityDefinition : Entity
@@ -63,11 +82,13 @@ namespace Canis.entities
         public AbilityDefinition(Match m, string name = null, Entity parent = null) : base(m, name, parent) { }
 
         public Match m => match;
+        /// <summary>The action that runs the ability.</summary>
+        public Action action;
         public virtual AbilityID GetAbilityID() => throw Host.Body(this, nameof(GetAbilityID));
         /// <summary>What using the ability costs, which targets it may take and what it does (none by default).</summary>
         public virtual CostAction Cost(Match match, Soldedex.context.Context context) => null;
-        public virtual Il2CppSystem.Collections.Generic.IEnumerable<Networking.selection.targetinformation.TargetInformation> Targets(Match match, Soldedex.context.Context context) => new Il2CppSystem.Collections.Generic.List<Networking.selection.targetinformation.TargetInformation>();
-        public virtual Il2CppSystem.Collections.Generic.IEnumerable<Action> Action(Match match, Soldedex.context.Context context) => new Il2CppSystem.Collections.Generic.List<Action>();
+        public virtual IEnumerable<Networking.selection.targetinformation.TargetInformation> Targets(Match match, Soldedex.context.Context context) => new List<Networking.selection.targetinformation.TargetInformation>();
+        public virtual IEnumerable<Action> Action(Match match, Soldedex.context.Context context) => new List<Action>();
     }
 
     public partial class ActiveAbility : Il2CppSystem.Object
@@ -88,7 +109,11 @@ namespace Canis.entities
         public UndoNode(IntPtr pointer) : base(pointer) { }
         public UndoNode() { }
         public UndoNode(T match) { this.match = match; }
-        public UndoNode(object undoAction, UndoNode<T> parent, params object[] args) { this.undoAction = undoAction; this.parent = parent; parent?.children.Add(this); }
+        public UndoNode(Action undoAction, UndoNode<T> parent, params object[] args) { this.undoAction = undoAction; this.parent = parent; parent?.children.Add(this); }
+        /// <summary>A step made for an owner (a player, saved data, ...) under a parent step.</summary>
+        public UndoNode(object owner, UndoNode<T> parent = null, params object[] args) : this((Action)null, parent) { this.owner = owner; }
+
+        public readonly object owner;
 
         public T match;
         public T Match => match;
@@ -97,7 +122,7 @@ namespace Canis.entities
         public T NodeMatch => match;
         public T State => match;
         public T Owner => match;
-        public object undoAction;
+        public Action undoAction;
         public UndoNode<T> parent;
         public UndoNode<T> Parent => parent;
         public UndoNode<T> parentNode => parent;

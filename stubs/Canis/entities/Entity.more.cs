@@ -13,7 +13,6 @@ namespace Canis.entities
         public dynamic CurrentWarriorClearing;
         public dynamic DebugLog(params object[] args) => throw Host.Body(this, nameof(DebugLog));
         public dynamic DecrementAbilityCounter(params object[] args) => throw Host.Body(this, nameof(DecrementAbilityCounter));
-        public dynamic DirtMerchantDefinition;
         public dynamic EndAction(params object[] args) => throw Host.Body(this, nameof(EndAction));
         public dynamic Ent;
         public dynamic EvaluateStateMachine(params object[] args) => throw Host.Body(this, nameof(EvaluateStateMachine));
@@ -33,7 +32,6 @@ namespace Canis.entities
         public dynamic OnExecute;
         public dynamic OwnedByLocal;
         public dynamic PauseDurationKey;
-        public dynamic Phase(params object[] args) => throw Host.Body(this, nameof(Phase));
         public dynamic PhaseCategory;
         public dynamic PlayerCanExhaustAbility(params object[] args) => throw Host.Body(this, nameof(PlayerCanExhaustAbility));
         public dynamic PreCardCost(params object[] args) => throw Host.Body(this, nameof(PreCardCost));
@@ -92,7 +90,6 @@ namespace Canis.entities
         public dynamic Count_GainControlWarriors(params object[] args) => throw Host.Body(this, nameof(Count_GainControlWarriors));
         public dynamic CurrentCarryContext;
         public System.Collections.Generic.List<Canis.entities.Entity> Entities;
-        public dynamic Family;
         public dynamic FindActionByKey(params object[] args) => throw Host.Body(this, nameof(FindActionByKey));
         public dynamic FindNodeByCoord(params object[] args) => throw Host.Body(this, nameof(FindNodeByCoord));
         public dynamic GatherDescendants(params object[] args) => throw Host.Body(this, nameof(GatherDescendants));
@@ -111,13 +108,11 @@ namespace Canis.entities
         public dynamic GetScoreCount(params object[] args) => throw Host.Body(this, nameof(GetScoreCount));
         public dynamic GetStructure(params object[] args) => throw Host.Body(this, nameof(GetStructure));
         public dynamic HP;
-        public dynamic Hand;
         public dynamic Has(params object[] args) => throw Host.Body(this, nameof(Has));
         public dynamic HasAssignTunnelCost(params object[] args) => throw Host.Body(this, nameof(HasAssignTunnelCost));
         public dynamic HasBlueprint(params object[] args) => throw Host.Body(this, nameof(HasBlueprint));
         public dynamic HolderType;
         public dynamic InstanceId;
-        public dynamic Is<T1>(params object[] args) => throw Host.Body(this, nameof(Is));
         public dynamic IsCharacter(params object[] args) => throw Host.Body(this, nameof(IsCharacter));
         public dynamic MoveToPosition(params object[] args) => throw Host.Body(this, nameof(MoveToPosition));
         public dynamic MovementType;
@@ -125,10 +120,8 @@ namespace Canis.entities
         public dynamic Occupant;
         public System.Collections.Generic.List<Canis.entities.Entity> OtherData;
         public dynamic Owner;
-        public dynamic Peek(params object[] args) => throw Host.Body(this, nameof(Peek));
         public dynamic PieceOn;
         public dynamic PlayArea;
-        public dynamic Player;
         public System.Collections.Generic.List<Canis.entities.Entity> Players;
         public dynamic Query<T1>(params object[] args) => throw Host.Body(this, nameof(Query));
         public dynamic RemoveItemFromNodeInBoard(params object[] args) => throw Host.Body(this, nameof(RemoveItemFromNodeInBoard));
@@ -136,7 +129,6 @@ namespace Canis.entities
         public System.Collections.Generic.List<Canis.entities.Entity> Skins;
         public dynamic TargetableHolders;
         public dynamic TryGetAttribute<T1>(params object[] args) => throw Host.Body(this, nameof(TryGetAttribute));
-        public dynamic Value;
         public dynamic Zone;
         public dynamic _cardName;
         public dynamic _fundBundles;
@@ -223,7 +215,6 @@ namespace Canis.entities
         public dynamic GetEntitiesPieceDefines(params object[] args) => throw Host.Body(this, nameof(GetEntitiesPieceDefines));
         public dynamic GetEntityWithID(params object[] args) => throw Host.Body(this, nameof(GetEntityWithID));
         public dynamic IsNether;
-        public dynamic Match;
         public dynamic PlayerId;
         public dynamic SetTuberOutputCategory(params object[] args) => throw Host.Body(this, nameof(SetTuberOutputCategory));
         public dynamic aiPlayerBrain;

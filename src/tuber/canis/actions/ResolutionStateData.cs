@@ -13,7 +13,7 @@ using Canis.utils.ids;
 
 namespace tuber.canis.actions
 {
-	public class ResolutionStateData : Il2CppSystem.Object
+	public partial class ResolutionStateData : Il2CppSystem.Object
 	{
 		static ResolutionStateData()
 		{

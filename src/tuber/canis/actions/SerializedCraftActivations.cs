@@ -1,8 +1,6 @@
 using Canis.utils.ids;
 using System;
 using Il2CppSystem.Collections.Generic;
-using Il2CppArray = Il2CppSystem.Array;
-using Il2CppString = Il2CppSystem.String;
 using Il2CppObject = Il2CppSystem.Object;
 
 #pragma warning disable CS0108

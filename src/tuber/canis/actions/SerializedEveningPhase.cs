@@ -13,24 +13,12 @@ namespace tuber.canis.actions
     public class SerializedEveningPhase : Canis.actions.serialized.SerializedAction
     {
 
-    	/// <summary>
-    	/// ChooseInterruptsPassed is not copied onto the generated action, so it has no effect on
-    	/// GenAction.
-    	/// </summary>
     	public bool ChooseInterruptsPassed { get; set; }
 
         public override Canis.actions.Action GenAction(Canis.Match match)
         {
 
-            // The match argument is never read; the action gets only the name, activation and
-            // interrupts stored here.
-            tuber.canis.actions.EveningPhase retAction = new tuber.canis.actions.EveningPhase();
-
-            retAction.AssignName(this.actionName);
-            retAction.AssignActivation(this.activation);
-            retAction.AssignInterrupts(this.interrupts);
-
-            return retAction;
+            return tuber.canis.actions.EveningPhase.Deserialize(match, this);
 
             
         }

@@ -36,6 +36,30 @@ public partial class TuberPlayerEntity : PlayerEntity
         return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Action>(__0);
     }
 
+    // SetupPlayers' steps for each player, in order: the setup deck, the opening hand, then the
+    // faction's own setup actions.
+    public const int OpeningHandSize = 3;
+
+    /// <summary>The player takes the playmat's deck, the one that setup deals from, as its deck.</summary>
+    public void TakeSetupDeckAction() => Deck = TuberMatch.TuberPlaymat.Deck;
+
+    /// <summary>Draws the opening hand: the top cards of the deck (its last children) move to the hand.</summary>
+    public void DrawHandAction()
+    {
+        for (int i = 0; i < OpeningHandSize && Deck.children.Count > 0; i++)
+        {
+            Entity card = Deck.children[Deck.children.Count - 1];
+            Deck.children.Remove(card);
+            Hand.AddChild(card);
+        }
+    }
+
+    /// <summary>The faction's standard setup; a faction whose setup the rules write as an action of its own overrides this.</summary>
+    public virtual System.Collections.Generic.IEnumerable<Action> FactionSetupActions()
+    {
+        yield return GetSetupActions(true);
+    }
+
     public virtual unsafe Action GetBirdsongActions()
     {
         IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetBirdsongActions_Public_Abstract_Virtual_New_Action_0), Pointer, null, out var __exception);

@@ -228,28 +228,5 @@ public partial class TuberPlayerEntity : Canis.entities.PlayerEntity {
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(__0);
     }
-    // SetupPlayers' steps for each player, in order: the setup deck, the opening hand, then the
-    // faction's own setup actions.
-    public const int OpeningHandSize = 3;
-
-    /// <summary>The player takes the playmat's deck, the one that setup deals from, as its deck.</summary>
-    public void TakeSetupDeckAction() => Deck = TuberMatch.TuberPlaymat.Deck;
-
-    /// <summary>Draws the opening hand: the top cards of the deck (its last children) move to the hand.</summary>
-    public void DrawHandAction()
-    {
-        for (int i = 0; i < OpeningHandSize && Deck.children.Count > 0; i++)
-        {
-            Entity card = Deck.children[Deck.children.Count - 1];
-            Deck.children.Remove(card);
-            Hand.AddChild(card);
-        }
-    }
-
-    /// <summary>The faction's standard setup; a faction whose setup the rules write as an action of its own overrides this.</summary>
-    public virtual System.Collections.Generic.IEnumerable<Canis.actions.Action> FactionSetupActions()
-    {
-        yield return GetSetupActions(true);
-    }
 }
 }

@@ -22,6 +22,6 @@ public class TuberSelectionFilter : SelectionFilter
     /// Returns null, not an empty sequence, when attrs is unset, so callers must handle null.
     /// </summary>
     public override Il2CppSystem.Collections.Generic.IEnumerable<IAttribute> GetAttributes(NetworkMessageEvent evt) =>
-        attrs?.Invoke(match, evt);
+        attrs?.Invoke(evt);
 
 }

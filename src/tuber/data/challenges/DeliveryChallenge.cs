@@ -451,5 +451,25 @@ namespace tuber.data.challenges
                 }
             }
         }
+
+        public sealed class OpenEggs : Il2CppSystem.Object
+        {
+            static OpenEggs()
+            {
+                Il2CppClassPointerStore<OpenEggs>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DeliveryChallenge>.NativeClassPtr, "OpenEggs");
+            }
+
+            public OpenEggs(IntPtr pointer) : base(pointer) { }
+        }
+
+        public sealed class OpenEggsInfo : Il2CppSystem.ValueType
+        {
+            static OpenEggsInfo()
+            {
+                Il2CppClassPointerStore<OpenEggsInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DeliveryChallenge>.NativeClassPtr, "OpenEggsInfo");
+            }
+
+            public OpenEggsInfo(IntPtr pointer) : base(pointer) { }
+        }
     }
 }

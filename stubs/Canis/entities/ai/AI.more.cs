@@ -49,7 +49,6 @@ namespace Canis.entities.ai
     {
         public dynamic Box(params object[] args) => throw Host.Body(this, nameof(Box));
         public dynamic DynamicConsiderations<T1>(params object[] args) => throw Host.Body(this, nameof(DynamicConsiderations));
-        public dynamic Enemy;
         public dynamic archetype;
         public dynamic getPlayer(params object[] args) => throw Host.Body(this, nameof(getPlayer));
     }

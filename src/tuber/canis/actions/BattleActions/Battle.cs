@@ -341,5 +341,15 @@ namespace tuber.canis.actions.BattleActions
         public Battle(System.IntPtr pointer) : base(pointer)
         {
         }
+
+        public static unsafe Battle Deserialize(Canis.Match match, SerializedBattleStateMachine serialized)
+        {
+            nint* args = stackalloc nint[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(match);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(serialized);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_Battle_Match_SerializedBattleStateMachine_0, 0, (void**)args, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == 0 ? null : Il2CppObjectPool.Get<Battle>(result);
+        }
     }
 }

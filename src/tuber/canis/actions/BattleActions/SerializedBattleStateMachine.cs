@@ -6,7 +6,7 @@ using ixvevan.data;
 namespace tuber.canis.actions.BattleActions;
 
 /// <summary>
-/// Plain data form of a battle, stored and then turned into a live BattleStateMachine for a match.
+/// Plain data form of a battle, stored and then turned into a live Battle for a match.
 /// </summary>
 public class SerializedBattleStateMachine : SerializedTuberStateMachineAction<BattleState>
 {
@@ -48,9 +48,6 @@ public class SerializedBattleStateMachine : SerializedTuberStateMachineAction<Ba
 
     public override TuberStateMachineAction<BattleState> GenStateMachineAction(Canis.Match match)
     {
-        // Arguments are passed by position, so their order must match the BattleStateMachine
-        // constructor; adding or reordering a field here without changing both lists would
-        // silently swap same-typed values such as the token and building counts.
-        return new BattleStateMachine(PayBattleCost, ReportLog, Forced, AttackerID, DefenderID, InstigatorID, ResolutionFactory, BattleClearingID, DefenderInterrupted, AttackerTokenCount, AttackerBuildingCount, DefenderTokenCount, DefenderBuildingCount, BattleCombatInfo, GameLogKey, FXName, HundredsBitterPostAmbush, AllowSkip);
+        return Battle.Deserialize(match, this);
     }
 }

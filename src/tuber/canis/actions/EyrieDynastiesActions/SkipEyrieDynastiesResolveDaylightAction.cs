@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Canis;
 using Canis.actions.serialized;
-using Canis.actions.serialized.Util;
 using analytics;
 using Utils;
 

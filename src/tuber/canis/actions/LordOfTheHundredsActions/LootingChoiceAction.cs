@@ -25,7 +25,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
         public override SerializedAction MakeSerializedAction(Match match)
         {
             // Only the choice goes into the stored record; the player is not saved with it.
-            return new SerializedLootingChoiceAction(LootingChoice);
+            return new SerializedLootingChoiceAction { lootingChoice = LootingChoice };
         }
 
         /// <summary>

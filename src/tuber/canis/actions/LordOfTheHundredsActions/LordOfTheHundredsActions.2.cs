@@ -6,7 +6,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions;
 
 /// <summary>
 /// Stored form of a resolve move; GenAction rebuilds the move from the sub-step and ability kept
-/// here, and the match argument is not read.
+/// here.
 /// </summary>
 [System.Serializable]
 public class SerializedLordOfTheHundredsResolveAction : SerializedAction
@@ -16,7 +16,7 @@ public class SerializedLordOfTheHundredsResolveAction : SerializedAction
 
     public override Canis.actions.Action GenAction(Canis.Match match)
     {
-        ResolveAction resolveAction = new ResolveAction(this.CurrentSubState, this.AbilityType);
+        LordOfTheHundredsResolveAction resolveAction = LordOfTheHundredsResolveAction.Deserialize(match, this);
         
         return resolveAction;
     }
@@ -28,6 +28,6 @@ public class SerializedSkipLordOfTheHundredsResolveAction : SerializedAction
     public override Canis.actions.Action GenAction(Canis.Match match)
     {
         // Carries no fields, so every skip record rebuilds the same move.
-        return new SkipResolveAction();
+        return new SkipLordOfTheHundredsResolveAction(match);
     }
 }

@@ -27,9 +27,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
 
         public override Canis.actions.Action GenAction(Match match)
         {
-            // The constructor takes AlreadyResolved before UndoNodeID, the reverse of the field
-            // order, so keep these two arguments in this order when editing.
-            return new RazeItemFromRuinResolution(match.MatchState.GetEntity(this.PlayerID), match.MatchState.GetEntity(this.RuinID), match.MatchState.GetEntityArea(this.ClearingID), this.ItemlessResolution, this.AlreadyResolved, this.UndoNodeID);
+            return RazeItemFromRuinResolution.Deserialize(this, match);
         }
     }
 }

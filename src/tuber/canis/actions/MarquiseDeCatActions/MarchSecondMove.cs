@@ -23,7 +23,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
 
 		public override SerializedAction MakeSerializedAction(Match match)
 		{
-			return new SerializedMarchSecondMove(match, this);
+			return new SerializedMarchSecondMove { MarchAbilityID = marchAbility.id, FirstMoveUndoNodeID = firstMoveUndoNode.Id };
 		}
 
 		public override void HandleReturningAction(Action returningAction)

@@ -5,7 +5,6 @@ using Canis;
 using Canis.actions;
 using Canis.actions.behaviors;
 using Canis.actions.serialized;
-using Canis.actions.triggers;
 using Canis.attributes;
 using Canis.entities;
 using Utils;
@@ -16,6 +15,8 @@ using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 
 using Action = Canis.actions.Action;
+using StartingToken = tuber.canis.data.matchinitdata.StartingTokenSetting;
+using TuberBoardNode = tuber.canis.data.matchinitdata.StartingClearingSetting;
 
 namespace tuber.canis.actions.MarquiseDeCatActions
 {
@@ -462,6 +463,14 @@ namespace tuber.canis.actions.MarquiseDeCatActions
             
         }
         
+        /// <summary>
+        /// The keep of the player with this number: the place that each setup move puts pieces in.
+        /// </summary>
+        private Entity KeepBuilding(int? playerNumber)
+        {
+            return ((TuberPlaymat)((TuberMatch)match).playingEntity).entities.OfType<Keep>().First(k => k.playerNumber == playerNumber);
+        }
+
         /// <summary>
         /// This action produces no serialized form.
         /// </summary>

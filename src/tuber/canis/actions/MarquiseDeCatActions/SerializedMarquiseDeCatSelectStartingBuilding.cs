@@ -1,5 +1,6 @@
 #pragma warning disable CS0109
 
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

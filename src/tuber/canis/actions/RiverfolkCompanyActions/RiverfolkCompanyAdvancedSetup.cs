@@ -99,6 +99,17 @@ namespace tuber.canis.actions.RiverfolkCompanyActions
             return result == 0 ? null : Il2CppObjectPool.Get<Canis.actions.serialized.SerializedAction>(result);
         }
 
+        public unsafe RiverfolkCompanyAdvancedSetup(tuber.canis.entities.PlayableClasses.RiverfolkCompanyPlayer player, int initialTurnNum, TuberMatch tm)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RiverfolkCompanyAdvancedSetup>.NativeClassPtr))
+        {
+            nint* args = stackalloc nint[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+            args[1] = (nint)(&initialTurnNum);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(tm);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RiverfolkCompanyPlayer_Int32_TuberMatch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         /// <summary>
         /// This wraps a native object that already exists. It does not run the native constructor,
         /// and the pointer must refer to an instance of this class.

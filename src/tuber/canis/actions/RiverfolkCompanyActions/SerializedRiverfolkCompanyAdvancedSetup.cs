@@ -23,7 +23,7 @@ namespace tuber.canis.actions.RiverfolkCompanyActions
         {
             // Each call builds a new live action from this saved record, so nothing made here is
             // shared between calls.
-            return new RiverfolkCompanyAdvancedSetup(this, match);
+            return new RiverfolkCompanyAdvancedSetup((tuber.canis.entities.PlayableClasses.RiverfolkCompanyPlayer)match.GetPlayerEntity(PlayerID), InitialTurnNum, (TuberMatch)match);
         }
     }
 }

@@ -105,6 +105,16 @@ public class SerializedSetStartingLocationForDuchy : SerializedAction
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Canis.actions.Action>(intPtr);
 	}
 
+	public unsafe SerializedSetStartingLocationForDuchy(AccountID playerID, bool createUndo)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializedSetStartingLocationForDuchy>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(playerID);
+		ptr[1] = (IntPtr)(&createUndo);
+		IL2CPP.il2cpp_runtime_invoke(SerializedSetStartingLocationForDuchy.NativeMethodInfoPtr__ctor_Public_Void_AccountID_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc_);
+		Il2CppException.RaiseExceptionIfNecessary(exc_);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object and allocates nothing new.
 	/// </summary>

@@ -26,11 +26,8 @@ public class SetStartingLocationForDuchy : TuberAction
 
 	public int transitionTurnNum { get; set; }
 
-	/// <summary>
-	/// The match is cast to TuberMatch; a match of another type is passed on as null.
-	/// </summary>
 	public override SerializedAction MakeSerializedAction(global::Canis.Match match)
 	{
-		return new SSetStartingLocationForDuchy(match as TuberMatch);
+		return new SerializedSetStartingLocationForDuchy(player.accountID, createUndo) { TransitionTo = transitionTurnNum };
 	}
 }

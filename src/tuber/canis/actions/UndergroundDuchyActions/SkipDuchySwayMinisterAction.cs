@@ -13,7 +13,7 @@ public class SkipDuchySwayMinisterAction : Canis.actions.Action
 {
 	public override SerializedAction MakeSerializedAction(Match match)
 	{
-		return new SerializedAction(Global.serialVersionUID, ActionType.SKIP_SWAY_MIN, this.udp.UUID.ToString(), this.createUndo);
+		return new SerializedSkipDuchySwayMinisterAction { PlayerID = this.udp.id, CreateUndo = this.createUndo };
 	}
 
 	public SkipDuchySwayMinisterAction(IntPtr pointer) : base(pointer)

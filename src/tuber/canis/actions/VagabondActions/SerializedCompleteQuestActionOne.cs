@@ -24,9 +24,9 @@ namespace tuber.canis.actions.VagabondActions
             return new CompleteQuestActionOne
             {
                 Id = match.NextId(),
-                Actor = Player,
-                Common = {StartTime = match.Time},
-                Quest = Quest,
+                match = match,
+                Player = (tuber.canis.entities.PlayableClasses.VagabondPlayer)match.GetEntity(Player),
+                Quest = (tuber.canis.entities.TuberEntity)match.GetEntity(Quest),
                 isImprovise = isImprovise
             };
         }

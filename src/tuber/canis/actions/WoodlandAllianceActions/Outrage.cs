@@ -100,6 +100,20 @@ public class Outrage : Canis.actions.Action
 		return result;
 	}
 
+	public static unsafe Outrage Deserialize(Canis.Match match, EntityID playerID, EntityID nodeID, bool isResume, int subState)
+	{
+		IntPtr* ptr = stackalloc IntPtr[5];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(match);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(playerID);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(nodeID);
+		ptr[3] = (IntPtr)(&isResume);
+		ptr[4] = (IntPtr)(&subState);
+		IntPtr intPtr;
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Outrage.NativeMethodInfoPtr_Deserialize_Public_Static_Outrage_Match_EntityID_EntityID_Boolean_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Outrage>(obj);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object at the given pointer. It allocates nothing and runs no
 	/// native constructor.

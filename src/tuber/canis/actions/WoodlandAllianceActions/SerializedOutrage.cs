@@ -20,12 +20,11 @@ namespace tuber.canis.actions.WoodlandAllianceActions {
         public int SubState;
 
         /// <summary>
-        /// Rebuilds the live action from the stored fields; the order passed is player, node,
-        /// sub-state, then resume flag, which differs from the field order here.
+        /// Rebuilds the live action from the stored fields.
         /// </summary>
         public override Canis.actions.Action GenAction(Canis.Match match)
         {
-            return new OutrageAction(match, PlayerID, NodeID, SubState, IsResume);
+            return Outrage.Deserialize(match, PlayerID, NodeID, IsResume, SubState);
         }
     }
 }

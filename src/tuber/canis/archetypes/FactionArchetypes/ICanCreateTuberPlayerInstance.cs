@@ -1,6 +1,5 @@
 using System;
 using Canis.entities;
-using Canis.net.protocol.states;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,6 +1,5 @@
 using System;
 using Canis.entities;
-using Canis.net.protocol.states;
 using Canis.utils;
 using Canis.utils.ids;
 using Il2CppInterop.Common.Attributes;

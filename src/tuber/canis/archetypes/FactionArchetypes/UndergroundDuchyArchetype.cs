@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using tuber.canis.entities;
-using String = Il2CppSystem.String;
 
 namespace tuber.canis.archetypes.FactionArchetypes
 {

@@ -96,9 +96,4 @@ public partial class LordOfTheHundredsPlayer : TuberPlayerEntity
         return GetOppressClearings();
     }
     
-    /// <summary>The Lord of the Hundreds' standard setup is the rules' own action.</summary>
-    public override System.Collections.Generic.IEnumerable<Action> FactionSetupActions()
-    {
-        yield return new tuber.canis.actions.LordOfTheHundredsActions.LordOfTheHundredsSetup(this, (TuberMatch)match);
-    }
 }

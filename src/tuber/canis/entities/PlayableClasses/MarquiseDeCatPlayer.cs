@@ -7,7 +7,7 @@ namespace tuber.canis.entities.PlayableClasses;
 /// Wrapper over the game's native MarquiseDeCatPlayer class. Its faction rules run natively; the members it
 /// shares with every player come from TuberPlayerEntity, which dispatches them virtually.
 /// </summary>
-public class MarquiseDeCatPlayer : TuberPlayerEntity
+public partial class MarquiseDeCatPlayer : TuberPlayerEntity
 {
 	static MarquiseDeCatPlayer()
 	{
@@ -18,10 +18,4 @@ public class MarquiseDeCatPlayer : TuberPlayerEntity
 	public MarquiseDeCatPlayer(IntPtr pointer) : base(pointer)
 	{
 	}
-
-    /// <summary>The Marquise's standard setup is the rules' own action.</summary>
-    public override System.Collections.Generic.IEnumerable<Canis.actions.Action> FactionSetupActions()
-    {
-        yield return new tuber.canis.actions.MarquiseDeCatActions.MarquiseDeCatSetup(this, match);
-    }
 }

@@ -11,7 +11,7 @@ namespace tuber.canis.entities.PlayableClasses
     /// Managed wrapper for a player object that lives in the native runtime. Every member forwards
     /// to the native method or field, so game behaviour is decided there and not in this class.
     /// </summary>
-    public class RiverfolkCompanyPlayer : TuberPlayerEntity
+    public partial class RiverfolkCompanyPlayer : TuberPlayerEntity
     {
         /// <summary>
         /// Runs once, before the first use of the type. Every pointer below depends on the class
@@ -1299,10 +1299,5 @@ namespace tuber.canis.entities.PlayableClasses
             private static readonly IntPtr NativeMethodInfoPtr__ToDebugString_b__1_Internal_Boolean_Entity_0;
         }
 
-        /// <summary>The Riverfolk Company's standard setup is the rules' own action.</summary>
-        public override System.Collections.Generic.IEnumerable<Canis.actions.Action> FactionSetupActions()
-        {
-            yield return new tuber.canis.actions.RiverfolkCompanyActions.RiverfolkCompanySetup(this, (TuberMatch)match);
-        }
     }
 }

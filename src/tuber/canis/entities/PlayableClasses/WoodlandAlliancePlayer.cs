@@ -456,9 +456,4 @@ public partial class WoodlandAlliancePlayer : TuberPlayerEntity
         return result;
     }
 
-    /// <summary>The Woodland Alliance's standard setup is the rules' own action.</summary>
-    public override System.Collections.Generic.IEnumerable<Action> FactionSetupActions()
-    {
-        yield return new tuber.canis.actions.WoodlandAllianceActions.WoodlandAllianceSetup(this, (TuberMatch)match);
-    }
 }

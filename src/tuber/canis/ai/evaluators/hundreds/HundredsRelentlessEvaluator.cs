@@ -1,15 +1,7 @@
 using System;
 using System.Linq;
-using Canis.attributes.Augments;
-using Canis.balancing.calculators;
-using Canis.balancing.calculators.simulators;
-using Canis.balancing.stats;
 using Canis.entities;
 using Canis.entities.ai;
-using Canis.entities.player;
-using Canis.entities.PlayableClasses;
-using Canis.resources.augment_resources;
-using Canis.systems.boardsystem;
 using tuber.canis.attributes;
 using tuber.canis.entities.PlayableClasses;
 
