@@ -9,6 +9,7 @@ using tuber.canis;
 using tuber.canis.actions;
 using tuber.canis.data.matchinitdata;
 using tuber.canis.entities;
+using tuber.match.actions;
 
 namespace example
 {
@@ -51,12 +52,9 @@ namespace example
                 match.AddEntity(player);
             }
             match.ActionRunning += (action, depth) => print(new string(' ', 2 * depth) + action);
-            var setup = new List<Canis.actions.Action> { New<SetupPlayers>() };
-            if (Type.GetType("tuber.match.actions.SendInitializeGameMessages, ixvevan") is Type send)
-                setup.Add((Canis.actions.Action)Activator.CreateInstance(send, match));
-            foreach (var action in setup)
+            foreach (Func<Canis.actions.Action> setup in new Func<Canis.actions.Action>[] { New<SetupPlayers>, () => new SendInitializeGameMessages(match) })
             {
-                try { match.RunAction(action); }
+                try { match.RunAction(setup()); }
                 catch (Il2CppException e) { print(e.Message); }
             }
             foreach (TuberPlayerEntity player in match.players)

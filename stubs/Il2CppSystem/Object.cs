@@ -17,6 +17,9 @@ namespace Il2CppSystem
         {
         }
 
+        // The runtime's default equality: the same native object.
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
         // A wrapper that the pool made for a native object carries none of the managed data below:
         // its contents live in the game's runtime, which this stand-in does not have.
         internal Exception NativeOnly() => new InvalidOperationException($"{GetType()} 0x{Pointer:x}: a native object of the game's runtime; its contents are not here");

@@ -48,6 +48,7 @@ namespace Canis.entities
         public bool hasComponent(components.ComponentType type) => components.Any(c => Equals(c.key, type));
         public object getComponent(components.ComponentType type) => components.FirstOrDefault(c => Equals(c.key, type)).component;
         public T getComponent<T>(components.ComponentType type) => GetComponent<T>(type);
+        public T CastToSubclass<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase => Cast<T>();
         public bool Is<T>(out T result) where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase => (result = TryCast<T>()) != null;
         public List<Entity> getEntitiesWhoAreOwned() => throw Host.Body(this, nameof(getEntitiesWhoAreOwned));
         public Entity getPointerType(helper.PointerType type) => throw Host.Body(this, nameof(getPointerType));

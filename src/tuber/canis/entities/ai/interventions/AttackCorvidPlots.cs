@@ -190,7 +190,7 @@ public class AttackCorvidPlots : Intervention
 			}
 		}
 
-		[CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataToken = 0L, MetadataFlag = 0L)]
+		[CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(3212)]
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AttackCorvidPlots.__c>.NativeClassPtr))
@@ -202,7 +202,7 @@ public class AttackCorvidPlots : Intervention
 		}
 
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 116132, RefRangeEnd = 116133, XrefRangeStart = 116132, XrefRangeEnd = 116133, MetadataToken = 0L, MetadataFlag = 0L)]
+		[CachedScanResults(RefRangeStart = 116132, RefRangeEnd = 116133, XrefRangeStart = 116132, XrefRangeEnd = 116133, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe double _Value_b__3_1()
 		{
 			// Called only to throw early if this wrapper has no native object behind it.
@@ -216,7 +216,7 @@ public class AttackCorvidPlots : Intervention
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139916, XrefRangeEnd = 139918, MetadataToken = 0L, MetadataFlag = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139916, XrefRangeEnd = 139918, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe TuberBoardNode _CorvidPlotClearings_b__7_0(Entity a)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -231,7 +231,7 @@ public class AttackCorvidPlots : Intervention
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139918, XrefRangeEnd = 139919, MetadataToken = 0L, MetadataFlag = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139918, XrefRangeEnd = 139919, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe int _ClearingPlotRemovalScore_b__8_0(KeyValuePair<TuberBoardNode, int> a)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -243,7 +243,7 @@ public class AttackCorvidPlots : Intervention
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139919, XrefRangeEnd = 139949, MetadataToken = 0L, MetadataFlag = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139919, XrefRangeEnd = 139949, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe IEnumerable<TuberSelectionFilter> __ctor_b__9_0(TuberMatch tm, TuberPlayerEntity sourcePlayer, TuberPlayerEntity targetPlayer)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -348,7 +348,7 @@ public class AttackCorvidPlots : Intervention
 		}
 
 		[CallerCount(3212)]
-		[CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataToken = 0L, MetadataFlag = 0L)]
+		[CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass3_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AttackCorvidPlots.__c__DisplayClass3_0>.NativeClassPtr))
 		{
@@ -357,7 +357,7 @@ public class AttackCorvidPlots : Intervention
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139949, XrefRangeEnd = 139950, MetadataToken = 0L, MetadataFlag = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139949, XrefRangeEnd = 139950, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe double _Value_b__0(TuberBoardNode battleClearing)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -439,7 +439,7 @@ public class AttackCorvidPlots : Intervention
 		}
 
 		[CallerCount(3212)]
-		[CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataToken = 0L, MetadataFlag = 0L)]
+		[CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass9_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AttackCorvidPlots.__c__DisplayClass9_0>.NativeClassPtr))
 		{
@@ -448,7 +448,7 @@ public class AttackCorvidPlots : Intervention
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139950, XrefRangeEnd = 139954, MetadataToken = 0L, MetadataFlag = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139950, XrefRangeEnd = 139954, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ValueTuple<TuberBoardNode, double> __ctor_b__1(TuberBoardNode battleClearing)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -510,7 +510,7 @@ public class AttackCorvidPlots : Intervention
 		}
 
 		[CallerCount(3212)]
-		[CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataToken = 0L, MetadataFlag = 0L)]
+		[CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass9_1()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AttackCorvidPlots.__c__DisplayClass9_1>.NativeClassPtr))
 		{
@@ -651,7 +651,7 @@ public class AttackCorvidPlots : Intervention
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139954, XrefRangeEnd = 139973, MetadataToken = 0L, MetadataFlag = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139954, XrefRangeEnd = 139973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe double Value(TuberPlayerEntity sourcePlayer, TuberPlayerEntity targetPlayer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -669,7 +669,7 @@ public class AttackCorvidPlots : Intervention
 	public override unsafe Func<TuberMatch, TuberPlayerEntity, TuberPlayerEntity, IEnumerable<TuberSelectionFilter>> SelectionFilter
 	{
 		[CallerCount(3)]
-		[CachedScanResults(RefRangeStart = 42195, RefRangeEnd = 42198, XrefRangeStart = 42195, XrefRangeEnd = 42198, MetadataToken = 0L, MetadataFlag = 0L)]
+		[CachedScanResults(RefRangeStart = 42195, RefRangeEnd = 42198, XrefRangeStart = 42195, XrefRangeEnd = 42198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -685,7 +685,7 @@ public class AttackCorvidPlots : Intervention
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139973, XrefRangeEnd = 139993, MetadataToken = 0L, MetadataFlag = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139973, XrefRangeEnd = 139993, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static IEnumerable<TuberBoardNode> CorvidPlotClearings(CorvidConspiracyPlayer ccp)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
@@ -701,7 +701,7 @@ public class AttackCorvidPlots : Intervention
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 140007, RefRangeEnd = 140009, XrefRangeStart = 139993, XrefRangeEnd = 140007, MetadataToken = 0L, MetadataFlag = 0L)]
+	[CachedScanResults(RefRangeStart = 140007, RefRangeEnd = 140009, XrefRangeStart = 139993, XrefRangeEnd = 140007, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static double ClearingPlotRemovalScore(TuberPlayerEntity sourcePlayer, CorvidConspiracyPlayer ccp, TuberBoardNode battleClearing)
 	{
 		IntPtr* ptr = stackalloc IntPtr[3];
@@ -717,7 +717,7 @@ public class AttackCorvidPlots : Intervention
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 140009, XrefRangeEnd = 140071, MetadataToken = 0L, MetadataFlag = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 140009, XrefRangeEnd = 140071, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe AttackCorvidPlots()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AttackCorvidPlots>.NativeClassPtr))
 	{
