@@ -8,7 +8,6 @@ using Canis.entities.ai;
 using Canis.messages;
 using Canis.utils;
 using Canis.utils.ids;
-using Networking.rng;
 using Networking.selection.targetinformation;
 using tuber.canis.actions;
 using tuber.canis.entities;

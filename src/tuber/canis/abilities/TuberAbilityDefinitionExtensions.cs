@@ -1,5 +1,4 @@
 using Canis;
-using Canis.cards;
 using Soldedex.context;
 using Canis.entities;
 using Il2CppSystem.Collections.Generic;

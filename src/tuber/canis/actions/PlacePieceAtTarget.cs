@@ -5,7 +5,6 @@ using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
-using Canis.math;
 using tuber.canis.entities;
 using Action = Canis.actions.Action;
 

@@ -1,13 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Canis.background.core;
 using Canis.actions;
 using Canis.entities;
-using Canis.math;
-using Canis.rendering;
-using Canis.schemas;
-using Canis.schemas.resources;
-using Canis.scripting.logic;
 
 using Action = Canis.actions.Action;
 using tuber.canis.data.enums;

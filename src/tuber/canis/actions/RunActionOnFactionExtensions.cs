@@ -1,24 +1,15 @@
 using System.Linq;
-using Canis.abilities.variables;
 using Canis.utils;
 using Canis.utils.ids;
 using UnityEngine;
-using UnityEngine.Analytics;
 using Canis.actions;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Canis.utils.variables;
 using Canis.actions.serialized;
-using Canis.utils.stats;
-using Canis.entities.npc;
 using Canis.entities;
-using Canis.entities.interactable;
-using Canis.entities.exits;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.Injection;
-using Canis.entities.button;
 using ixvevan.data;
 using tuber.canis.entities;
-using Canis.entities.interfaces;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions

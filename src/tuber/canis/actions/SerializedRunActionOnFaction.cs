@@ -1,10 +1,7 @@
 using Canis;
-using Canis.abilities.variables;
 using Canis.actions;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Canis.utils.variables;
 using Canis.actions.serialized;
-using Canis.utils.autovariables;
 using Canis.utils;
 using Canis.utils.ids;
 using Canis.entities;

@@ -2,7 +2,6 @@ using Canis;
 using Canis.actions;
 using Canis.entities;
 using Canis.messages;
-using Utils.observables;
 
 namespace tuber.canis.entities
 {

@@ -1,7 +1,5 @@
 using Canis;
-using Canis.abilities;
 using Canis.actions;
-using Canis.actions.basicActions;
 using Canis.entities;
 using tuber.canis.actions;
 using System;

@@ -2,15 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Canis.actions;
-using Canis.actions.generic;
-using Canis.entities.generic;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using JsonFx.Json;
 using tuber.canis.actions;
 using tuber.canis.entities;
 using tuber.canis.json;
-using static Canis.abilities.TuberAbilityStateMachine;
 
 namespace tuber.canis.abilities.MarquiseDeCatAbilities
 {

@@ -1,11 +1,6 @@
 using Canis;
-using Canis.abilities;
 using Canis.actions;
-using Canis.actions.player;
 using Soldedex.context;
-using Canis.functions;
-using Canis.managers.player;
-using Canis.player;
 using System.Collections.Generic;
 using tuber.canis.actions;
 using Action = Canis.actions.Action;

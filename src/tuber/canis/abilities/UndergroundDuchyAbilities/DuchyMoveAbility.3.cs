@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Canis.abilities;
 using Canis.actions;
 using Soldedex.context;
 using Canis.entities;

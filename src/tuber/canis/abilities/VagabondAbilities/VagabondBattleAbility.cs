@@ -8,8 +8,6 @@ using Canis.utils.ids;
 using Canis.messages;
 using Canis.entities.ai;
 using Il2CppSystem.Threading;
-using Canis.modifiers.compoundstats;
-using Canis.modifiers.stats;
 using Il2CppInterop.Runtime.Attributes;
 using Networking.selection;
 using Networking.selection.targetinformation;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Canis;
-using Canis.abilities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using tuber.canis.actions;

@@ -10,7 +10,6 @@ using ixvevan.data;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
-using Canis.loader;
 using Canis.utils;
 using Canis.utils.ids;
 using Action = Canis.actions.Action;

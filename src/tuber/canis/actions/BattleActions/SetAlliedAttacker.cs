@@ -1,11 +1,8 @@
 using Canis;
 using Canis.actions;
-using Canis.actions.BattleActions.view;
 using Canis.actions.serialized;
 using System.Collections;
-using Canis.actions.BattleActions;
 using System.Collections.Generic;
-using Canis.Players;
 using Utils;
 using Action = Canis.actions.Action;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Canis;
 using Canis.actions;
 using Utils;
-using Utils.Extensions;
 using tuber.canis.log;
 using Action = Canis.actions.Action;
 

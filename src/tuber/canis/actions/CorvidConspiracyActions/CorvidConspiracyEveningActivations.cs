@@ -9,7 +9,6 @@ using Canis.actions.serialized;
 
 using Canis;
 using Canis.entities;
-using Canis.entities.abilities;
 using Canis.utils;
 using Canis.utils.ids;
 

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using tuber.canis.entities;
 using tuber.match;
 using tuber.match.actions.undo;
-using Utils.Emitters;
 using Action = Canis.actions.Action;
 
 namespace tuber.canis.actions.CorvidConspiracyActions;

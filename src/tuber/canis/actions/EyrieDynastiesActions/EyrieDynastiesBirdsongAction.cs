@@ -7,8 +7,6 @@ using Canis.actions;
 using Canis.actions.serialized;
 using Canis.data;
 using Canis.entities;
-using Canis.entities.PlayableClasses;
-using Canis.query;
 using Canis.utils.ids;
 using tuber.canis.entities.PlayableClasses;
 using tuber.canis.data;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Canis.entities;
 using Canis.actions;
-using Canis.commands;
 using Canis.actions.serialized;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;

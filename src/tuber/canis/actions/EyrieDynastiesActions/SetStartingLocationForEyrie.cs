@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Canis;
 using Canis.entities;
-using Canis.entities.locations;
 using Canis.actions;
 using Canis.actions.serialized;
 using tuber.canis;

@@ -6,7 +6,6 @@ using UnityEngine;
 using Canis;
 using Canis.actions;
 using Canis.entities;
-using Canis.effects;
 using tuber.canis;
 using tuber.canis.entities.PlayableClasses;
 using tuber.match.actions.undo;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using Canis;
 using Canis.utils.ids;
 using tuber.canis.entities.PlayableClasses;
-using Canis.gps;
 using System.Diagnostics.CodeAnalysis;
-using Canis.actions.UIActions;
 using ixvevan.data;
 
 namespace tuber.canis.actions.KeepersInIronActions

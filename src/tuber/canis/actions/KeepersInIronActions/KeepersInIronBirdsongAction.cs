@@ -5,8 +5,6 @@ using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
-using Canis.entities.PointStorage;
-using Canis.player;
 using Canis.utils;
 using Canis.utils.ids;
 using tuber.canis.entities;

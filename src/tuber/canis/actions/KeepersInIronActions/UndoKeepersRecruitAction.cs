@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Canis.actions;
 using Canis.entities;
-using Canis.entities.PlayableClasses;
 using Canis.utils.ids;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;

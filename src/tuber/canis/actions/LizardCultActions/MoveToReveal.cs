@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using tuber.canis.entities;
 using Canis;
 using Canis.entities;
-using Canis.entities.zones;
 using Canis.actions;
 using Canis.actions.serialized;
 using Action = Canis.actions.Action;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Canis;
 using Canis.entities;
-using Canis.extensions;
 using Canis.utils;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;

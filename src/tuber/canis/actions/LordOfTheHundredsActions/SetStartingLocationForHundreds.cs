@@ -3,12 +3,10 @@ using Canis;
 using Canis.actions;
 using Canis.actions.serialized;
 using Canis.entities;
-using Canis.entities.USSRLiberty;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
-using UnityEngine.TextCore;
 using System;
 
 namespace tuber.canis.actions.LordOfTheHundredsActions

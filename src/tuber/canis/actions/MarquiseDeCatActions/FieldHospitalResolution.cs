@@ -8,12 +8,7 @@ using Canis.entities;
 using tuber.canis.entities;
 using Canis.utils.ids;
 using Canis.networking;
-using Canis.networking.serialized;
-using Canis.entities.visitors;
 using Canis.utils;
-using Canis.utils.exceptions;
-using Canis.utils.extensions;
-using Canis.utils.services;
 using tuber.canis.entities.PlayableClasses;
 using Action = Canis.actions.Action;
 

@@ -7,16 +7,7 @@ using Canis.actions;
 using Canis.actions.serialized;
 using Canis.utils;
 using Canis.entities;
-using Canis.entities.PlayableClasses;
-using Canis.entities.settableComponents;
-using Canis.entities.state;
-using Canis.entities.state.boardState;
-using Canis.entities.state.boardState.locationTypes;
-using Canis.ui_elements;
-using Canis.ui_elements.containers;
-using Canis.ui_elements.modals;
 using Canis.enums;
-using Canis.actions.abstractions;
 using tuber.canis.entities.PlayableClasses;
 using Action = Canis.actions.Action;
 

@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using System.Linq;
 using tuber.canis.entities;
-using Canis.actions.marquisedecat;
 using Canis.entities;
 
 namespace tuber.canis.actions.MarquiseDeCatActions;

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Canis;
-using Canis.animation;
 using Canis.entities;
 using tuber.canis.entities.PlayableClasses;
 namespace tuber.canis.actions.MarquiseDeCatActions;

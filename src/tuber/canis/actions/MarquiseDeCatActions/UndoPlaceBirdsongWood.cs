@@ -4,11 +4,8 @@ using Il2CppSystem.Linq;
 using tuber.canis.entities.PlayableClasses;
 using Canis.actions;
 using Canis.entities;
-using Canis.entities.PlayerClasses;
 using Canis.events;
-using Canis.managers;
 using Canis.utils.ids;
-using Canis.utils.keywords;
 using tuber.match.actions.undo;
 using Action = Canis.actions.Action;
 

@@ -1,7 +1,6 @@
 namespace tuber.canis.entities.PlayableClasses;
 
 using Canis.entities;
-using Canis.entities.PlayableClasses;
 using System.Linq;
 using Il2CppSystem.Collections.Generic;
 using ixvevan.data;

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using Utils;
 using Canis;
 using Canis.entities;
-using Canis.maps;
 using Canis.actions;
 using Canis.messages;
 using Networking;
-using Canis.features;
-using Canis.entities.generic;
-using Utils.messages;
 
 namespace tuber.canis.entities.PlayableClasses {
     public partial class UndergroundDuchyPlayer : TuberPlayerEntity {

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Canis.actions;
-using Canis.defs;
 using Canis.entities;
 using Canis.messages;
 using Canis.utils.ids;
 using tuber.canis.data.matchinitdata;
-using static Canis.defs.BuildingDefines;
 
 namespace tuber.canis.entities.RootboticClasses
 {

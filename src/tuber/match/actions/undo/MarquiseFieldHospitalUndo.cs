@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Action = Canis.actions.Action;
 using Canis.actions;
 using Canis.entities;
-using Canis.entities.players;
 using Canis.match;
 using Canis.utils.ids;
 using tuber.canis;

@@ -6,7 +6,6 @@ using tuber.canis;
 using tuber.canis.entities.PlayableClasses;
 using Canis.utils;
 using Canis.utils.ids;
-using Canis.framework;
 
 namespace tuber.match.actions.undo;
 

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Canis.actions;
-using Canis.attr;
 using Canis.entities;
-using Canis.entities.PlayableClasses;
-using Canis.io;
 using Canis.match;
 using Canis.utils;
 using Canis.utils.ids;

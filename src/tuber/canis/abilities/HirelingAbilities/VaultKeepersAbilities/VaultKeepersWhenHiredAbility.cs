@@ -6,14 +6,9 @@ using Canis;
 using Canis.messages;
 using Canis.entities;
 using Canis.entities.ai;
-using Canis.entities.hirelings;
-using Canis.event_args;
-using Canis.event_args.pop_ups.decision_pop_ups;
-using Canis.event_args.pop_ups.selection_pop_ups;
 using Canis.utils;
 using Canis.utils.ids;
 using Networking;
-using Networking.messages;
 using Il2CppSystem.Linq;
 using Il2CppSystem.Collections.Generic;
 

@@ -2,7 +2,6 @@ using Canis.entities.ai;
 using Il2CppSystem;
 using System.Linq;
 using Canis;
-using Canis.math;
 using ixvevan.data;
 using tuber.canis.entities;
 using System.Collections.Generic;
@@ -10,9 +9,7 @@ using Il2CppSystem.Linq;
 using tuber.canis.entities.PlayableClasses;
 using tuber.canis.analytics;
 using tuber.ai.choices;
-using Canis.utils.html;
 using Canis.entities;
-using Canis.entities.data;
 
 namespace tuber.canis.ai.evaluators.riverfolk
 {

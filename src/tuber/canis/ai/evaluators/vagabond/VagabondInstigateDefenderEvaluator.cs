@@ -2,7 +2,6 @@ using System;
 using Canis;
 using Canis.entities;
 using Canis.entities.ai;
-using Canis.utils.types;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
 using ixvevan.data;
