@@ -13,7 +13,6 @@ using tuber.canis.entities;
 using Action = Canis.actions.Action;
 using Console = Canis.Console;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 
 namespace tuber.canis.abilities.ExilesAndPartisansAbilities;
 
