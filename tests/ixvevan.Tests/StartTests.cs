@@ -16,4 +16,18 @@ public class StartTests
         Assert.Equal("SetupPlayers", printed[0]);
         Assert.Contains(printed, line => line.Contains("SetupPlayers::execute"));
     }
+
+    [Fact]
+    public void AnUnknownFactionIsAnsweredWithTheKnownOnes()
+    {
+        var output = new System.IO.StringWriter();
+        var console = System.Console.Out;
+        System.Console.SetOut(output);
+        int exit = example.Program.Main(new[] { "MarquiseDeCat", "Moles" });
+        System.Console.SetOut(console);
+
+        Assert.Equal(1, exit);
+        Assert.Contains("Unknown faction 'Moles'", output.ToString());
+        Assert.Contains("EyrieDynasties", output.ToString());
+    }
 }
