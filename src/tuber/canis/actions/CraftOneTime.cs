@@ -3,6 +3,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Canis.actions;
 using Canis.entities;
+using JetBrains.Annotations;
 using lib.actions;
 using tuber.canis.entities;
 using tuber.canis.entities.PlayableClasses;
