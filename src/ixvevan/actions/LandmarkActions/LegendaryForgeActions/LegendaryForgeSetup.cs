@@ -9,6 +9,7 @@ using tuber.canis;
 using tuber.canis.entities;
 
 using Utils;
+using ixvevan.utils;
 using ixvevan.data;
 using Il2CppSystem.Linq;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -5,6 +5,7 @@ using UnityEngine;
 using Canis;
 using Canis.actions;
 using Canis.entities;
+using Canis.match;
 using Canis.utils.ids;
 using ixvevan.data;
 using tuber.match.actions.undo;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using JetBrains.Annotations;
 using Canis.actions;
 using Canis.entities;
 using tuber.match.actions.undo;
