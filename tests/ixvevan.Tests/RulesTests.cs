@@ -4,6 +4,11 @@ using System.Linq;
 using ixvevan.data;
 using Soldedex.context.targetpickers.responseparsers;
 using tuber.canis.selectionfilters;
+using Canis.attributes;
+using Canis.entities;
+using tuber.canis;
+using Canis.json.events;
+using Canis.selectionfilters;
 using Xunit;
 
 public class RulesTests
@@ -36,5 +41,39 @@ public class RulesTests
         Assert.True(yes.Or(no).Invoke());
         Assert.True(no.Or(yes).Invoke());
         Assert.Equal(4, asked);
+    }
+
+    [Fact]
+    public void ACameraBlockedSelectionSendsTheOriginalAttributesThenSixFalseFlags()
+    {
+        var original = new SelectionFilter();
+        original.IncludeTags = new Il2CppSystem.Collections.Generic.List<string>();
+        original.GetAttrsFuncs = new GetAttrsFunc(evt =>
+        {
+            var attrs = new Il2CppSystem.Collections.Generic.List<IAttribute> { new IAttribute<int>("turn", 3) };
+            return attrs.Cast<Il2CppSystem.Collections.Generic.IEnumerable<IAttribute>>();
+        });
+
+        var blocked = original.WithCameraBlock();
+
+        var sent = Enumerable.ToList<IAttribute>(blocked.GetAttributes(new NetworkMessageEvent()));
+        Assert.Equal(new[] { "turn", "cameraLock", "hideHealthBar", "uiDisabled", "cameraInputDisabled", "targetButtonBlocked", "lookAtDisabled" }, sent.Select(a => a.name));
+        Assert.All(sent.Skip(1), a => Assert.False(((IAttribute<bool>)a).value));
+        Assert.Same(original.IncludeTags, blocked.IncludeTags);
+        Assert.Single(original.GetAttributes(new NetworkMessageEvent()));
+    }
+
+    [Fact]
+    public void AnEntitysAbilitiesAreItsAbilityChildrenThatPassTheFilter()
+    {
+        var unit = new Entity(null, "unit");
+        new AbilityDefinition(null, "ambush", unit);
+        new Entity(null, "warrior", unit);
+        new AbilityDefinition(null, "sabotage", unit);
+
+        var chosen = Enumerable.ToList<AbilityDefinition>(unit.SelectAbilities(new Func<AbilityDefinition, bool>(a => a.name != "sabotage")));
+        Assert.Equal(new[] { "ambush" }, chosen.Select(a => a.name));
+        Assert.Equal("sabotage", unit.SelectSingleAbility(new Func<AbilityDefinition, bool>(a => a.name == "sabotage")).name);
+        Assert.Null(unit.SelectSingleAbility(new Func<AbilityDefinition, bool>(a => a.name == "warrior")));
     }
 }
