@@ -69,6 +69,8 @@ namespace UnityEngine
 
     public class Transform : Object
     {
+        public Transform parent;
+        public Vector3 localScale;
     }
 
     [AttributeUsage(AttributeTargets.Field)]

@@ -27,3 +27,17 @@ namespace Utils
         public static IEnumerable<T> Filter<T>(this IEnumerable<T> source, Func<T, bool> predicate) => source.Where(predicate);
     }
 }
+
+namespace Utils
+{
+    /// <summary>The host's main objects.</summary>
+    public static class Main
+    {
+        public static dynamic aid;
+    }
+}
+
+namespace Utils
+{
+    public enum Attribute { PURPLE }
+}

@@ -13,8 +13,41 @@ namespace Canis
         public dynamic BottomPlayer(params object[] args) => throw Host.Body(this, nameof(BottomPlayer));
         public dynamic Click(params object[] args) => throw Host.Body(this, nameof(Click));
         public dynamic CreateUndoNode(params object[] args) => throw Host.Body(this, nameof(CreateUndoNode));
-        public dynamic CurrentUser;
-        public static dynamic Entities;
+        public Canis.entities.Entity CurrentUser;
+        public System.Collections.Generic.List<Canis.entities.Entity> Entities => entities;
+        public dynamic EntityManager, middleCenter, centerFreezers, middleLimbo, boardActionProcessor, actionProcessor, entityInfo;
+        public object identity;
+        /// <summary>The opponents' fields, by card id.</summary>
+        public readonly Fields OpponentFields = new();
+        public class Fields : Il2CppSystem.Object
+        {
+            public readonly System.Collections.Generic.Dictionary<int, Canis.entities.FieldContainer> byCard = new();
+            public bool Has(int cardId, out Canis.entities.FieldContainer container) => byCard.TryGetValue(cardId, out container);
+        }
+        public dynamic GetEntityByInstanceId(object instanceId) => throw Host.Body(this, nameof(GetEntityByInstanceId));
+        public System.Collections.Generic.IEnumerable<Canis.entities.Entity> getPlayerEntities(int playerIndex) => throw Host.Body(this, nameof(getPlayerEntities));
+        public bool Remove(Canis.entities.Entity e) => entities.Remove(e);
+        public dynamic match, companyShared, recruitLocation, eventSystem, currentPlayer;
+        public dynamic MakeNode(params object[] args) => throw Host.Body(this, nameof(MakeNode));
+        public dynamic GetEntityWithID(Canis.utils.ids.EntityID id) => GetEntity(id);
+        public dynamic GetAllCardsInZone(System.Collections.Generic.IEnumerable<string> zones) => throw Host.Body(this, nameof(GetAllCardsInZone));
+        public readonly System.Collections.Generic.List<Func<System.Collections.Generic.IEnumerable<Canis.actions.Action>>> resolveAtEndOfBirdsong = new();
+        /// <summary>The match's markers; getMarkerWhere finds one of a type.</summary>
+        public readonly System.Collections.Generic.List<Marker> markers = new();
+        public Marker getMarkerWhere(string type, Func<Marker, bool> where) => System.Linq.Enumerable.FirstOrDefault(markers, m => m.type == type && where(m));
+        public dynamic broadcastChatLog(params object[] args) => throw Host.Body(this, nameof(broadcastChatLog));
+        public dynamic getTerritoryByLocNum(params object[] args) => throw Host.Body(this, nameof(getTerritoryByLocNum));
+        public dynamic queueLocalChoiceSetup(params object[] args) => throw Host.Body(this, nameof(queueLocalChoiceSetup));
+        public dynamic moveEntityToPlayersArmy(params object[] args) => throw Host.Body(this, nameof(moveEntityToPlayersArmy));
+        public void dealWithEntityChanges() => throw Host.Body(this, nameof(dealWithEntityChanges));
+        public static int NextBranchToExecute;
+        /// <summary>The match's actors: its entities.</summary>
+        public System.Collections.Generic.List<Canis.entities.Entity> actors => entities;
+        public System.Collections.Generic.IEnumerable<Canis.utils.ids.EntityID> GetEntityIds() => System.Linq.Enumerable.Select(entities, e => e.id);
+        public dynamic GetEntityManager() => throw Host.Body(this, nameof(GetEntityManager));
+        public dynamic GetPlayerByUID(Guid uid) => throw Host.Body(this, nameof(GetPlayerByUID));
+        public dynamic GetEntityById(uint id) => throw Host.Body(this, nameof(GetEntityById));
+        public void unapplyTransientEffect(object effect) => throw Host.Body(this, nameof(unapplyTransientEffect));
         public dynamic ExecuteActionUpdate(params object[] args) => throw Host.Body(this, nameof(ExecuteActionUpdate));
         public dynamic Find(params object[] args) => throw Host.Body(this, nameof(Find));
         public static dynamic FindClosestEntityWithId<T1>(params object[] args) => throw Host.Body(typeof(Match), nameof(FindClosestEntityWithId));
@@ -56,7 +89,7 @@ namespace Canis
         public static dynamic NextNotch;
         public dynamic OCE(params object[] args) => throw Host.Body(this, nameof(OCE));
         public dynamic OutPlay;
-        public dynamic PlacedPieces;
+        public System.Collections.Generic.IEnumerable<Canis.entities.Entity> PlacedPieces;
         public dynamic PlayerTwo;
         public dynamic RealityEditor;
         public dynamic Serializer;
@@ -91,7 +124,9 @@ namespace Canis
         public dynamic em;
         public Canis.entities.Entity entityManager;
         public dynamic entityTypesToEntityTuples;
-        public dynamic field;
+        /// <summary>The match's field and the cards on it.</summary>
+        public readonly Field field = new();
+        public class Field : Il2CppSystem.Object { public readonly System.Collections.Generic.List<Canis.entities.Entity> cards = new(); }
         public dynamic findItem(params object[] args) => throw Host.Body(this, nameof(findItem));
         public dynamic flags;
         public dynamic gameData;
@@ -107,8 +142,8 @@ namespace Canis
         public System.Collections.Generic.List<Canis.entities.Entity> getMapLocationNodes(params object[] args) => throw Host.Body(this, nameof(getMapLocationNodes));
         public dynamic getMarkerWhere(params object[] args) => throw Host.Body(this, nameof(getMarkerWhere));
         public dynamic getMarquiseDeCatPlayers(params object[] args) => throw Host.Body(this, nameof(getMarquiseDeCatPlayers));
-        public dynamic getPlayer(params object[] args) => throw Host.Body(this, nameof(getPlayer));
-        public dynamic getPlayerEntities(params object[] args) => throw Host.Body(this, nameof(getPlayerEntities));
+        public Canis.entities.PlayerEntity getPlayer(object player) => throw Host.Body(this, nameof(getPlayer));
+        public Canis.entities.Entity getNewEntityForCreatedID(Canis.utils.ids.EntityID id) => throw Host.Body(this, nameof(getNewEntityForCreatedID));
         public dynamic getRng(params object[] args) => throw Host.Body(this, nameof(getRng));
         public dynamic getVagabond(params object[] args) => throw Host.Body(this, nameof(getVagabond));
         public dynamic get_turnNumber(params object[] args) => throw Host.Body(this, nameof(get_turnNumber));
@@ -147,7 +182,14 @@ namespace Canis
         public dynamic ultimatePack;
         public dynamic undo;
         public dynamic usedCards;
-        public dynamic warriors;
+        /// <summary>The warriors (and their gear) at each place.</summary>
+        public readonly Warriors warriors = new();
+        public class Warriors : Il2CppSystem.Object
+        {
+            public readonly System.Collections.Generic.Dictionary<Canis.entities.Entity, System.Collections.Generic.List<Canis.entities.Entity>> byPlace = new();
+            public System.Collections.Generic.IEnumerable<Canis.entities.Entity> this[Canis.entities.Entity place] => byPlace.TryGetValue(place, out var list) ? list : new();
+            public void remove(Canis.entities.Entity warrior) { foreach (var list in byPlace.Values) list.Remove(warrior); }
+        }
         public Canis.entities.Entity world;
         public dynamic zg(params object[] args) => throw Host.Body(this, nameof(zg));
     }

@@ -19,6 +19,7 @@ namespace Canis.actions
 
         public Match match;
         public Match m { get => match; set => match = value; }
+        public Match Match => match;
         public string name;
         public int sortIndex;
         public readonly object first;
@@ -67,6 +68,8 @@ namespace Canis.actions
         public SequenceHelper(IntPtr pointer) : base(pointer) { }
         public SequenceHelper() { }
         public SequenceHelper(Match m, object owner = null) : base(m) { this.owner = owner; }
+        public SequenceHelper(Action owner) : this(owner?.match, owner) { }
+        public SequenceHelper(ActionSequenceData data) { owner = data; }
 
         public readonly object owner;
         /// <summary>The actions added to the sequence, in order.</summary>
@@ -74,6 +77,16 @@ namespace Canis.actions
 
         public void addAction(Action action) => actions.Add(action);
         public void add(Action action) => actions.Add(action);
+        /// <summary>A step made, when the sequence runs, from the running sequence.</summary>
+        public void add(Func<Action, Action> step) => actions.Add(new Step(this, step));
+        public void add(System.Action<Action> step) => actions.Add(new Step(this, t => { step(t); return null; }));
+        sealed class Step : Action
+        {
+            readonly Action sequence;
+            readonly Func<Action, Action> step;
+            public Step(Action sequence, Func<Action, Action> step) : base(sequence.match) { this.sequence = sequence; this.step = step; }
+            public override IEnumerable<Action> execute() { if (step(sequence) is Action a) yield return a; }
+        }
         public void Add(Action action) => actions.Add(action);
         public void AddAction(Action action) => actions.Add(action);
         public void push(Action action) => actions.Add(action);

@@ -1,5 +1,6 @@
 // Stand-in for further members of the engine framework's Action, CostAction, SequenceHelper, TargetPicker<T> that the rules name: fields hold what is set; methods are the engine's (raise the host's exception).
 using System;
+using Canis.entities;
 
 namespace Canis.actions
 {
@@ -13,7 +14,6 @@ namespace Canis.actions
         public dynamic EvaluateRelativeDestination;
         public dynamic ForPlayer(params object[] args) => throw Host.Body(this, nameof(ForPlayer));
         public dynamic FreeCost;
-        public dynamic GameManager;
         public dynamic GetMatch(params object[] args) => throw Host.Body(this, nameof(GetMatch));
         public dynamic GetPlayerInput(params object[] args) => throw Host.Body(this, nameof(GetPlayerInput));
         public dynamic GetUndoChain(params object[] args) => throw Host.Body(this, nameof(GetUndoChain));
@@ -37,6 +37,8 @@ namespace Canis.actions
         public dynamic Singleton;
         public dynamic Source;
         public dynamic SpecialActs(params object[] args) => throw Host.Body(this, nameof(SpecialActs));
+        public virtual System.Collections.Generic.IEnumerable<Action> SpecialActs(out bool changeState) => throw Host.Body(this, nameof(SpecialActs));
+        public dynamic undoEffectActions() => throw Host.Body(this, nameof(undoEffectActions));
         public dynamic SpyDecree(params object[] args) => throw Host.Body(this, nameof(SpyDecree));
         public dynamic Step;
         public dynamic Strict;
@@ -48,13 +50,15 @@ namespace Canis.actions
         public dynamic WaitForRealtime(params object[] args) => throw Host.Body(this, nameof(WaitForRealtime));
         public dynamic WaitUntil(params object[] args) => throw Host.Body(this, nameof(WaitUntil));
         public dynamic _currentState;
-        public dynamic _match;
+        public Match _match;
         public dynamic _place(params object[] args) => throw Host.Body(this, nameof(_place));
         public dynamic _sequence;
         public dynamic _turn;
         public dynamic actionType;
         public dynamic adjust_TC(params object[] args) => throw Host.Body(this, nameof(adjust_TC));
-        public dynamic board(params object[] args) => throw Host.Body(this, nameof(board));
+        /// <summary>The match's board.</summary>
+        public Board board() => match?.board as Board ?? throw Host.Body(this, nameof(board));
+        public dynamic causer;
         public dynamic checkForSpecialClearingConditions(params object[] args) => throw Host.Body(this, nameof(checkForSpecialClearingConditions));
         public System.Collections.Generic.List<Canis.entities.Entity> choices;
         public dynamic commit(params object[] args) => throw Host.Body(this, nameof(commit));
@@ -76,7 +80,12 @@ namespace Canis.actions
         public dynamic lfa;
         public dynamic logger;
         public dynamic make(params object[] args) => throw Host.Body(this, nameof(make));
-        public dynamic nextAction;
+        public Action nextAction;
+        public dynamic Faction;
+        public bool sendToOthers, sendToExecutor;
+        public Entity executor;
+        public Action SetSendToClients(bool sendToOthers, bool sendToExecutor) { this.sendToOthers = sendToOthers; this.sendToExecutor = sendToExecutor; return this; }
+        public Action SetExecutor(Entity executor) { this.executor = executor; return this; }
         public dynamic optionalAction;
         public dynamic options;
         public dynamic original_seed;
@@ -104,7 +113,7 @@ namespace Canis.actions
     {
         public dynamic GiveAssetTitle(params object[] args) => throw Host.Body(this, nameof(GiveAssetTitle));
         public dynamic Index;
-        public dynamic IsRuin;
+        public static bool IsRuin(Entity e) => throw Host.Body(typeof(Action), nameof(IsRuin));
         public static dynamic None;
         public static dynamic ZeroCost;
     }
@@ -131,7 +140,7 @@ namespace Canis.actions
         public dynamic executions;
         public dynamic getCurrentOrderOf(params object[] args) => throw Host.Body(this, nameof(getCurrentOrderOf));
         public dynamic getTargetsOfOption(params object[] args) => throw Host.Body(this, nameof(getTargetsOfOption));
-        public dynamic offerTribute(params object[] args) => throw Host.Body(this, nameof(offerTribute));
+        public System.Collections.Generic.IEnumerable<Action> offerTribute(object army, object location, bool force = false) => throw Host.Body(this, nameof(offerTribute));
         public dynamic passBackward;
         public dynamic passForward;
         public dynamic runAfter;

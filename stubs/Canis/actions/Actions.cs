@@ -154,3 +154,11 @@ namespace Canis.actions
         public long systemTime() => throw Host.Body(this, nameof(systemTime));
     }
 }
+
+namespace Canis.actions
+{
+    /// <summary>Labels of an action for the engine's editor graph and its logs: plain attributes.</summary>
+    [AttributeUsage(AttributeTargets.Class)] public class NameAttribute : Attribute { public readonly string Name; public NameAttribute(string name) { Name = name; } }
+    [AttributeUsage(AttributeTargets.Class)] public class NameInGraphAttribute : Attribute { public readonly string Name; public NameInGraphAttribute(string name) { Name = name; } }
+    [AttributeUsage(AttributeTargets.Class)] public class PreambleAttribute : Attribute { public readonly string Preamble; public PreambleAttribute(string preamble) { Preamble = preamble; } }
+}

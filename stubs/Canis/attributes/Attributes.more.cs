@@ -6,6 +6,6 @@ namespace Canis.attributes
     public partial class SerializableAttributes
     {
         public dynamic button;
-        public dynamic cast<T1>(params object[] args) => throw Host.Body(this, nameof(cast));
+        public T1 cast<T1>(params object[] args) => throw Host.Body(this, nameof(cast));
     }
 }

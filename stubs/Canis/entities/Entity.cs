@@ -38,6 +38,21 @@ namespace Canis.entities
         public T FindEntity<T>(Func<T, bool> predicate) => children.OfType<T>().FirstOrDefault(predicate);
         public void AddChild(Entity child) { child.parent = this; if (!children.Contains(child)) children.Add(child); }
         public IEnumerable<T> GetChildren<T>() => children.OfType<T>();
+        public IEnumerable<Entity> getChildren() => children;
+        public List<Entity> contents => children;
+        public dynamic getTile() => throw Host.Body(this, nameof(getTile));
+        public bool isPlayer => this is PlayerEntity;
+        public object identity;
+        UnityEngine.Transform _transform;
+        public UnityEngine.Transform transform { get => _transform ??= new(); set => _transform = value; }
+        public void show() => throw Host.Body(this, nameof(show));
+        /// <summary>The topmost entity above this one (itself when it has no parent).</summary>
+        public Entity root => parent?.root ?? this;
+        public bool revealed;
+        public object myClass;
+        public readonly List<Entity> linkedTo = new();
+        /// <summary>The entity's attribute of that name.</summary>
+        public IAttribute<T> fetch_attribute<T>(string name) => attributes.OfType<IAttribute<T>>().FirstOrDefault(a => a.name == name);
         public void AddComponent(object component, object key = null) => components.Add((key, component));
         IEnumerable<T> Components<T>() => components.Select(c => c.component).OfType<T>();
         public T GetComponent<T>() => Components<T>().FirstOrDefault();
@@ -137,6 +152,8 @@ namespace Canis.entities
 
         public void Add(object modification) => modifications.Add(modification);
         public void addAction(Action action) => modifications.Add(action);
+        /// <summary>The step as the action that takes it back.</summary>
+        public static explicit operator Action(UndoNode<T> node) => node?.undoAction;
     }
 
     public partial class UndoAbility<T> : Il2CppSystem.Object

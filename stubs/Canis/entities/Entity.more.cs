@@ -103,6 +103,8 @@ namespace Canis.entities
         public dynamic GetEffects(params object[] args) => throw Host.Body(this, nameof(GetEffects));
         public dynamic GetEntitiesInArea(params object[] args) => throw Host.Body(this, nameof(GetEntitiesInArea));
         public static dynamic GetMatch(params object[] args) => throw Host.Body(typeof(Entity), nameof(GetMatch));
+        /// <summary>The entity's match.</summary>
+        public dynamic GetMatch() => match;
         public System.Collections.Generic.List<Canis.entities.Entity> GetNeighbours(params object[] args) => throw Host.Body(this, nameof(GetNeighbours));
         public dynamic GetProperty<T1>(params object[] args) => throw Host.Body(this, nameof(GetProperty));
         public dynamic GetScoreCount(params object[] args) => throw Host.Body(this, nameof(GetScoreCount));
@@ -119,7 +121,7 @@ namespace Canis.entities
         public dynamic Obliterate(params object[] args) => throw Host.Body(this, nameof(Obliterate));
         public dynamic Occupant;
         public System.Collections.Generic.List<Canis.entities.Entity> OtherData;
-        public dynamic Owner;
+        public Entity Owner;
         public dynamic PieceOn;
         public dynamic PlayArea;
         public System.Collections.Generic.List<Canis.entities.Entity> Players;
@@ -151,7 +153,8 @@ namespace Canis.entities
         public dynamic currentNode;
         public dynamic data;
         public dynamic death(params object[] args) => throw Host.Body(this, nameof(death));
-        public dynamic destination;
+        public Entity destination;
+        public bool isNone() => throw Host.Body(this, nameof(isNone));
         public dynamic destroyCard(params object[] args) => throw Host.Body(this, nameof(destroyCard));
         public dynamic effect(params object[] args) => throw Host.Body(this, nameof(effect));
         public System.Collections.Generic.List<Canis.entities.Entity> entities;
@@ -195,7 +198,7 @@ namespace Canis.entities
         public dynamic size;
         public dynamic state;
         public dynamic team;
-        public dynamic transientEffects;
+        public System.Collections.Generic.List<ActiveEffect> transientEffects = new();
         public dynamic tuberEntity;
         public dynamic type;
         public dynamic warriors;
@@ -208,6 +211,17 @@ namespace Canis.entities
     }
     public partial class PlayerEntity
     {
+        public dynamic mobSpawnCoords, playArea, OutcastRole, playerArmy, displayName, undergroundDuchyStats;
+        public readonly CardList cards = new();
+        public dynamic tuberMat, converter;
+        public Entity getField(object x, object y) => throw Host.Body(this, nameof(getField));
+        public Canis.actions.Action showMessage(Canis.actions.Action t, string msg) => throw Host.Body(this, nameof(showMessage));
+        public void selectEntity(Canis.actions.Action t, Entity e) => throw Host.Body(this, nameof(selectEntity));
+        public Canis.actions.Action craft(Canis.actions.Action t, object craftingType, Entity target, bool ignoreInventory, System.Collections.Generic.IEnumerable<Entity> exhaustTargets, Func<Canis.actions.Action, Canis.actions.Action> onFailure, Func<System.Collections.Generic.IEnumerable<Canis.actions.Action>, System.Collections.Generic.IEnumerable<Canis.actions.Action>> onSuccess) => throw Host.Body(this, nameof(craft));
+        public System.Collections.Generic.IEnumerable<Entity> Buildings => throw Host.Body(this, nameof(Buildings));
+        public dynamic GetLeader() => throw Host.Body(this, nameof(GetLeader));
+        public dynamic getPlaymat() => throw Host.Body(this, nameof(getPlaymat));
+        public Entity[] GetCurrentMove() => throw Host.Body(this, nameof(GetCurrentMove));
         public dynamic DecreeParks(params object[] args) => throw Host.Body(this, nameof(DecreeParks));
         public dynamic DecreeProvisions(params object[] args) => throw Host.Body(this, nameof(DecreeProvisions));
         public dynamic DecreeSquirrels(params object[] args) => throw Host.Body(this, nameof(DecreeSquirrels));
@@ -230,7 +244,7 @@ namespace Canis.entities
         public dynamic CreateNodeFromCurrentState(params object[] args) => throw Host.Body(this, nameof(CreateNodeFromCurrentState));
         public dynamic CreatedBy;
         public dynamic Data;
-        public dynamic Deserialize(params object[] args) => throw Host.Body(this, nameof(Deserialize));
+        public static UndoNode<T> Deserialize(T match, Canis.utils.ids.EntityID id) => throw Host.Body(typeof(UndoNode<T>), nameof(Deserialize));
         public System.Collections.Generic.List<Canis.entities.Entity> Entities;
         public dynamic ExtraData;
         public dynamic GetEntity<T1>(params object[] args) => throw Host.Body(this, nameof(GetEntity));
@@ -284,8 +298,9 @@ namespace Canis.entities
         public dynamic serializedID;
         public dynamic sharedMemory;
         public dynamic state;
-        public dynamic targetX;
-        public dynamic targetY;
+        public object targetX;
+        public bool isSelected;
+        public object targetY;
         public dynamic targets;
         public dynamic undo(params object[] args) => throw Host.Body(this, nameof(undo));
         public dynamic value;

@@ -8,6 +8,8 @@ namespace Canis.tutorialScripts
         public TutorialScript(IntPtr pointer) : base(pointer) { }
         public TutorialScript() { }
 
+        public Il2CppSystem.Collections.Generic.List<Canis.entities.Entity> humanoids = new();
+
         // The actions of the script's steps; each script overrides it.
         public virtual Il2CppSystem.Collections.Generic.List<Canis.actions.Action> innerActions() => new();
     }

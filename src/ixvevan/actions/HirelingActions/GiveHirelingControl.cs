@@ -25,16 +25,16 @@ namespace ixvevan.actions.HirelingActions
         {
             // Only the hireling's id is saved; Deserialize rebuilds the action by looking that key
             // up in the match.
-            return new SerializedGiveHirelingControl(_hireling.id);
+            return new SerializedGiveHirelingControl { Hireling = _hireling.id };
         }
 
         public static GiveHirelingControl Deserialize(SerializedGiveHirelingControl serialized, Match match)
         {
-            string hirelingKey = serialized.hirelingKey;
+            Canis.utils.ids.EntityID hirelingKey = serialized.Hireling;
             TuberMatch tuberMatch = (TuberMatch)match;
             // The cast assumes every match passed here is a TuberMatch; any other Match type
             // throws InvalidCastException.
-            tuber.canis.entities.TuberHirelingEntity hirelingFromKey = tuberMatch.getThirelingFromKey(hirelingKey);
+            tuber.canis.entities.TuberHirelingEntity hirelingFromKey = tuberMatch.GetEntity(hirelingKey) as tuber.canis.entities.TuberHirelingEntity;
             if (hirelingFromKey == null)
             {
                 tuber.canis.log.Log.Error("Could not find hireling with key " + hirelingKey);

@@ -27,7 +27,7 @@ namespace tuber.canis.actions
             // A null list means every phenomena node on the board is recalculated.
             if (specificNodes == null)
             {
-                foreach (TuberBoardNode n in m().GetBoard().phenomenaNodes)
+                foreach (TuberBoardNode n in m.GetBoard().phenomenaNodes)
                 {
                     n.RecalculateRuler();
                 }
@@ -42,7 +42,7 @@ namespace tuber.canis.actions
             // Checked after rulers are recalculated and before any actions are yielded, so the
             // result reflects the new rulers; the map is regenerated only at the end.
             bool special = checkForSpecialClearingConditions();
-            foreach (TuberBoardNode node in m().GetBoard().phenomenaNodes)
+            foreach (TuberBoardNode node in m.GetBoard().phenomenaNodes)
             {
                 // Queued for every phenomena node, even when only specific nodes were recalculated
                 // above.
@@ -51,10 +51,10 @@ namespace tuber.canis.actions
 
             // True if either player one's or player two's hold-the-line event has fired; only
             // those two factions' abilities are consulted.
-            bool maybeHundredsCheck = m().event_manager.fired.Contains(m().GetFaction(PlayerNos.ONE).specialAbilities[SpecialAbilities.HOLD_THE_LINE].event_type)||m().event_manager.fired.Contains(m().GetFaction(PlayerNos.TWO).specialAbilities[SpecialAbilities.HOLD_THE_LINE].event_type);
+            bool maybeHundredsCheck = m.event_manager.fired.Contains(m.GetFaction(PlayerNos.ONE).specialAbilities[SpecialAbilities.HOLD_THE_LINE].event_type)||m.event_manager.fired.Contains(m.GetFaction(PlayerNos.TWO).specialAbilities[SpecialAbilities.HOLD_THE_LINE].event_type);
             if (maybeHundredsCheck)
             {
-                foreach (Faction faction in m().AllFactions().Where(faction=>faction.HasPlayerAttr<TuberMediumGameData>()))
+                foreach (Faction faction in m.AllFactions().Where(faction=>faction.HasPlayerAttr<TuberMediumGameData>()))
                 {
                     int oldOppressClearings = 0;
                     // Factions whose capturing playable is not a LordOfTheHundredsPlayer, or whose
@@ -64,7 +64,7 @@ namespace tuber.canis.actions
                         continue;
                     }
                     // Only nodes this faction rules after the recalculation above are adjusted.
-                    foreach (TuberBoardNode node in m().GetBoard().phenomenaNodes.Where(node=>node.ruler == faction))
+                    foreach (TuberBoardNode node in m.GetBoard().phenomenaNodes.Where(node=>node.ruler == faction))
                     {
                         foreach (Action action in adjust_TC(node, assignedClearingType, new WrappedInt(0), faction))
                         {
@@ -76,7 +76,7 @@ namespace tuber.canis.actions
 
             if (special)
             {
-                yield return new GenerateMap(m());
+                yield return new GenerateMap(m);
             }
 
             yield break;

@@ -48,7 +48,7 @@ public class GainVP : Action
         // With a board effect named, the score display refreshes only after that animation's
         // length.
         yield return boardFXName != null
-            ? new Delayed() { seconds = board.fxAnimationLength(boardFXName), action = new Messages { type = Messages.UI_VICTORY_POINTS } }
+            ? new Delayed() { seconds = board().fxAnimationLength(boardFXName), action = new Messages { type = Messages.UI_VICTORY_POINTS } }
             : new Messages { type = Messages.UI_VICTORY_POINTS };
     }
 }

@@ -21,7 +21,7 @@ namespace tuber.canis.actions
             // A player matches when their Faction flags contain every bit of at least one listed
             // faction; an empty array never matches. Either way the result is combined with
             // a.ForPlayer, so that part runs regardless of faction.
-            return (factions.Any(f => (player.Faction & f) == f) ? (Action)new RunAction(a, undoID / ActionUndoID.FAC_PLAYER) : (Action)new NoopAction()) | a.ForPlayer(player, undoID);
+            return (factions.Any(f => (player.Faction() & f) == f) ? (Action)new RunAction(a, undoID / ActionUndoID.FAC_PLAYER) : (Action)new NoopAction()) | a.ForPlayer(player, undoID);
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace tuber.canis.actions
         /// </summary>
         public static Action ForHirelings(this Action a, Il2CppReferenceArray<TuberHirelingEntity> hirelings, PlayerEntity player, ActionUndoID undoID = null)
         {
-            return a.ForFactions(hirelings.Select(h => h.Faction).ToArray(), player, undoID);
+            return a.ForFactions(hirelings.Select(h => h.Faction()).ToArray(), player, undoID);
         }
     }
 }

@@ -9,7 +9,6 @@ namespace Canis.actions.serialized
         public dynamic CanisCast<T1>(params object[] args) => throw Host.Body(this, nameof(CanisCast));
         public dynamic SourcePlayer;
         public dynamic TargetId;
-        public dynamic Variable;
         public dynamic additionalStrings;
         public dynamic subActions;
     }

@@ -31,11 +31,11 @@ namespace Canis.entities.ai
         public dynamic Source;
         public dynamic actor;
         public dynamic buildFogEvaluatorButtons(params object[] args) => throw Host.Body(this, nameof(buildFogEvaluatorButtons));
-        public dynamic buttons;
+        public Il2CppSystem.Collections.Generic.List<Canis.attributes.SerializableAttributes> buttons;
         public dynamic context;
         public dynamic decisionPopUp;
         public dynamic executionMatch;
-        public dynamic isCurrentButtonTargeted(params object[] args) => throw Host.Body(this, nameof(isCurrentButtonTargeted));
+        public bool isCurrentButtonTargeted(Canis.actor.cards.playing.Card card) => throw Host.Body(this, nameof(isCurrentButtonTargeted));
         public dynamic match;
         public dynamic nextFogEvaluatorButtons;
         public dynamic solveMatch;

@@ -25,6 +25,8 @@ namespace Canis.utils.ids
 
         public static EntityID Make(object value) => value == null ? null : new EntityID(value.ToString());
         public static EntityID FromNullable(object value) => Make(value);
+        /// <summary>The entity of this id in the match.</summary>
+        public entities.Entity getEntity(Match match) => match.GetEntity(this);
     }
 
     public partial class ArchetypeID : ID

@@ -22,16 +22,16 @@ namespace lib.canis.ixvevan.actions
         public EntityID UndoID;
 
         /// <summary>
-        /// Builds a new RevealCards bound to the given match on each call, passing the stored
-        /// player, reveal pile and undo IDs in that order.
+        /// Builds a new RevealCards bound to the given match on each call, resolving the stored
+        /// player, undo and reveal pile IDs against it.
         /// </summary>
         public override Canis.actions.Action GenAction(Canis.Match match)
         {
             return new RevealCards(
-                match,
-                PlayerID,
-                RevealPileID,
-                UndoID
+                (tuber.canis.entities.TuberPlayerEntity)match.GetEntity(PlayerID),
+                (tuber.canis.TuberMatch)match,
+                match.getByID(UndoID) as Canis.entities.UndoNode<tuber.canis.TuberMatch>,
+                (tuber.canis.entities.TuberPlayArea)match.GetEntity(RevealPileID)
             );
         }
     }

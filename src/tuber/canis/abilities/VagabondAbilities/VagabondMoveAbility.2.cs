@@ -21,6 +21,10 @@ public partial class VagabondMoveAbility : TuberAbilityStateMachine
 
     private static readonly nint NativeMethodInfoPtr_UndoMovement_Public_Static_IEnumerable_1_Action_UndoNode_1_TuberMatch_0;
 
+    private static readonly nint NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0;
+
+    private static readonly nint NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0;
+
     static VagabondMoveAbility()
     {
         Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.VagabondAbilities", "VagabondMoveAbility");
@@ -30,6 +34,8 @@ public partial class VagabondMoveAbility : TuberAbilityStateMachine
         NativeFieldInfoPtr_CleanupState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr, "CleanupState");
         NativeFieldInfoPtr_ReturnFromMoveState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr, "ReturnFromMoveState");
         NativeMethodInfoPtr_UndoMovement_Public_Static_IEnumerable_1_Action_UndoNode_1_TuberMatch_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr, false, "UndoMovement", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "Canis.entities.UndoNode<tuber.canis.TuberMatch>");
+        NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr, false, "BeginExecution", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
+        NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VagabondMoveAbility>.NativeClassPtr, false, "ResumeExecution", "System.Int32", "tuber.canis.actions.ResolutionStateData");
     }
 
 
@@ -48,6 +54,26 @@ public partial class VagabondMoveAbility : TuberAbilityStateMachine
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero pointer means the native method returned null; otherwise the pooled wrapper for
         // that pointer is returned.
+        return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Action>>(result);
+    }
+
+    public override unsafe int ResumeExecution(tuber.canis.actions.ResolutionStateData stateData)
+    {
+        nint* args = stackalloc nint[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateData);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public override unsafe Il2CppSystem.Collections.Generic.IEnumerable<Action> BeginExecution(tuber.canis.actions.ResolutionStateData stateData, Canis.Match match, Soldedex.context.Context context)
+    {
+        nint* args = stackalloc nint[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateData);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(match);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_BeginExecution_Protected_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Action>>(result);
     }
 

@@ -49,7 +49,7 @@ namespace tuber.canis.actions.BattleActions
             {
                 // Assertion fails only in debug builds. In release it passes and execution
                 // continues with attacker or defender left null.
-                Debug.AssertFormat(!UnityEngine.Debug.isDebugBuild, "Failed to cast to right types attacker: " + match.em.getEntity(ci.attackers.First()) + " defender " + target + " reason " + e);
+                UnityEngine.Debug.AssertFormat(!UnityEngine.Debug.isDebugBuild, "Failed to cast to right types attacker: " + match.em.getEntity(ci.attackers.First()) + " defender " + target + " reason " + e);
             }
             
             foreach (Action a in NetworkInterface.Notify(match, ci.defenders.Select(child => child.entityID()))) {

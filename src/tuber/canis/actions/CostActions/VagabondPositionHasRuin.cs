@@ -14,7 +14,7 @@ namespace tuber.canis.actions.CostActions
         {
             // Paid when any board entity satisfies IsRuin; an empty entity list means the cost
             // cannot be paid.
-            return base.board.entities.Exists(IsRuin);
+            return board().entities.Exists(IsRuin);
         }
 
         public override System.Collections.Generic.IEnumerable<Action> execute()

@@ -48,23 +48,18 @@ public class EyrieDynastiesDaylightRunDecree : TuberAction {
     public override void HandleReturningAction(Action returningAction) { }
     
     public override SerializedAction MakeSerializedAction(Canis.Match match) {
-        return new SerializedEyrieDynastiesDaylightRunDecree(player, this, match);
+        return new SerializedEyrieDynastiesDaylightRunDecree { PlayerID = player.id, CurrentSubState = currentSubState };
     }
     
     /// <summary>
-    /// Rebuilds the action from its saved form so a synced or resumed match continues at the same
-    /// sub-step; each saved field must be copied back here, or that part of the state resets to its
-    /// default.
+    /// Rebuilds the action from its saved form (the player and the sub-step) so a synced or resumed
+    /// match continues at the same sub-step.
     /// </summary>
     public new static EyrieDynastiesDaylightRunDecree Deserialize(Canis.Match match, SerializedEyrieDynastiesDaylightRunDecree serialized) {
-        EyrieDynastiesPlayer player = Canis.entities.Player.Deserialize<EyrieDynastiesPlayer>(match,serialized.player);
+        EyrieDynastiesPlayer player = Canis.entities.Player.Deserialize<EyrieDynastiesPlayer>(match,serialized.PlayerID);
         EyrieDynastiesDaylightRunDecree action = new EyrieDynastiesDaylightRunDecree(player, match as TuberMatch);
-        action.ActionDuration = serialized.ActionDuration;
-        action.Target = match.GetEntityByID(serialized.Target);
         // The restored sub-state must be one of the five constants above, which run from 0 to 4.
-        action.currentSubState = serialized.currentSubState;
-        action.CompletedDecree = serialized.CompletedDecree;
-        action.ambiguousParent = serialized.ambiguousParent;
+        action.currentSubState = serialized.CurrentSubState;
         return action;
     }
 }

@@ -60,7 +60,7 @@ public class Overwork : TuberAction {
             {
                 continue;
             }
-            if (warren.Suit != MarkSuit.FOX)
+            if (warren.Suit != ixvevan.data.Suits.Fox)
             {
                 continue;
             }

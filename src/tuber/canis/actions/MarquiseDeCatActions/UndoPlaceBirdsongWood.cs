@@ -13,7 +13,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions;
 
 public class UndoPlaceBirdsongWood : BrariTecdoAction
 {
-    public override IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
+    public override System.Collections.Generic.IEnumerable<Action> RunAction(UndoNode<TuberMatch> node)
     {
         var tm = node.before;
         

@@ -10,7 +10,7 @@ namespace tuber.canis.actions.UndergroundDuchyActions
 	/// Managed view of a native object; every field and method goes through pointers resolved once
 	/// in the static constructor.
 	/// </summary>
-	public class SerializedUndergroundDuchyBirdsongAction : SerializedAction
+	public partial class SerializedUndergroundDuchyBirdsongAction : SerializedAction
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_PlayerID;
 		private static readonly IntPtr NativeFieldInfoPtr_PassedBirdsongActivations;

@@ -56,7 +56,7 @@ namespace tuber.canis.actions.UndergroundDuchyActions {
 
 
             return new UndergroundDuchyBirdsongAction(
-                (UndergroundDuchyPlayer)serialized.player.getEntity(match),
+                (UndergroundDuchyPlayer)serialized.PlayerID.getEntity(match),
                 (TuberMatch)match
             );
 

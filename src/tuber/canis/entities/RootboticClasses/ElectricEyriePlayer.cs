@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Canis.actions;
+using Canis.defs;
 using Canis.entities;
 using Canis.messages;
 using Canis.utils.ids;
 using tuber.canis.data.matchinitdata;
+using static Canis.defs.BuildingDefines;
 
 namespace tuber.canis.entities.RootboticClasses
 {
@@ -22,11 +24,11 @@ namespace tuber.canis.entities.RootboticClasses
         public TuberPlayArea MouseDecree { get; set; }
         public TuberPlayArea RabbitDecree { get; set; }
         public TuberPlayArea BirdDecree { get; set; }
-        public ElectricEyriePlayer(TuberMatch m, AccountID accountID, string name, TuberPlayerMatchInitData pid, ClockworkConfig config) : base(m, accountID, name, pid, config)
+        public ElectricEyriePlayer(TuberMatch m, AccountID accountID, string name, TuberPlayerMatchInitData pid, ClockworkConfig config) : base(m, accountID, name, pid, config, archetypes.FactionArchetypes.ElectricEyrieArchetype.archID, EntityNames.ElectricEyriePlayer)
         {
         }
 
-        public ElectricEyriePlayer(SerializedEntity se, TuberMatch m, Entity parent) : base(se, m, parent)
+        public ElectricEyriePlayer(SerializedEntity se, TuberMatch m, Entity parent) : base(se, m, parent, archetypes.FactionArchetypes.ElectricEyrieArchetype.archID)
         {
         }
 

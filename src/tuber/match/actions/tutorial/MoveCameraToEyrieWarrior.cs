@@ -7,6 +7,7 @@ using Action = Canis.actions.Action;
 using entities = Canis.entities;
 using Input = Canis.input.Input;
 using Match = Canis.Match;
+using Canis.actions;
 using tuber.canis.entities;
 
 namespace tuber.match.actions.tutorial
