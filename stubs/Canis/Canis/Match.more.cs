@@ -27,7 +27,12 @@ namespace Canis
         public dynamic GetEntityByInstanceId(object instanceId) => throw Host.Body(this, nameof(GetEntityByInstanceId));
         public System.Collections.Generic.IEnumerable<Canis.entities.Entity> getPlayerEntities(int playerIndex) => throw Host.Body(this, nameof(getPlayerEntities));
         public bool Remove(Canis.entities.Entity e) => entities.Remove(e);
-        public dynamic match, companyShared, recruitLocation, eventSystem, currentPlayer;
+        public dynamic match, companyShared, recruitLocation, eventSystem, currentPlayer, event_manager, lordOfTheHundredsPlayer, airSource;
+        public Canis.entities.Board GetBoard() => board as Canis.entities.Board ?? throw Host.Body(this, nameof(GetBoard));
+        public dynamic GetFaction(PlayerNos player) => throw Host.Body(this, nameof(GetFaction));
+        /// <summary>The match's factions.</summary>
+        public readonly System.Collections.Generic.List<Faction> factions = new();
+        public System.Collections.Generic.IEnumerable<Faction> AllFactions() => factions;
         public dynamic MakeNode(params object[] args) => throw Host.Body(this, nameof(MakeNode));
         public dynamic GetEntityWithID(Canis.utils.ids.EntityID id) => GetEntity(id);
         public dynamic GetAllCardsInZone(System.Collections.Generic.IEnumerable<string> zones) => throw Host.Body(this, nameof(GetAllCardsInZone));

@@ -1,4 +1,4 @@
-// Stand-in for more of the engine framework's actions (Canis.actions): moves, inserts, selections, removals, undo helpers and their small data types.
+// Stand-in for further engine framework types that the rules name (Canis, .actions, .actions.serialized, .entities, .data, .defs, .input, .utils, .actor.cards.playing): actions the host runs (their execute() raises the host's message unless the rules need its work), their data, and small enums.
 using System;
 using System.Collections.Generic;
 using Canis.entities;
@@ -526,7 +526,7 @@ namespace Canis.actions
 namespace Canis.entities
 {
     /// <summary>The match's board: its entities are its children.</summary>
-    public class Board : Entity
+    public partial class Board : Entity
     {
         public List<Entity> entities => children;
         public IEnumerable<dynamic> abilities(object trait) => throw Host.Body(this, nameof(abilities));
@@ -561,5 +561,95 @@ namespace Canis.actions
         public readonly object undoNode;
         public readonly bool flag;
         public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
+    }
+}
+
+namespace Canis
+{
+    public enum PlayerNos { ONE, TWO }
+    public enum SpecialAbilities { HOLD_THE_LINE }
+    public interface CapturingPlayable { }
+    public class TuberMediumGameData : Il2CppSystem.Object { }
+
+    public class WrappedInt : Il2CppSystem.Object
+    {
+        public WrappedInt(int value) { this.value = value; }
+        public int value;
+    }
+
+    /// <summary>A faction of the match: its entity and the player attributes it holds.</summary>
+    public class Faction : Il2CppSystem.Object
+    {
+        public Entity owner;
+        public readonly List<object> playerAttrs = new();
+        public bool HasPlayerAttr<T>() => playerAttrs.Exists(a => a is T);
+        public Entity entity() => owner;
+    }
+
+    public class RecalculateRuler : Canis.actions.Action
+    {
+        public enum UpdateMode { CLEARING_ONLY }
+        public RecalculateRuler(Entity node, UpdateMode mode, bool b) { this.node = node; this.mode = mode; this.b = b; }
+        public readonly Entity node;
+        public readonly UpdateMode mode;
+        public readonly bool b;
+        public override IEnumerable<Canis.actions.Action> execute() => throw Host.Body(this, nameof(execute));
+    }
+
+    public class GenerateMap : Canis.actions.Action
+    {
+        public GenerateMap(Match m) : base(m) { }
+        public override IEnumerable<Canis.actions.Action> execute() => throw Host.Body(this, nameof(execute));
+    }
+}
+
+namespace Canis.entities
+{
+    public partial class Board
+    {
+        public readonly List<Entity> phenomenaNodes = new();
+    }
+}
+
+namespace Canis.actions
+{
+    /// <summary>Card actions of the engine (the host runs them).</summary>
+    public class DrawCardAction : Action { public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute)); }
+    public class ResumeAction : Action { public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute)); }
+    public class CancelAction : Action { public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute)); }
+    public class DiscardCardInRuntimeAction : Action { public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute)); }
+
+    public class DiscardCardAction : Action
+    {
+        public DiscardCardAction(object id, object casterId) { this.id = id; this.casterId = casterId; }
+        public DiscardCardAction(object player, object card, bool flag1, bool flag2) { this.player = player; id = card; this.flag1 = flag1; this.flag2 = flag2; }
+        public readonly bool flag1, flag2;
+        public readonly object id, casterId;
+        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
+    }
+
+    public class ChooseCardsAction : Action
+    {
+        public readonly List<AbilityDefinition> ChosenCards = new();
+        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
+    }
+}
+
+namespace Canis.actions.serialized
+{
+    public class ChooseCardMCAction : SerializedAction
+    {
+        public object CasterId;
+    }
+}
+
+namespace Canis.actions
+{
+    /// <summary>The engine's helpers on cards, undo nodes and actions.</summary>
+    public static class Extensions
+    {
+        public static dynamic setCardSource(object card, object source) => throw Host.Body(typeof(Extensions), nameof(setCardSource));
+        public static dynamic save(object undoNode) => throw Host.Body(typeof(Extensions), nameof(save));
+        public static dynamic setSource(object action, string name) => throw Host.Body(typeof(Extensions), nameof(setSource));
     }
 }

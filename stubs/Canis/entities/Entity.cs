@@ -51,6 +51,11 @@ namespace Canis.entities
         public bool revealed;
         public object myClass;
         public readonly List<Entity> linkedTo = new();
+        public Canis.Faction ruler;
+        public dynamic HasCorruption, entity;
+        /// <summary>The value of the entity's attribute of type T.</summary>
+        public T GetAttr<T>() => attributes.OfType<IAttribute<T>>().Select(a => a.value).FirstOrDefault();
+        public dynamic suit() => throw Host.Body(this, nameof(suit));
         /// <summary>The entity's attribute of that name.</summary>
         public IAttribute<T> fetch_attribute<T>(string name) => attributes.OfType<IAttribute<T>>().FirstOrDefault(a => a.name == name);
         public void AddComponent(object component, object key = null) => components.Add((key, component));

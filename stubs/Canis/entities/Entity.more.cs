@@ -213,7 +213,15 @@ namespace Canis.entities
     {
         public dynamic mobSpawnCoords, playArea, OutcastRole, playerArmy, displayName, undergroundDuchyStats;
         public readonly CardList cards = new();
-        public dynamic tuberMat, converter;
+        public dynamic tuberMat, converter, incitesCured, incitesRequired, marquise;
+        public dynamic win(params object[] args) => throw Host.Body(this, nameof(win));
+        /// <summary>The player's hand: the cards held.</summary>
+        public readonly HandZone hand = new();
+        public class HandZone : Il2CppSystem.Object
+        {
+            public readonly System.Collections.Generic.List<Entity> held = new();
+            public System.Collections.Generic.IEnumerable<Entity> cards() => held;
+        }
         public Entity getField(object x, object y) => throw Host.Body(this, nameof(getField));
         public Canis.actions.Action showMessage(Canis.actions.Action t, string msg) => throw Host.Body(this, nameof(showMessage));
         public void selectEntity(Canis.actions.Action t, Entity e) => throw Host.Body(this, nameof(selectEntity));

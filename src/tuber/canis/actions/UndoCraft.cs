@@ -24,7 +24,7 @@ namespace tuber.canis.actions
 
         public override IEnumerable<Action> execute()
         {
-            var player = tm.getPlayer(undoNode.player);
+            var player = tm.getPlayer((object)undoNode.player);
 
             var target = player.getField(undoNode.targetX, undoNode.targetY);
             // The list is copied now, before the reverse craft runs and can change

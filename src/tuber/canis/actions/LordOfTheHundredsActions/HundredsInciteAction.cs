@@ -60,6 +60,6 @@ public class HundredsInciteAction : global::Canis.actions.Action
 	public override SerializedAction MakeSerializedAction(Match match)
 	{
 		// Only the clearing's location is stored, so replay has to find the clearing from it.
-		return new SerializedHundredsInciteAction(this, this.clearing.location);
+		return new SerializedHundredsInciteAction { ClearingID = this.clearing.id, ParentUndoNode = this.parentUndoNode?.id };
 	}
 }
