@@ -687,7 +687,7 @@ namespace tuber.canis.entities
                 NativeMethodInfoPtr__IsSwayedMinister_b__26_0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<IsSwayedMinister>b__26_0", "System.Boolean", "Canis.entities.Entity");
                 NativeMethodInfoPtr__GetDiscardDestination_b__37_0_Internal_Boolean_LizardCultPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetDiscardDestination>b__37_0", "System.Boolean", "tuber.canis.entities.PlayableClasses.LizardCultPlayer");
                 NativeMethodInfoPtr__GetDiscardDestination_b__37_1_Internal_TuberPlayArea_LizardCultPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetDiscardDestination>b__37_1", "tuber.canis.entities.TuberPlayArea", "tuber.canis.entities.PlayableClasses.LizardCultPlayer");
-                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
                 NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__3_0");
                 NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__4_0");
                 NativeFieldInfoPtr___9__26_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_0");

@@ -584,7 +584,7 @@ namespace tuber.canis.entities.RootboticClasses
                 NativeMethodInfoPtr__RollRandomTraits_b__0_2_Internal_List_1_ArchetypeID_IGrouping_2_Boolean_ArchetypeID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RollRandomTraits>b__0_2", "Il2CppSystem.Collections.Generic.List<Canis.utils.ids.ArchetypeID>", "Il2CppSystem.Linq.IGrouping<System.Boolean,Canis.utils.ids.ArchetypeID>");
                 NativeMethodInfoPtr__RollRandomTraits_b__0_4_Internal_ArchetypeID_Archetype_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RollRandomTraits>b__0_4", "Canis.utils.ids.ArchetypeID", "canis.archetypes.Archetype");
                 NativeMethodInfoPtr__PiecesInClearing_b__19_0_Internal_Boolean_Entity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PiecesInClearing>b__19_0", "System.Boolean", "Canis.entities.Entity");
-                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
                 NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_0");
                 NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_1");
                 NativeFieldInfoPtr___9__0_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_2");
