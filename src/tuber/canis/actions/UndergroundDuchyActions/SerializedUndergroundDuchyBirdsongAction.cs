@@ -10,7 +10,7 @@ namespace tuber.canis.actions.UndergroundDuchyActions
 	/// Managed view of a native object; every field and method goes through pointers resolved once
 	/// in the static constructor.
 	/// </summary>
-	public partial class SerializedUndergroundDuchyBirdsongAction : SerializedAction
+	public class SerializedUndergroundDuchyBirdsongAction : SerializedAction
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_PlayerID;
 		private static readonly IntPtr NativeFieldInfoPtr_PassedBirdsongActivations;
@@ -68,6 +68,15 @@ namespace tuber.canis.actions.UndergroundDuchyActions
 		/// </summary>
 		public SerializedUndergroundDuchyBirdsongAction(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		/// <summary>
+		/// The saved form of a managed birdsong action: its player's id and how far it got.
+		/// </summary>
+		public SerializedUndergroundDuchyBirdsongAction(UndergroundDuchyBirdsongAction action, Canis.Match match) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializedUndergroundDuchyBirdsongAction>.NativeClassPtr))
+		{
+			PlayerID = action.udp.id;
+			PassedBirdsongActivations = action.passedBirdsongActivations;
 		}
 		public unsafe EntityID PlayerID
 		{
