@@ -70,7 +70,7 @@ namespace UnityEngine
     public class Transform : Object
     {
         public Transform parent;
-        public Vector3 localScale;
+        public Vector3 localScale, position;
     }
 
     [AttributeUsage(AttributeTargets.Field)]

@@ -1,4 +1,4 @@
-// Stand-in for the engine framework's Canis.Debug: its debug log, written to standard error.
+// Stand-in for the engine framework's Canis.Debug and Canis.UnityUtils.ULogger: its debug logs, written to standard error.
 using System;
 
 namespace Canis
@@ -11,5 +11,14 @@ namespace Canis
         public static void Log(object message) => Console.Error.WriteLine(message);
         public static void logEngine(string message) { if (writeDebugLogs) Log(message); }
         public void Log(string message) => Console.Error.WriteLine(message);
+    }
+}
+
+namespace Canis.UnityUtils
+{
+    /// <summary>The engine's log, written to standard error.</summary>
+    public static class ULogger
+    {
+        public static void Log(string message) => Console.Error.WriteLine(message);
     }
 }

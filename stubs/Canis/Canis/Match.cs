@@ -47,6 +47,7 @@ namespace Canis
         public virtual void AddPlayer(PlayerEntity player) { players.Add(player); AddEntity(player); }
         public virtual PlayerEntity GetPlayerEntity(AccountID accountID) => players.FirstOrDefault(p => Equals(p.accountID, accountID));
         public IEnumerable<T> GetPlayers<T>() => players.OfType<T>();
+        public IEnumerable<dynamic> GetPlayers() => players;
         public void AddEntity(Entity entity) { if (!entities.Contains(entity)) entities.Add(entity); }
         public Entity GetEntity(EntityID id, Entity parent = null) => (parent?.children ?? entities).FirstOrDefault(e => Equals(e.id, id));
         public Entity FindEntity(string name) => entities.FirstOrDefault(e => e.name == name);

@@ -131,7 +131,12 @@ namespace Canis
         public dynamic entityTypesToEntityTuples;
         /// <summary>The match's field and the cards on it.</summary>
         public readonly Field field = new();
-        public class Field : Il2CppSystem.Object { public readonly System.Collections.Generic.List<Canis.entities.Entity> cards = new(); }
+        public class Field : Il2CppSystem.Object
+        {
+            public readonly System.Collections.Generic.List<Canis.entities.Entity> cards = new();
+            public dynamic EvaluateActivations(Match match, Soldedex.context.Context context) => throw Host.Body(this, nameof(EvaluateActivations));
+        }
+        public dynamic Factions, CombatInfoStack, CommandStack, Input, Limbo;
         public dynamic findItem(params object[] args) => throw Host.Body(this, nameof(findItem));
         public dynamic flags;
         public dynamic gameData;

@@ -6,6 +6,10 @@ namespace Canis.actions
 {
     public partial class Action
     {
+        public Action(object first, System.Action<dynamic> run, float winFastBy = 0f) => throw Host.Body(this, ".ctor");
+        public dynamic Type, deltaModifier;
+        public System.Collections.Generic.IEnumerable<Action> Reverse(Match match, Soldedex.context.Context context) => throw Host.Body(this, nameof(Reverse));
+        public bool Undo(Action step, Match match, Soldedex.context.Context context) => throw Host.Body(this, nameof(Undo));
         public dynamic Caster;
         public dynamic ConfirmAction;
         public dynamic CreateActionLogAddNotification(params object[] args) => throw Host.Body(this, nameof(CreateActionLogAddNotification));
@@ -92,7 +96,7 @@ namespace Canis.actions
         public dynamic pieceIDs;
         public dynamic player;
         public dynamic playerId;
-        public dynamic react<T1>(params object[] args) => throw Host.Body(this, nameof(react));
+        public dynamic react<T1>(Func<T1, bool> when, Func<object> choices, Func<object, object> chosen, bool addToHistory = true, bool isPassive = false) => throw Host.Body(this, nameof(react));
         public dynamic requirementKeys;
         public dynamic secsToTicks(params object[] args) => throw Host.Body(this, nameof(secsToTicks));
         public dynamic serializedID;
@@ -119,6 +123,9 @@ namespace Canis.actions
     }
     public partial class SequenceHelper
     {
+        public SequenceHelper(float delay) { this.delay = delay; }
+        public readonly float delay;
+        public SequenceHelper(Il2CppSystem.Object parentUndoNode) { owner = parentUndoNode; }
         public dynamic AddParallelActionsToSequence(params object[] args) => throw Host.Body(this, nameof(AddParallelActionsToSequence));
         public dynamic AddSequence(params object[] args) => throw Host.Body(this, nameof(AddSequence));
         public dynamic AddSequencedAction(params object[] args) => throw Host.Body(this, nameof(AddSequencedAction));

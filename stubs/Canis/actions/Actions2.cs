@@ -15,6 +15,8 @@ namespace Canis.actions
         public readonly Entity piece, to, from;
         public readonly int index;
         public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
+        public static dynamic Create(Match m, Action source) => throw Host.Body(typeof(Move), nameof(Create));
+        public enum MoveActionType { Discard }
     }
 
     /// <summary>Puts a piece under a target entity (on the named playmat).</summary>
@@ -353,6 +355,7 @@ namespace Canis.actions
     public class PauseAction : Action
     {
         public PauseAction(Match m, float seconds) : base(m) { this.seconds = seconds; }
+        public PauseAction(object source, Match m, params object[] args) : base(m) { }
         public readonly float seconds;
         public bool isFinished() => throw Host.Body(this, nameof(isFinished));
         public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
@@ -584,6 +587,7 @@ namespace Canis
         public readonly List<object> playerAttrs = new();
         public bool HasPlayerAttr<T>() => playerAttrs.Exists(a => a is T);
         public Entity entity() => owner;
+        public dynamic Type, ControllingPlayer;
     }
 
     public class RecalculateRuler : Canis.actions.Action

@@ -80,6 +80,10 @@ namespace Canis.entities
     }
     public partial class Entity
     {
+        public dynamic Family, Position, Value, Hand, segment, Color, unit, entityId;
+        public dynamic GetStat(object stat) => throw Host.Body(this, nameof(GetStat));
+        public dynamic Peek() => throw Host.Body(this, nameof(Peek));
+        public UndoNode<T> AddChild<T>(UndoNode<T> parent) => throw Host.Body(this, nameof(AddChild));
         public dynamic AddAll(params object[] args) => throw Host.Body(this, nameof(AddAll));
         public dynamic AsPlayerEntity(params object[] args) => throw Host.Body(this, nameof(AsPlayerEntity));
         public dynamic BoardCardComp;
@@ -221,7 +225,11 @@ namespace Canis.entities
         {
             public readonly System.Collections.Generic.List<Entity> held = new();
             public System.Collections.Generic.IEnumerable<Entity> cards() => held;
+            public System.Collections.Generic.IEnumerable<Entity> entities => held;
+            public System.Collections.Generic.IEnumerable<Entity> children => held;
+            public dynamic AddChainFunction(Func<Entity, dynamic> step) => throw Host.Body(this, nameof(AddChainFunction));
         }
+        public Canis.Match Match => match;
         public Entity getField(object x, object y) => throw Host.Body(this, nameof(getField));
         public Canis.actions.Action showMessage(Canis.actions.Action t, string msg) => throw Host.Body(this, nameof(showMessage));
         public void selectEntity(Canis.actions.Action t, Entity e) => throw Host.Body(this, nameof(selectEntity));

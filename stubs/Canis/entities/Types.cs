@@ -81,5 +81,6 @@ namespace Canis.entities
     {
         public Card(IntPtr pointer) : base(pointer) { }
         public Card() { }
+        public dynamic turmoil;
     }
 }

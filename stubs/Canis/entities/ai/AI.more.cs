@@ -48,6 +48,7 @@ namespace Canis.entities.ai
     public partial class AISelectionEvaluator
     {
         public dynamic Box(params object[] args) => throw Host.Body(this, nameof(Box));
+        public dynamic Unbox(params object[] args) => throw Host.Body(this, nameof(Unbox));
         public dynamic DynamicConsiderations<T1>(params object[] args) => throw Host.Body(this, nameof(DynamicConsiderations));
         public dynamic archetype;
         public dynamic getPlayer(params object[] args) => throw Host.Body(this, nameof(getPlayer));
