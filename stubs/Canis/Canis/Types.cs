@@ -1,4 +1,4 @@
-// Stand-in for further engine framework types in the root Canis namespace: MatchInitData, SaveData, CanisRandom, Term, Animations.
+// Stand-in for further engine framework types in the root Canis namespace: MatchInitData, SaveData, CanisRandom, Term, Animations, MonoBehaviour_Initializer, SequenceAction, EyrieDynastiesDoBattle.
 using System;
 
 namespace Canis
@@ -32,5 +32,28 @@ namespace Canis
     public static class Animations
     {
         public static object CompletionSource;
+    }
+
+    /// <summary>The data the host loaded the match from (the serialized players, on a reconnect).</summary>
+    public static class MonoBehaviour_Initializer
+    {
+        public static dynamic teb_serialized, modelData, self_playerSerializedData;
+    }
+
+    /// <summary>Runs its actions one after another.</summary>
+    public class SequenceAction : actions.Action
+    {
+        private readonly System.Collections.Generic.List<actions.Action> actions = new();
+        public SequenceAction(params actions.Action[] actions) => this.actions.AddRange(actions);
+        public void add(actions.Action action) => actions.Add(action);
+        public override System.Collections.Generic.IEnumerable<actions.Action> execute() => actions;
+    }
+
+    /// <summary>The engine's battle between a player and the match's opponent.</summary>
+    public class EyrieDynastiesDoBattle : actions.Action
+    {
+        public EyrieDynastiesDoBattle(entities.Entity player, Match m) : base(m) { }
+        public bool dontReconnect;
+        public override System.Collections.Generic.IEnumerable<actions.Action> execute() => throw Host.Body(this, nameof(execute));
     }
 }

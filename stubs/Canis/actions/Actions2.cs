@@ -193,6 +193,7 @@ namespace Canis.actor.cards.playing
 namespace Canis.actions
 {
     public enum ActionType { TYPE_SPECIAL }
+    public enum PlaymatTileType { CLEARING, TOWER }
 
     /// <summary>Sends a message to the clients (the host's network).</summary>
     public static class Emitter
