@@ -1,4 +1,4 @@
-// Stand-in for the game's runtime library core types (Il2CppSystem): Object, ValueType, Attribute, Type, RuntimeTypeHandle, Decimal, Lazy<T>, Nullable<T>.
+// Stand-in for the game's runtime library core types (Il2CppSystem): Object (and its runtime type), ValueType, Attribute, Type, RuntimeTypeHandle, Decimal, Lazy<T>, Nullable<T>.
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
@@ -19,6 +19,9 @@ namespace Il2CppSystem
 
         // The runtime's default equality: the same native object.
         public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
+        // The runtime type of the native object: its class (the first word of the object).
+        public unsafe Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(*(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)));
 
         // A wrapper that the pool made for a native object carries none of the managed data below:
         // its contents live in the game's runtime, which this stand-in does not have.
@@ -70,6 +73,8 @@ namespace Il2CppSystem
         }
 
         internal string ClassName => NativeRuntime.GetClass(IL2CPP.il2cpp_class_from_type(TypeHandle.value)).Name;
+        private System.Type Managed => NativeRuntime.GetClass(IL2CPP.il2cpp_class_from_type(TypeHandle.value)).Managed;
+        public bool IsSubclassOf(Type c) => Managed.IsSubclassOf(c.Managed);
         internal static string Names(Il2CppReferenceArray<Type> types) => "[" + string.Join(",", System.Linq.Enumerable.Select(types, t => t.ClassName)) + "]";
 
         // The generic class closed over the type arguments: one native class per distinct list of arguments.
