@@ -75,6 +75,7 @@ namespace Il2CppSystem.Collections.Generic
         private SCG.List<T> Items => list ?? throw NativeOnly();
         public int Count => Items.Count;
         public T this[int index] { get => Items[index]; set => Items[index] = value; }
+        public System.Span<T> GetSpan() => System.Runtime.InteropServices.CollectionsMarshal.AsSpan(Items);
         public void Add(T item) => Items.Add(item);
         public void AddRange(SCG.IEnumerable<T> collection) => Items.AddRange(collection);
         public bool Remove(T item) => Items.Remove(item);
