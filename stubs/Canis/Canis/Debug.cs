@@ -16,9 +16,9 @@ namespace Canis
 
 namespace Canis.UnityUtils
 {
-    /// <summary>The engine's log, written to standard error.</summary>
+    /// <summary>The engine's log: the debug log's.</summary>
     public static class ULogger
     {
-        public static void Log(string message) => Console.Error.WriteLine(message);
+        public static void Log(string message) => Debug.Log(message);
     }
 }

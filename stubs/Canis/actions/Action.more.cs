@@ -123,8 +123,7 @@ namespace Canis.actions
     }
     public partial class SequenceHelper
     {
-        public SequenceHelper(float delay) { this.delay = delay; }
-        public readonly float delay;
+        public SequenceHelper(float delay) { }
         public SequenceHelper(Il2CppSystem.Object parentUndoNode) { owner = parentUndoNode; }
         public dynamic AddParallelActionsToSequence(params object[] args) => throw Host.Body(this, nameof(AddParallelActionsToSequence));
         public dynamic AddSequence(params object[] args) => throw Host.Body(this, nameof(AddSequence));
