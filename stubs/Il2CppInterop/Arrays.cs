@@ -29,8 +29,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public int Length => (int)*(long*)(Pointer + 24);
 
-        public int Count => Length;
-
         public abstract T this[int index] { get; set; }
 
         public IEnumerator<T> GetEnumerator()
@@ -67,8 +65,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => Il2CppObjectPool.Get<T>(*(IntPtr*)ElementAddress(index, IntPtr.Size));
             set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
         }
-
-        public static implicit operator Il2CppReferenceArray<T>(T[] arr) => arr == null ? null : new Il2CppReferenceArray<T>(arr);
     }
 
     public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
@@ -92,8 +88,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
 
-        public Il2CppStringArray(long size) : base(AllocateArray(size, IntPtr.Size)) { }
-
         public Il2CppStringArray(string[] arr) : base(AllocateArray(arr.Length, IntPtr.Size)) { Fill(arr); }
 
         public override string this[int index]
@@ -101,7 +95,5 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(index, IntPtr.Size));
             set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
-
-        public static implicit operator Il2CppStringArray(string[] arr) => arr == null ? null : new Il2CppStringArray(arr);
     }
 }

@@ -26,11 +26,6 @@ namespace Il2CppInterop.Common.Attributes
 
 namespace Il2CppInterop.Runtime.Attributes
 {
-    [AttributeUsage(AttributeTargets.All)]
-    public class HideFromIl2CppAttribute : Attribute
-    {
-    }
-
     [AttributeUsage(AttributeTargets.Class)]
     public class RegisterTypeInIl2CppAttribute : Attribute
     {

@@ -9,8 +9,6 @@ namespace Il2CppInterop.Runtime.Injection
     {
         public static void RegisterTypeInIl2Cpp<T>() where T : class => NativeRuntime.ClassOf(typeof(T));
 
-        public static void Inject<T>() where T : class => RegisterTypeInIl2Cpp<T>();
-
         /// <summary>A new native object of T's class, for the base (IntPtr) constructor of a managed T.</summary>
         public static IntPtr DerivedConstructorPointer<T>() => IL2CPP.il2cpp_object_new(NativeRuntime.ClassOf(typeof(T)));
 

@@ -8,8 +8,6 @@ namespace Il2CppInterop.Runtime
 {
     public unsafe class IL2CPP : IL2CPPRefForms
     {
-        private IL2CPP() { }
-
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className)
             => NativeRuntime.Class(assemblyName + ":" + (string.IsNullOrEmpty(namespaze) ? "" : namespaze + ".") + className, true);
 

@@ -33,10 +33,5 @@ namespace Il2CppInterop.Runtime.InteropTypes
         {
             return TryCast<T>() ?? throw new InvalidCastException($"Can't cast object of class {NativeRuntime.ClassNameOfObject(Pointer)} to {typeof(T)}");
         }
-
-        public unsafe T Unbox<T>() where T : unmanaged
-        {
-            return *(T*)IL2CPP.il2cpp_object_unbox(Pointer);
-        }
     }
 }

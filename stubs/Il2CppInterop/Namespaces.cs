@@ -1,5 +1,4 @@
 // Stand-in for the other Il2CppInterop namespaces that the files import (nothing from them is used).
-namespace Il2CppInterop.Common { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Common.XrefScans { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.XrefScans { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.Startup { internal static class NamespaceMarker { } }

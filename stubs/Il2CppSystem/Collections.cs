@@ -58,9 +58,6 @@ namespace Il2CppSystem.Collections.Generic
         public TValue Value { get; }
 
         public KeyValuePair(IntPtr pointer) : base(pointer) { Key = Load<TKey>(0); Value = Load<TValue>(Size<TKey>()); }
-        public KeyValuePair(TKey key, TValue value) { Store(0, Key = key); Store(Size<TKey>(), Value = value); }
-
-        public void Deconstruct(out TKey key, out TValue value) { key = Key; value = Value; }
     }
 
     public class List<T> : IEnumerable<T>
@@ -75,19 +72,10 @@ namespace Il2CppSystem.Collections.Generic
         private SCG.List<T> Items => list ?? throw NativeOnly();
         public int Count => Items.Count;
         public T this[int index] { get => Items[index]; set => Items[index] = value; }
-        public System.Span<T> GetSpan() => System.Runtime.InteropServices.CollectionsMarshal.AsSpan(Items);
         public void Add(T item) => Items.Add(item);
-        public void AddRange(SCG.IEnumerable<T> collection) => Items.AddRange(collection);
         public bool Remove(T item) => Items.Remove(item);
-        public void Clear() => Items.Clear();
         public bool Contains(T item) => Items.Contains(item);
-        public int IndexOf(T item) => Items.IndexOf(item);
         public T[] ToArray() => Items.ToArray();
-        public bool Exists(Predicate<T> match) => Items.Exists(match.Invoke);
-        public bool Exists(System.Predicate<T> match) => Items.Exists(match);
-        public T Find(Predicate<T> match) => Items.Find(match.Invoke);
-        public void ForEach(Action<T> action) => Items.ForEach(action.Invoke);
-        public void Sort(System.Comparison<T> comparison) => Items.Sort(comparison);
         public new Enumerator GetEnumerator() => new Enumerator(Items.GetEnumerator());
 
         public static implicit operator List<T>(SCG.List<T> list) => list == null ? null : new List<T>(list);
@@ -101,49 +89,17 @@ namespace Il2CppSystem.Collections.Generic
 
     public class Dictionary<TKey, TValue> : IEnumerable<KeyValuePair<TKey, TValue>>
     {
-        private readonly SCG.Dictionary<TKey, TValue> dict;
-
         public Dictionary(IntPtr pointer) : base(pointer) { }
-        public Dictionary() : this(new SCG.Dictionary<TKey, TValue>()) { }
-        private Dictionary(SCG.Dictionary<TKey, TValue> dict) : base(Pairs(dict)) { this.dict = dict; }
-
-        private static SCG.IEnumerable<KeyValuePair<TKey, TValue>> Pairs(SCG.Dictionary<TKey, TValue> dict)
-        {
-            foreach (var pair in dict) yield return new KeyValuePair<TKey, TValue>(pair.Key, pair.Value);
-        }
-
-        private SCG.Dictionary<TKey, TValue> Items => dict ?? throw NativeOnly();
-        public int Count => Items.Count;
-        public TValue this[TKey key] { get => Items[key]; set => Items[key] = value; }
-        public void Add(TKey key, TValue value) => Items.Add(key, value);
-        public bool ContainsKey(TKey key) => Items.ContainsKey(key);
-        public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
-        public bool TryAdd(TKey key, TValue value) => Items.TryAdd(key, value);
-        public bool Remove(TKey key) => Items.Remove(key);
-        public void Clear() => Items.Clear();
-        public new Enumerator GetEnumerator() => new Enumerator(Pairs(Items).GetEnumerator());
 
         public sealed class Enumerator : IEnumerator<KeyValuePair<TKey, TValue>>
         {
             public Enumerator(IntPtr pointer) : base(pointer) { }
-            public Enumerator(SCG.IEnumerator<KeyValuePair<TKey, TValue>> items) : base(items) { }
         }
     }
 
     public class HashSet<T> : IEnumerable<T>
     {
-        private readonly SCG.HashSet<T> set;
-
         public HashSet(IntPtr pointer) : base(pointer) { }
-        public HashSet() : this(new SCG.HashSet<T>()) { }
-        private HashSet(SCG.HashSet<T> set) : base(set) { this.set = set; }
-
-        private SCG.HashSet<T> Items => set ?? throw NativeOnly();
-        public int Count => Items.Count;
-        public bool Add(T item) => Items.Add(item);
-        public bool Remove(T item) => Items.Remove(item);
-        public bool Contains(T item) => Items.Contains(item);
-        public void Clear() => Items.Clear();
     }
 }
 

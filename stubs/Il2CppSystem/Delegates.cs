@@ -42,47 +42,35 @@ namespace Il2CppSystem
     {
         public Func(IntPtr pointer) : base(pointer) { }
         public Func(System.Func<T1, T2, TResult> f) : base(f) { }
-        public TResult Invoke(T1 arg1, T2 arg2) => As<System.Func<T1, T2, TResult>>()(arg1, arg2);
-        public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> f) => f == null ? null : new(f);
     }
 
     public sealed class Func<T1, T2, T3, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
         public Func(System.Func<T1, T2, T3, TResult> f) : base(f) { }
-        public TResult Invoke(T1 arg1, T2 arg2, T3 arg3) => As<System.Func<T1, T2, T3, TResult>>()(arg1, arg2, arg3);
-        public static implicit operator Func<T1, T2, T3, TResult>(System.Func<T1, T2, T3, TResult> f) => f == null ? null : new(f);
     }
 
     public sealed class Action<T> : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
         public Action(System.Action<T> a) : base(a) { }
-        public void Invoke(T arg) => As<System.Action<T>>()(arg);
-        public static implicit operator Action<T>(System.Action<T> a) => a == null ? null : new(a);
     }
 
     public sealed class Action<T1, T2> : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
         public Action(System.Action<T1, T2> a) : base(a) { }
-        public void Invoke(T1 arg1, T2 arg2) => As<System.Action<T1, T2>>()(arg1, arg2);
-        public static implicit operator Action<T1, T2>(System.Action<T1, T2> a) => a == null ? null : new(a);
     }
 
     public sealed class Comparison<T> : MulticastDelegate
     {
         public Comparison(IntPtr pointer) : base(pointer) { }
         public Comparison(System.Comparison<T> c) : base(c) { }
-        public int Invoke(T x, T y) => As<System.Comparison<T>>()(x, y);
     }
 
     public sealed class Predicate<T> : MulticastDelegate
     {
         public Predicate(IntPtr pointer) : base(pointer) { }
         public Predicate(System.Predicate<T> p) : base(p) { }
-        public bool Invoke(T obj) => As<System.Predicate<T>>()(obj);
-        public static implicit operator Predicate<T>(System.Predicate<T> p) => p == null ? null : new(p);
-        public static implicit operator Predicate<T>(System.Func<T, bool> f) => f == null ? null : new(new System.Predicate<T>(f));
     }
 }

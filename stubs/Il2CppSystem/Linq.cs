@@ -11,13 +11,6 @@ namespace Il2CppSystem.Linq
     {
         public static IEnumerable<TResult> Select<TSource, TResult>(this SCG.IEnumerable<TSource> source, Func<TSource, TResult> selector) =>
             new IEnumerable<TResult>(System.Linq.Enumerable.Select(source, selector.Invoke));
-        public static IEnumerable<TSource> Where<TSource>(this SCG.IEnumerable<TSource> source, Func<TSource, bool> predicate) =>
-            new IEnumerable<TSource>(System.Linq.Enumerable.Where(source, predicate.Invoke));
-        public static TSource First<TSource>(SCG.IEnumerable<TSource> source) => System.Linq.Enumerable.First(source);
-        public static TSource FirstOrDefault<TSource>(this SCG.IEnumerable<TSource> source, Func<TSource, bool> predicate) =>
-            System.Linq.Enumerable.FirstOrDefault(source, predicate.Invoke);
-        public static List<TSource> ToList<TSource>(SCG.IEnumerable<TSource> source) => new List<TSource>(source);
-        public static TSource[] ToArray<TSource>(SCG.IEnumerable<TSource> source) => System.Linq.Enumerable.ToArray(source);
     }
 
     public class IGrouping<TKey, TElement> : IEnumerable<TElement>

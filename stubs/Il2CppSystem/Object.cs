@@ -20,9 +20,6 @@ namespace Il2CppSystem
         // The runtime's default equality: the same native object.
         public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
 
-        // The runtime type of the native object: its class (the first word of the object).
-        public unsafe Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(*(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)));
-
         // A wrapper that the pool made for a native object carries none of the managed data below:
         // its contents live in the game's runtime, which this stand-in does not have.
         internal Exception NativeOnly() => new InvalidOperationException($"{GetType()} 0x{Pointer:x}: a native object of the game's runtime; its contents are not here");
@@ -73,8 +70,6 @@ namespace Il2CppSystem
         }
 
         internal string ClassName => NativeRuntime.GetClass(IL2CPP.il2cpp_class_from_type(TypeHandle.value)).Name;
-        private System.Type Managed => NativeRuntime.GetClass(IL2CPP.il2cpp_class_from_type(TypeHandle.value)).Managed;
-        public bool IsSubclassOf(Type c) => Managed.IsSubclassOf(c.Managed);
         internal static string Names(Il2CppReferenceArray<Type> types) => "[" + string.Join(",", System.Linq.Enumerable.Select(types, t => t.ClassName)) + "]";
 
         // The generic class closed over the type arguments: one native class per distinct list of arguments.
@@ -91,8 +86,6 @@ namespace Il2CppSystem
     public struct Decimal
     {
         private decimal value;
-        public static implicit operator decimal(Decimal d) => d.value;
-        public static implicit operator Decimal(decimal d) => new Decimal { value = d };
         public override string ToString() => value.ToString();
     }
 
@@ -111,20 +104,8 @@ namespace Il2CppSystem
             if (hasValue = Load<bool>(0)) value = Load<T>(8);
         }
 
-        public Nullable() { }
-
-        public Nullable(T value)
-        {
-            this.value = value;
-            hasValue = true;
-            Store(0, true);
-            Store(8, value);
-        }
-
         public bool HasValue => hasValue;
         public T Value => hasValue ? value : throw new InvalidOperationException("Nullable object must have a value.");
         public override string ToString() => hasValue ? value?.ToString() ?? "" : "";
-
-        public static implicit operator Nullable<T>(T value) => new Nullable<T>(value);
     }
 }

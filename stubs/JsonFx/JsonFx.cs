@@ -5,7 +5,6 @@ namespace JsonFx.Json
 {
     public static class JsonWriter
     {
-        public static string Serialize(object value) => Newtonsoft.Json.JsonConvert.SerializeObject(value);
     }
 }
 
@@ -14,7 +13,6 @@ namespace JsonFx.Serialization
     public class Token : Il2CppSystem.Object
     {
         public Token(IntPtr pointer) : base(pointer) { }
-        public Token() { }
     }
 }
 
@@ -23,6 +21,5 @@ namespace JsonFx.Serialization.GraphCycles
     public class ICycleDetector : Il2CppSystem.Object
     {
         public ICycleDetector(IntPtr pointer) : base(pointer) { }
-        public ICycleDetector() { }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the game's Utils library (Utils.Cached<T>, Utils.AbilityEqualityComparer, the Filter extension).
+// Stand-in for the game's Utils library (Utils.Cached<T>, the Filter extension, Main).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,16 +9,6 @@ namespace Utils
     public class Cached<T> : Il2CppSystem.Object
     {
         public Cached(IntPtr pointer) : base(pointer) { }
-        public Cached() { }
-    }
-
-    // Two abilities are the same when they are one object or have equal ability ids.
-    public class AbilityEqualityComparer : IEqualityComparer<AbilityDefinition>
-    {
-        public bool Equals(AbilityDefinition x, AbilityDefinition y) =>
-            ReferenceEquals(x, y) || (x != null && y != null && Equals(x.GetAbilityID(), y.GetAbilityID()));
-
-        public int GetHashCode(AbilityDefinition ability) => ability?.GetAbilityID()?.GetHashCode() ?? 0;
     }
 
     public static class EnumerableExtensions
@@ -35,9 +25,4 @@ namespace Utils
     {
         public static dynamic aid;
     }
-}
-
-namespace Utils
-{
-    public enum Attribute { PURPLE }
 }

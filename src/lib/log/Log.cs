@@ -7,10 +7,6 @@ namespace tuber.canis.log
 	/// </summary>
 	public static class Log
 	{
-		public static void Debug(string message) => Write("Debug", message);
-
-		public static void Warning(string message) => Write("Warning", message);
-
 		public static void Error(string message) => Write("Error", message);
 
 		private static void Write(string level, string message) => Console.Error.WriteLine($"[{level}] {message}");

@@ -46,16 +46,8 @@ namespace Canis
 
         public virtual void AddPlayer(PlayerEntity player) { players.Add(player); AddEntity(player); }
         public virtual PlayerEntity GetPlayerEntity(AccountID accountID) => players.FirstOrDefault(p => Equals(p.accountID, accountID));
-        public IEnumerable<T> GetPlayers<T>() => players.OfType<T>();
-        public IEnumerable<dynamic> GetPlayers() => players;
         public void AddEntity(Entity entity) { if (!entities.Contains(entity)) entities.Add(entity); }
         public Entity GetEntity(EntityID id, Entity parent = null) => (parent?.children ?? entities).FirstOrDefault(e => Equals(e.id, id));
-        public Entity FindEntity(string name) => entities.FirstOrDefault(e => e.name == name);
-        public Entity findEntity(Func<Entity, bool> predicate) => entities.FirstOrDefault(predicate);
-        public IEnumerable<Entity> findEntities(Func<Entity, bool> predicate) => entities.Where(predicate);
-
-        public void queueActionLast(Action action) => actionStack.Add(action);
-        public void PushFrontAction(Action action) => actionStack.Insert(0, action);
 
         /// <summary>The engine's action loop: runs the action's execute(), runs each action that it yields in turn
         /// (depth first, each to its end) and hands each back to its parent through HandleReturningAction; then

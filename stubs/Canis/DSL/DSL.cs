@@ -10,13 +10,6 @@ namespace Canis.DSL
     public class ScriptContext : Il2CppSystem.Object
     {
         public ScriptContext(IntPtr pointer) : base(pointer) { }
-        public ScriptContext() { }
-
-        public IEnumerable<Entity> entities = Enumerable.Empty<Entity>();
-        public int results;
-        public Entity Scope;
-
-        public T First<T>() where T : Entity => entities.OfType<T>().FirstOrDefault();
 
         public Entity ResolvePhrase(FromPhrase phrase) => phrase.Resolve(this)?.FirstOrDefault();
     }
@@ -26,7 +19,6 @@ namespace Canis.DSL
     {
         public FromPhrase(IntPtr pointer) : base(pointer) { }
         public FromPhrase() { }
-        public FromPhrase(string name, Func<ScriptContext, IEnumerable<Entity>> resolve) { this.name = name; this.resolve = resolve; }
 
         public string name;
         public Func<ScriptContext, IEnumerable<Entity>> resolve;
@@ -39,37 +31,31 @@ namespace Canis.DSL
     public class ScriptBuilderID : Il2CppSystem.Object
     {
         public ScriptBuilderID(IntPtr pointer) : base(pointer) { }
-        public ScriptBuilderID() { }
     }
 
     public class StateData : Il2CppSystem.Object
     {
         public StateData(IntPtr pointer) : base(pointer) { }
-        public StateData() { }
     }
 
     public class StateDataMap<T> : Il2CppSystem.Object
     {
         public StateDataMap(IntPtr pointer) : base(pointer) { }
-        public StateDataMap() { }
     }
 
     public class LocalizableTextBuilder : Il2CppSystem.Object
     {
         public LocalizableTextBuilder(IntPtr pointer) : base(pointer) { }
-        public LocalizableTextBuilder() { }
     }
 
     public class AttributeBuilder : Il2CppSystem.Object
     {
         public AttributeBuilder(IntPtr pointer) : base(pointer) { }
-        public AttributeBuilder() { }
     }
 
     public class TextVariableMutator : Il2CppSystem.Object
     {
         public TextVariableMutator(IntPtr pointer) : base(pointer) { }
-        public TextVariableMutator() { }
     }
 }
 
@@ -84,7 +70,6 @@ namespace Canis.DSL.ScriptBuilders
     public class ScriptBuilder<T> : ScriptBuilder
     {
         public ScriptBuilder(IntPtr pointer) : base(pointer) { }
-        public ScriptBuilder() { }
     }
 }
 
@@ -93,7 +78,6 @@ namespace Canis.DSL.FromPhraseBuilders
     public class QuantifiedFromPhrase : Il2CppSystem.Object
     {
         public QuantifiedFromPhrase(IntPtr pointer) : base(pointer) { }
-        public QuantifiedFromPhrase() { }
     }
 }
 
@@ -121,13 +105,11 @@ namespace Canis.DSL.TargetPickerBuilders
     public class ITargetPickerBuilder<T> : ITargetPickerBuilder
     {
         public ITargetPickerBuilder(IntPtr pointer) : base(pointer) { }
-        public ITargetPickerBuilder() { }
     }
 
     public class SelectedTargetBuilder : Il2CppSystem.Object
     {
         public SelectedTargetBuilder(IntPtr pointer) : base(pointer) { }
-        public SelectedTargetBuilder() { }
     }
 }
 
@@ -136,6 +118,5 @@ namespace Canis.DSL.Queries.ScriptQueryGrammar
     public class ScriptQuery<T> : Il2CppSystem.Object
     {
         public ScriptQuery(IntPtr pointer) : base(pointer) { }
-        public ScriptQuery() { }
     }
 }

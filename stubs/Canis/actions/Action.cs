@@ -13,13 +13,10 @@ namespace Canis.actions
         public Action(Match m) { match = m; }
         public Action(string name) { this.name = name; }
         public Action(Match m, int sortIndex) : this(m) { this.sortIndex = sortIndex; }
-        /// <summary>Forms that name the action or hand it a saved form or an undo node beside its match.</summary>
-        public Action(object first, Match m) : this(m) { this.first = first; }
         public Action(Match m, object second) : this(m) { this.first = second; }
 
         public Match match;
         public Match m { get => match; set => match = value; }
-        public Match Match => match;
         public string name;
         public int sortIndex;
         public readonly object first;
@@ -74,8 +71,6 @@ namespace Canis.actions
         public readonly object owner;
         /// <summary>The actions added to the sequence, in order.</summary>
         public readonly List<Action> actions = new();
-
-        public void addAction(Action action) => actions.Add(action);
         public void add(Action action) => actions.Add(action);
         /// <summary>A step made, when the sequence runs, from the running sequence.</summary>
         public void add(Func<Action, Action> step) => actions.Add(new Step(this, step));
@@ -87,14 +82,7 @@ namespace Canis.actions
             public Step(Action sequence, Func<Action, Action> step) : base(sequence.match) { this.sequence = sequence; this.step = step; }
             public override IEnumerable<Action> execute() { if (step(sequence) is Action a) yield return a; }
         }
-        public void Add(Action action) => actions.Add(action);
-        public void AddAction(Action action) => actions.Add(action);
-        public void push(Action action) => actions.Add(action);
-        public void AddActions(IEnumerable<Action> actions) => this.actions.AddRange(actions);
-        public Action GetLastAction() => actions.Count == 0 ? null : actions[^1];
-        public IEnumerable<Action> Execute(Match m) => actions;
         public override IEnumerable<Action> execute() => actions;
-        public IEnumerator<Action> GetEnumerator() => actions.GetEnumerator();
     }
 
     public partial class TargetPicker<T> : Action
@@ -104,9 +92,6 @@ namespace Canis.actions
         public TargetPicker(params object[] args) { this.args = args; }
 
         public readonly object[] args;
-        public readonly List<T> ValidTargets = new();
-        public readonly List<T> ChosenTargets = new();
-        public List<T> Targets => ValidTargets;
     }
 }
 

@@ -1,4 +1,4 @@
-// Stand-in for the engine framework's basic actions and selection types (Canis.actions, .common, .entanglement, .responseparsers): waits, MoveAction, MatchEntity, SelectionRequest, ResponseParser<T>.
+// Stand-in for the engine framework's basic actions and selection types (Canis.actions, .entanglement, .responseparsers): waits, MoveAction, MatchEntity, SelectionRequest, ResponseParser<T>.
 using System;
 
 namespace Canis.actions
@@ -17,9 +17,6 @@ namespace Canis.actions
     {
         public Wait(IntPtr pointer) : base(pointer) { }
         public Wait(float seconds) : base(seconds) { }
-        public Wait(object target, float seconds) : base(seconds) { this.target = target; }
-
-        public readonly object target;
     }
 
     public class ActionWaitForSeconds : Delay
@@ -46,7 +43,6 @@ namespace Canis.actions
     public class IMessageActionFactory : Il2CppSystem.Object
     {
         public IMessageActionFactory(IntPtr pointer) : base(pointer) { }
-        public IMessageActionFactory() { }
     }
 }
 
@@ -59,18 +55,6 @@ namespace Canis.actions
         public MatchEntity(Match m) : base(m) { }
 
         public dynamic data = new System.Dynamic.ExpandoObject();
-        public override System.Collections.Generic.IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-}
-
-namespace Canis.actions.common
-{
-    public class DiscardPlayableAction : Action
-    {
-        public DiscardPlayableAction(IntPtr pointer) : base(pointer) { }
-        public DiscardPlayableAction(object player, object card, Match m) : base(m) { this.player = player; this.card = card; }
-
-        public readonly object player, card;
         public override System.Collections.Generic.IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
     }
 }
@@ -99,13 +83,11 @@ namespace Canis.actions
         public class RequestSelection : SelectionRequest
         {
             public RequestSelection(IntPtr pointer) : base(pointer) { }
-            public RequestSelection() { }
         }
 
         public class AutoSelection<T> : SelectionRequest
         {
             public AutoSelection(IntPtr pointer) : base(pointer) { }
-            public AutoSelection() { }
         }
     }
 }
@@ -149,7 +131,6 @@ namespace Canis.actions
     public class Recipient : Il2CppSystem.Object
     {
         public Recipient(IntPtr pointer) : base(pointer) { }
-        public Recipient() { }
 
         public long systemTime() => throw Host.Body(this, nameof(systemTime));
     }
@@ -157,8 +138,5 @@ namespace Canis.actions
 
 namespace Canis.actions
 {
-    /// <summary>Labels of an action for the engine's editor graph and its logs: plain attributes.</summary>
-    [AttributeUsage(AttributeTargets.Class)] public class NameAttribute : Attribute { public readonly string Name; public NameAttribute(string name) { Name = name; } }
     [AttributeUsage(AttributeTargets.Class)] public class NameInGraphAttribute : Attribute { public readonly string Name; public NameInGraphAttribute(string name) { Name = name; } }
-    [AttributeUsage(AttributeTargets.Class)] public class PreambleAttribute : Attribute { public readonly string Preamble; public PreambleAttribute(string preamble) { Preamble = preamble; } }
 }

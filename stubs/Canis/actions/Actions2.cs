@@ -10,35 +10,6 @@ namespace Canis.actions
     public class Move : Action
     {
         public Move(IntPtr pointer) : base(pointer) { }
-        public Move(Entity piece, Entity to, Entity from, int index) { this.piece = piece; this.to = to; this.from = from; this.index = index; }
-
-        public readonly Entity piece, to, from;
-        public readonly int index;
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-        public static dynamic Create(Match m, Action source) => throw Host.Body(typeof(Move), nameof(Create));
-        public enum MoveActionType { Discard }
-    }
-
-    /// <summary>Puts a piece under a target entity (on the named playmat).</summary>
-    public class Insert : Action
-    {
-        public Insert(string playmatName, Entity piece, Entity target) { this.playmatName = playmatName; this.piece = piece; this.target = target; }
-
-        public readonly string playmatName;
-        public readonly Entity piece, target;
-        public override IEnumerable<Action> execute() { target?.AddChild(piece); yield break; }
-    }
-
-    /// <summary>Engine actions on one entity (the host runs them).</summary>
-    public class Trigger : Action
-    {
-        public Trigger(Entity e) { entity = e; }
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-
-    public class Unlight : Action
-    {
-        public Unlight(Entity e) { entity = e; }
         public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
     }
 
@@ -77,20 +48,6 @@ namespace Canis.actions
         public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
     }
 
-    /// <summary>Changes the players' shared data.</summary>
-    public class AlterVariableAction : Action
-    {
-        public AlterVariableAction(System.Action<AllPlayerDataCollection> alter) { this.alter = alter; }
-
-        public readonly System.Action<AllPlayerDataCollection> alter;
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-
-    public class AllPlayerDataCollection : Il2CppSystem.Object
-    {
-        public dynamic LizardCult;
-    }
-
     /// <summary>Records an item's undo under a parent action's names.</summary>
     public class CreateUndoAction : Action
     {
@@ -103,11 +60,6 @@ namespace Canis.actions
     }
 
     public class PlaceBomb<T> : Il2CppSystem.Object { }
-
-    public class SendEntityToPlayArea : Action
-    {
-        public static IEnumerable<Action> Factory(object entityManager, object playArea, Entity entity) => throw Host.Body(typeof(SendEntityToPlayArea), nameof(Factory));
-    }
 
     /// <summary>The data of an action sequence: its processor and root action.</summary>
     public class ActionSequenceData : Il2CppSystem.Object
@@ -193,7 +145,6 @@ namespace Canis.actor.cards.playing
 namespace Canis.actions
 {
     public enum ActionType { TYPE_SPECIAL }
-    public enum PlaymatTileType { CLEARING, TOWER }
 
     /// <summary>Sends a message to the clients (the host's network).</summary>
     public static class Emitter
@@ -232,11 +183,6 @@ namespace Canis.defs
     }
 }
 
-namespace Canis.entities
-{
-    public class Enemy : Entity { }
-}
-
 namespace Canis.actions
 {
     /// <summary>Engine actions that the rules yield: the host runs them.</summary>
@@ -255,22 +201,6 @@ namespace Canis.actions
         public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
     }
 
-    public class EmoteAction : Action
-    {
-        public EmoteAction(Entity initiator, int animID, Match m) : base(m) { this.initiator = initiator; this.animID = animID; }
-        public readonly Entity initiator;
-        public readonly int animID;
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-
-    public class SetCardFacedownAction : Action
-    {
-        public SetCardFacedownAction(Entity initiator, bool overcharge, Match m) : base(m) { this.initiator = initiator; this.overcharge = overcharge; }
-        public readonly Entity initiator;
-        public readonly bool overcharge;
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-
     /// <summary>Runs an action under an undo id.</summary>
     public class RunAction : Action
     {
@@ -284,21 +214,6 @@ namespace Canis.actions
     public class NoopAction : Action
     {
         public override IEnumerable<Action> execute() { yield break; }
-    }
-
-    public class ForceCommandSort : Action
-    {
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-
-    public class Hide : Action
-    {
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-
-    public class UndoMoveSelectorToLandmark : Action
-    {
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
     }
 }
 
@@ -356,7 +271,6 @@ namespace Canis.actions
     public class PauseAction : Action
     {
         public PauseAction(Match m, float seconds) : base(m) { this.seconds = seconds; }
-        public PauseAction(object source, Match m, params object[] args) : base(m) { }
         public readonly float seconds;
         public bool isFinished() => throw Host.Body(this, nameof(isFinished));
         public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
@@ -385,7 +299,6 @@ namespace Canis.entities
 
     public class PairsTurmoilState : Il2CppSystem.Object
     {
-        public dynamic becauses;
     }
 
     public class PlayerPair : Entity
@@ -408,50 +321,8 @@ namespace Canis.utils
     }
 }
 
-namespace Canis
-{
-    /// <summary>A marker of the match: its type, the entity it stands on and its taps.</summary>
-    public class Marker : Il2CppSystem.Object
-    {
-        public const string TYPE_HIRELING = "hireling";
-        public string type;
-        public Entity state;
-        public int tap;
-    }
-
-    public static class Values
-    {
-        public const string VICTORY_POINTS = "VICTORY_POINTS";
-    }
-
-    public static class Actions
-    {
-        public static dynamic victoryPointsGained(PlayerEntity player, int amount, object undoNode) => throw Host.Body(typeof(Actions), nameof(victoryPointsGained));
-    }
-
-    public static class NetworkInterface
-    {
-        public static IEnumerable<Canis.actions.Action> Notify(Match match, IEnumerable<EntityID> ids) => throw Host.Body(typeof(NetworkInterface), nameof(Notify));
-    }
-}
-
 namespace Canis.actions
 {
-    /// <summary>Runs the action after some seconds of the host's time.</summary>
-    public class Delayed : Action
-    {
-        public float seconds;
-        public new Action action;
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-
-    /// <summary>A message to the client's UI.</summary>
-    public class Messages : Action
-    {
-        public const string UI_VICTORY_POINTS = "UI_VICTORY_POINTS";
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-
     /// <summary>Takes the gear off its warrior; enumerating it gives its steps.</summary>
     public class UnequipGear : Action, IEnumerable<Action>
     {
@@ -461,16 +332,6 @@ namespace Canis.actions
         public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
         public IEnumerator<Action> GetEnumerator() => execute().GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
-    }
-}
-
-namespace Canis.actions.serialized
-{
-    public enum LootUI { GOLD, D100_ROLL }
-
-    public class LordOfTheHundredsLootingPhaseData : SerializedAction
-    {
-        public List<LootUI> loot;
     }
 }
 
@@ -534,18 +395,12 @@ namespace Canis.entities
     {
         public List<Entity> entities => children;
         public IEnumerable<dynamic> abilities(object trait) => throw Host.Body(this, nameof(abilities));
-        public float fxAnimationLength(string name) => throw Host.Body(this, nameof(fxAnimationLength));
     }
 }
 
 namespace Canis.actions
 {
     public enum CardSymbol { WOOD }
-
-    public class PassEvent : Action
-    {
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
 
     public class TuberDiscardAction : Action
     {
@@ -568,83 +423,14 @@ namespace Canis.actions
     }
 }
 
-namespace Canis
-{
-    public enum PlayerNos { ONE, TWO }
-    public enum SpecialAbilities { HOLD_THE_LINE }
-    public interface CapturingPlayable { }
-    public class TuberMediumGameData : Il2CppSystem.Object { }
-
-    public class WrappedInt : Il2CppSystem.Object
-    {
-        public WrappedInt(int value) { this.value = value; }
-        public int value;
-    }
-
-    /// <summary>A faction of the match: its entity and the player attributes it holds.</summary>
-    public class Faction : Il2CppSystem.Object
-    {
-        public Entity owner;
-        public readonly List<object> playerAttrs = new();
-        public bool HasPlayerAttr<T>() => playerAttrs.Exists(a => a is T);
-        public Entity entity() => owner;
-        public dynamic Type, ControllingPlayer;
-    }
-
-    public class RecalculateRuler : Canis.actions.Action
-    {
-        public enum UpdateMode { CLEARING_ONLY }
-        public RecalculateRuler(Entity node, UpdateMode mode, bool b) { this.node = node; this.mode = mode; this.b = b; }
-        public readonly Entity node;
-        public readonly UpdateMode mode;
-        public readonly bool b;
-        public override IEnumerable<Canis.actions.Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-
-    public class GenerateMap : Canis.actions.Action
-    {
-        public GenerateMap(Match m) : base(m) { }
-        public override IEnumerable<Canis.actions.Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-}
-
-namespace Canis.entities
-{
-    public partial class Board
-    {
-        public readonly List<Entity> phenomenaNodes = new();
-    }
-}
-
 namespace Canis.actions
 {
-    /// <summary>Card actions of the engine (the host runs them).</summary>
-    public class DrawCardAction : Action { public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute)); }
-    public class ResumeAction : Action { public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute)); }
-    public class CancelAction : Action { public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute)); }
-    public class DiscardCardInRuntimeAction : Action { public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute)); }
-
     public class DiscardCardAction : Action
     {
-        public DiscardCardAction(object id, object casterId) { this.id = id; this.casterId = casterId; }
         public DiscardCardAction(object player, object card, bool flag1, bool flag2) { this.player = player; id = card; this.flag1 = flag1; this.flag2 = flag2; }
         public readonly bool flag1, flag2;
-        public readonly object id, casterId;
+        public readonly object id;
         public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-
-    public class ChooseCardsAction : Action
-    {
-        public readonly List<AbilityDefinition> ChosenCards = new();
-        public override IEnumerable<Action> execute() => throw Host.Body(this, nameof(execute));
-    }
-}
-
-namespace Canis.actions.serialized
-{
-    public class ChooseCardMCAction : SerializedAction
-    {
-        public object CasterId;
     }
 }
 

@@ -16,19 +16,14 @@ namespace Canis.attributes
     public partial class IAttribute<T> : IAttribute
     {
         public IAttribute(IntPtr pointer) : base(pointer) { }
-        public IAttribute() { }
         public IAttribute(string name, T value) { this.name = name; this.value = value; }
 
         public T value;
-        public T Get() => value;
-        public void Set(T value) => this.value = value;
-        public T GetCurrentValue() => value;
     }
 
     public partial class AttributeDefinition<T> : Il2CppSystem.Object
     {
         public AttributeDefinition(IntPtr pointer) : base(pointer) { }
-        public AttributeDefinition() { }
     }
 
     /// <summary>Attribute values by name.</summary>
@@ -36,17 +31,12 @@ namespace Canis.attributes
     {
         public ReadOnlyAttributes(IntPtr pointer) : base(pointer) { }
         public ReadOnlyAttributes() { }
-
-        protected readonly Dictionary<string, object> values = new();
-        public object get(string name) => values.TryGetValue(name, out var v) ? v : null;
     }
 
     public partial class MutableAttributes : ReadOnlyAttributes
     {
         public MutableAttributes(IntPtr pointer) : base(pointer) { }
         public MutableAttributes() { }
-
-        public void set(string name, object value) => values[name] = value;
     }
 
     public partial class SerializableAttributes : MutableAttributes

@@ -5,7 +5,6 @@ namespace Canis.attributes
 {
     public partial class SerializableAttributes
     {
-        public dynamic button;
         public T1 cast<T1>(params object[] args) => throw Host.Body(this, nameof(cast));
     }
 }

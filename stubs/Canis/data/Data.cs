@@ -6,6 +6,5 @@ namespace Canis.data
     public class PendingSelection : Il2CppSystem.Object
     {
         public PendingSelection(IntPtr pointer) : base(pointer) { }
-        public PendingSelection() { }
     }
 }

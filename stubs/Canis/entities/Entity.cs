@@ -19,16 +19,9 @@ namespace Canis.entities
         public Match match;
         public EntityID id;
         public EntityID Id => id;
-        public EntityID ID => id;
-        public EntityID EntityID => id;
-        public EntityID entityID => id;
-        public EntityID GetID() => id;
         public string name;
-        public string Name => name;
         public Canis.status.FunctionalStatus FunctionalStatus { get; set; }
         public Entity parent;
-        public Entity Parent => parent;
-        public Entity parentEntity => parent;
         public readonly List<Entity> children = new();
         public List<Entity> childEntities => children;
         /// <summary>The entity's components, each under an optional key.</summary>
@@ -37,10 +30,7 @@ namespace Canis.entities
 
         public T FindEntity<T>(Func<T, bool> predicate) => children.OfType<T>().FirstOrDefault(predicate);
         public void AddChild(Entity child) { child.parent = this; if (!children.Contains(child)) children.Add(child); }
-        public IEnumerable<T> GetChildren<T>() => children.OfType<T>();
-        public IEnumerable<Entity> getChildren() => children;
         public List<Entity> contents => children;
-        public dynamic getTile() => throw Host.Body(this, nameof(getTile));
         public bool isPlayer => this is PlayerEntity;
         public object identity;
         UnityEngine.Transform _transform;
@@ -51,18 +41,12 @@ namespace Canis.entities
         public bool revealed;
         public object myClass;
         public readonly List<Entity> linkedTo = new();
-        public Canis.Faction ruler;
         public dynamic HasCorruption, entity;
-        /// <summary>The value of the entity's attribute of type T.</summary>
-        public T GetAttr<T>() => attributes.OfType<IAttribute<T>>().Select(a => a.value).FirstOrDefault();
-        public dynamic suit() => throw Host.Body(this, nameof(suit));
         /// <summary>The entity's attribute of that name.</summary>
         public IAttribute<T> fetch_attribute<T>(string name) => attributes.OfType<IAttribute<T>>().FirstOrDefault(a => a.name == name);
-        public void AddComponent(object component, object key = null) => components.Add((key, component));
         IEnumerable<T> Components<T>() => components.Select(c => c.component).OfType<T>();
         public T GetComponent<T>() => Components<T>().FirstOrDefault();
         public T GetComponent<T>(object key) => components.Where(c => Equals(c.key, key)).Select(c => c.component).OfType<T>().FirstOrDefault();
-        public bool HasComponent<T>() => Components<T>().Any();
         public T GetComponentInChildren<T>() => children.SelectMany(c => c.Components<T>()).FirstOrDefault();
         public List<T> GetComponentsInDirectChildren<T>() => children.SelectMany(c => c.Components<T>()).ToList();
         public bool hasComponent(components.ComponentType type) => components.Any(c => Equals(c.key, type));
@@ -82,7 +66,6 @@ namespace Canis.entities
     {
         public PlayerEntity(IntPtr pointer) : base(pointer) { }
         public PlayerEntity() { }
-        public PlayerEntity(Match m, string name = null, Entity parent = null) : base(m, name, parent) { }
         public PlayerEntity(Match _match, AccountID account, string playerName, PlayerMatchInitData initData, string clientVersion, int turnPadding) : base(_match, playerName)
         {
             accountID = account; this.initData = initData; this.clientVersion = clientVersion; this.turnPadding = turnPadding;
@@ -101,8 +84,6 @@ namespace Canis.entities
         public AbilityDefinition(IntPtr pointer) : base(pointer) { }
         public AbilityDefinition() { }
         public AbilityDefinition(Match m, string name = null, Entity parent = null) : base(m, name, parent) { }
-
-        public Match m => match;
         /// <summary>The action that runs the ability.</summary>
         public Action action;
         public virtual AbilityID GetAbilityID() => throw Host.Body(this, nameof(GetAbilityID));
@@ -129,34 +110,15 @@ namespace Canis.entities
     {
         public UndoNode(IntPtr pointer) : base(pointer) { }
         public UndoNode() { }
-        public UndoNode(T match) { this.match = match; }
-        public UndoNode(Action undoAction, UndoNode<T> parent, params object[] args) { this.undoAction = undoAction; this.parent = parent; parent?.children.Add(this); }
-        /// <summary>A step made for an owner (a player, saved data, ...) under a parent step.</summary>
-        public UndoNode(object owner, UndoNode<T> parent = null, params object[] args) : this((Action)null, parent) { this.owner = owner; }
-
-        public readonly object owner;
 
         public T match;
         public T Match => match;
-        public T TuberMatch => match;
         public T tuberMatch => match;
-        public T NodeMatch => match;
-        public T State => match;
-        public T Owner => match;
         public Action undoAction;
-        public UndoNode<T> parent;
-        public UndoNode<T> Parent => parent;
-        public UndoNode<T> parentNode => parent;
-        public UndoNode<T> prev => parent;
-        public UndoNode<T> Previous => parent;
         public readonly List<UndoNode<T>> children = new();
         public List<UndoNode<T>> Children => children;
-        public readonly List<object> modifications = new();
         /// <summary>What the step stored, by key.</summary>
         public dynamic data = new Dictionary<string, object>();
-
-        public void Add(object modification) => modifications.Add(modification);
-        public void addAction(Action action) => modifications.Add(action);
         /// <summary>The step as the action that takes it back.</summary>
         public static explicit operator Action(UndoNode<T> node) => node?.undoAction;
     }
@@ -164,7 +126,6 @@ namespace Canis.entities
     public partial class UndoAbility<T> : Il2CppSystem.Object
     {
         public UndoAbility(IntPtr pointer) : base(pointer) { }
-        public UndoAbility() { }
     }
 }
 
@@ -194,9 +155,6 @@ namespace Canis.entities
     /// <summary>Virtual members that the rules' classes override.</summary>
     public partial class PlayerEntity
     {
-        public virtual global::Il2CppSystem.Collections.Generic.List<global::Canis.entities.Entity> _GetValidSwayHandCards() => throw Host.Body(this, nameof(_GetValidSwayHandCards));
-        public virtual global::Il2CppSystem.Collections.Generic.List<global::Canis.entities.Entity> _ValidTokenActivatableAbilities() => throw Host.Body(this, nameof(_ValidTokenActivatableAbilities));
-        public virtual global::Il2CppSystem.Collections.Generic.List<global::Canis.utils.ids.AbilityID> _GetPossibleActions() => throw Host.Body(this, nameof(_GetPossibleActions));
         public virtual global::Il2CppSystem.Collections.IEnumerator SelectFrom(global::Networking.selection.messages.SelectionMessage selection, global::Canis.Match match) => throw Host.Body(this, nameof(SelectFrom));
         public virtual global::Networking.selection.messages.outgoing.ISelectionCounter DetermineDefaultRandomChoice(global::Networking.selection.messages.SelectionMessage selection) => throw Host.Body(this, nameof(DetermineDefaultRandomChoice));
         public virtual int DamageOrder(global::Canis.entities.Entity piece) => throw Host.Body(this, nameof(DamageOrder));

@@ -16,7 +16,6 @@ namespace Canis.entities.helper
     public class Expression : Il2CppSystem.Object
     {
         public Expression(IntPtr pointer) : base(pointer) { }
-        public Expression() { }
     }
 
     public static class PacketUtils
@@ -59,7 +58,6 @@ namespace Canis.entities.components
     public class PointerComponent : Component
     {
         public PointerComponent(IntPtr pointer) : base(pointer) { }
-        public PointerComponent() { }
 
         public object dlcUnit;
         public bool attributeCheck(helper.PointerAttributeType type) => throw Host.Body(this, nameof(attributeCheck));
@@ -68,20 +66,17 @@ namespace Canis.entities.components
     public class ReferenceComponent : Component
     {
         public ReferenceComponent(IntPtr pointer) : base(pointer) { }
-        public ReferenceComponent() { }
     }
 
     public class SelectComponent : Component
     {
         public SelectComponent(IntPtr pointer) : base(pointer) { }
-        public SelectComponent() { }
         public helper.Expression makeExpression() => throw Host.Body(this, nameof(makeExpression));
     }
 
     public class SynchronizeComponent : Component
     {
         public SynchronizeComponent(IntPtr pointer) : base(pointer) { }
-        public SynchronizeComponent() { }
         public helper.Expression makeExpression() => throw Host.Body(this, nameof(makeExpression));
     }
 }

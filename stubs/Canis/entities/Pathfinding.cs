@@ -6,19 +6,16 @@ namespace Canis.entities.pathfinding.ShortestPath
     public class Node<T> : Il2CppSystem.Object
     {
         public Node(IntPtr pointer) : base(pointer) { }
-        public Node() { }
     }
 
     public class NeighborFunction<T> : Il2CppSystem.Object
     {
         public NeighborFunction(IntPtr pointer) : base(pointer) { }
-        public NeighborFunction() { }
     }
 
     public class Path<T> : Il2CppSystem.Object
     {
         public Path(IntPtr pointer) : base(pointer) { }
-        public Path() { }
     }
 
     /// <summary>The estimated cost from a node to the search's destination.</summary>

@@ -1,5 +1,5 @@
 // Stand-in for the engine framework's enums (Canis.enums).
 namespace Canis.enums
 {
-    public enum Location { DECK, HAND, DISCARD, HIDDEN }
+    public enum Location { }
 }

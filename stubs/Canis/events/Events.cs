@@ -6,6 +6,5 @@ namespace Canis.events
     public class Event : Il2CppSystem.Object
     {
         public Event(IntPtr pointer) : base(pointer) { }
-        public Event() { }
     }
 }

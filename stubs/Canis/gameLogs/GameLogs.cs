@@ -9,13 +9,9 @@ namespace Canis.gameLogs
     {
         public GameLog(IntPtr pointer) : base(pointer) { }
         public GameLog() { }
-        public GameLog(string text, params object[] args) { this.text = text; this.args = args; }
 
         public string text;
         public object[] args = Array.Empty<object>();
-
-        // Log markup that lets the viewer click through to the entity.
-        public static string MakeClickableEntity(Entity viewer, string entityId, object label) => $"<link=\"{entityId}\">{label}</link>";
 
         public override string ToString() => args.Length == 0 ? text : string.Format(text, args);
     }
@@ -23,7 +19,6 @@ namespace Canis.gameLogs
     public class SerializedGameLog : Il2CppSystem.Object
     {
         public SerializedGameLog(IntPtr pointer) : base(pointer) { }
-        public SerializedGameLog() { }
     }
 
     public class IGameLogManager : Il2CppSystem.Object
@@ -35,7 +30,6 @@ namespace Canis.gameLogs
     public class GameLogManager<T> : IGameLogManager
     {
         public GameLogManager(IntPtr pointer) : base(pointer) { }
-        public GameLogManager() { }
     }
 
     public class AddGameLog<T> : Canis.actions.Action

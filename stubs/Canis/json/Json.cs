@@ -9,7 +9,6 @@ namespace Canis.json
     public class DwdModelWalker : Il2CppSystem.Object
     {
         public DwdModelWalker(IntPtr pointer) : base(pointer) { }
-        public DwdModelWalker() { }
     }
 
     public class DwdTypeAnalyzer : Il2CppSystem.Object

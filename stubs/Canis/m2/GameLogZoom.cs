@@ -7,7 +7,6 @@ namespace Canis.entities
     public class LocalToShot : Il2CppSystem.Object
     {
         public LocalToShot(IntPtr pointer) : base(pointer) { }
-        public LocalToShot() { }
 
         public UnityEngine.Transform TopShot;
     }

@@ -6,10 +6,5 @@ namespace Canis.match
 {
     public class GameMatch : Match
     {
-        public GameMatch(IntPtr pointer) : base(pointer) { }
-        public GameMatch() { }
-
-        public static GameMatch Instance;
-        public PlayerEntity player0;
     }
 }

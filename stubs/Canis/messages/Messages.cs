@@ -8,11 +8,6 @@ namespace Canis.messages
     public class SerializedEntity : Il2CppSystem.Object
     {
         public SerializedEntity(IntPtr pointer) : base(pointer) { }
-        public SerializedEntity() { }
-
-        public string json;
-
-        public static SerializedEntity FromJson(string json) => new SerializedEntity { json = json };
     }
 
     public class GameMessage : Il2CppSystem.Object
@@ -24,7 +19,6 @@ namespace Canis.messages
     public class AccountIDUsernameMetadata : Il2CppSystem.Object
     {
         public AccountIDUsernameMetadata(IntPtr pointer) : base(pointer) { }
-        public AccountIDUsernameMetadata() { }
     }
 }
 
@@ -34,8 +28,6 @@ namespace Canis.messages.effect
     {
         public EffectMessage(IntPtr pointer) : base(pointer) { }
         public EffectMessage() { }
-
-        public AccountID Player { get; set; }
     }
 }
 

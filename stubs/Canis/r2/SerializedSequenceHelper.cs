@@ -6,6 +6,5 @@ namespace Canis.actions.serialized
     public class SerializedSequenceHelper : SerializedAction
     {
         public SerializedSequenceHelper(IntPtr pointer) : base(pointer) { }
-        public SerializedSequenceHelper() { }
     }
 }

@@ -4,7 +4,6 @@ namespace Canis.actions.visitor
     public class UIEvent : Il2CppSystem.Object
     {
         public UIEvent(System.IntPtr pointer) : base(pointer) { }
-        public UIEvent(string selector) { this.selector = selector; }
 
         public string selector;
     }

@@ -6,6 +6,5 @@ namespace Canis.actions
     public class Undo : Action
     {
         public Undo(IntPtr pointer) : base(pointer) { }
-        public Undo(Match m) : base(m) { }
     }
 }

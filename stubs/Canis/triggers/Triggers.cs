@@ -6,6 +6,5 @@ namespace Canis.triggers
     public class TriggerDefinition : Il2CppSystem.Object
     {
         public TriggerDefinition(IntPtr pointer) : base(pointer) { }
-        public TriggerDefinition() { }
     }
 }

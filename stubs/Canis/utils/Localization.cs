@@ -4,13 +4,12 @@ using System.Collections.Generic;
 
 namespace Canis.utils.localization
 {
-    public enum TextCase { None, Upper, Lower, Title }
+    public enum TextCase { None, Upper, Title }
 
     // A localization key and the case its text is shown in.
     public class LocalizableText : Il2CppSystem.Object
     {
         public LocalizableText(IntPtr pointer) : base(pointer) { }
-        public LocalizableText() { }
         public LocalizableText(string key, TextCase textCase = TextCase.None) { this.key = key; this.textCase = textCase; }
 
         public string key;
@@ -22,14 +21,12 @@ namespace Canis.utils.localization
     public class TextVariables : Il2CppSystem.Object
     {
         public TextVariables(IntPtr pointer) : base(pointer) { }
-        public TextVariables() { }
     }
 
     // A text key with the variables filled into it (names, cards, an image, ...).
     public class LocalizableTextVariables : Il2CppSystem.Object
     {
         public LocalizableTextVariables(IntPtr pointer) : base(pointer) { }
-        public LocalizableTextVariables() { }
         public LocalizableTextVariables(string key) { this.key = key; }
         public LocalizableTextVariables(params LocalizableText[] texts) { this.texts.AddRange(texts); key = texts.Length > 0 ? texts[0].key : null; }
 
@@ -38,9 +35,6 @@ namespace Canis.utils.localization
         public string userName1;
         public List<string> cardName1;
         public List<string> cardName2;
-        public bool toggle;
-        public string image;
-        public int mmpSuitEntryPercentage;
 
         public override string ToString() => key;
     }

@@ -43,9 +43,6 @@ public partial class TuberPlayerEntity : PlayerEntity
     /// <summary>The player takes the playmat's deck, the one that setup deals from, as its deck.</summary>
     public void TakeSetupDeckAction() => Deck = TuberMatch.TuberPlaymat.Deck;
 
-    /// <summary>Whether the match's current turn is this player's.</summary>
-    public bool isCurrentPlayer() => TuberMatch.CurrentTurnPlayer() == this;
-
     /// <summary>Draws the opening hand: the top cards of the deck (its last children) move to the hand.</summary>
     public void DrawHandAction()
     {

@@ -5,11 +5,6 @@ namespace Canis.actions.serialized
 {
     public partial class SerializedAction
     {
-        public dynamic ActionType;
         public dynamic CanisCast<T1>(params object[] args) => throw Host.Body(this, nameof(CanisCast));
-        public dynamic SourcePlayer;
-        public dynamic TargetId;
-        public dynamic additionalStrings;
-        public dynamic subActions;
     }
 }

@@ -18,11 +18,7 @@ namespace Canis.entities.ai
     {
         public AIChoiceContext(IntPtr pointer) : base(pointer) { }
         public AIChoiceContext() { }
-
-        public PlayerEntity player;
-        public PlayerEntity Player => player;
         public readonly List<AIChoice> choices = new();
-        public List<AIChoice> Choices => choices;
     }
 
     public partial class AISelectionEvaluator : Il2CppSystem.Object
@@ -37,17 +33,11 @@ namespace Canis.entities.ai
     public partial class AIFloatSummer : Il2CppSystem.Object
     {
         public AIFloatSummer(IntPtr pointer) : base(pointer) { }
-        public AIFloatSummer() { }
-        public AIFloatSummer(string name, params object[] parts) { this.name = name; this.parts = parts; }
-
-        public readonly string name;
-        public readonly object[] parts;
     }
 
     public partial class AIIntSummer : Il2CppSystem.Object
     {
         public AIIntSummer(IntPtr pointer) : base(pointer) { }
-        public AIIntSummer() { }
     }
 }
 

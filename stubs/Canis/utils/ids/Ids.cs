@@ -20,11 +20,9 @@ namespace Canis.utils.ids
     public partial class EntityID : ID
     {
         public EntityID(IntPtr pointer) : base(pointer) { }
-        public EntityID() { }
         public EntityID(string value) : base(value) { }
 
         public static EntityID Make(object value) => value == null ? null : new EntityID(value.ToString());
-        public static EntityID FromNullable(object value) => Make(value);
         /// <summary>The entity of this id in the match.</summary>
         public entities.Entity getEntity(Match match) => match.GetEntity(this);
     }
@@ -32,50 +30,36 @@ namespace Canis.utils.ids
     public partial class ArchetypeID : ID
     {
         public ArchetypeID(IntPtr pointer) : base(pointer) { }
-        public ArchetypeID() { }
         public ArchetypeID(string value) : base(value) { }
     }
 
     public partial class AbilityID : ID
     {
         public AbilityID(IntPtr pointer) : base(pointer) { }
-        public AbilityID() { }
-        public AbilityID(string value) : base(value) { }
-        public AbilityID(string value, string domain) : base(domain + "." + value) { }
     }
 
     public partial class AccountID : ID
     {
         public AccountID(IntPtr pointer) : base(pointer) { }
-        public AccountID() { }
-        public AccountID(string value) : base(value) { }
     }
 
     public partial class ActionUndoID : ID
     {
         public ActionUndoID(IntPtr pointer) : base(pointer) { }
-        public ActionUndoID() { }
-        public ActionUndoID(string value) : base(value) { }
     }
 
     public partial class SequenceID : ID
     {
         public SequenceID(IntPtr pointer) : base(pointer) { }
-        public SequenceID() { }
-        public SequenceID(string value) : base(value) { }
     }
 
     public partial class GameID : ID
     {
         public GameID(IntPtr pointer) : base(pointer) { }
-        public GameID() { }
-        public GameID(string value) : base(value) { }
     }
 
     public partial class AnalyticsActionID : ID
     {
         public AnalyticsActionID(IntPtr pointer) : base(pointer) { }
-        public AnalyticsActionID() { }
-        public AnalyticsActionID(string value) : base(value) { }
     }
 }

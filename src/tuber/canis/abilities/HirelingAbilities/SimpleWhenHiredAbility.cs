@@ -19,10 +19,6 @@ namespace tuber.canis.abilities.HirelingAbilities
     /// </summary>
     public class SimpleWhenHiredAbility : TuberAbilityStateMachine
     {
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Match_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_SerializedEntity_Match_Entity_0;
-
         private static readonly IntPtr NativeMethodInfoPtr_GetValidPlacements_Protected_Virtual_List_1_Entity_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_GetPiecesToPlace_Protected_Virtual_Il2CppReferenceArray_1_Entity_0;
@@ -30,8 +26,6 @@ namespace tuber.canis.abilities.HirelingAbilities
         private static readonly IntPtr NativeMethodInfoPtr_GetPrompt_Protected_Virtual_String_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_GetGameLogKey_Protected_Virtual_String_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_GetOffset_Protected_Int32_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0;
 
@@ -46,13 +40,10 @@ namespace tuber.canis.abilities.HirelingAbilities
             Il2CppClassPointerStore<SimpleWhenHiredAbility>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.abilities.HirelingAbilities", "SimpleWhenHiredAbility");
             IntPtr classPtr = Il2CppClassPointerStore<SimpleWhenHiredAbility>.NativeClassPtr;
             IL2CPP.il2cpp_runtime_class_init(classPtr);
-            NativeMethodInfoPtr__ctor_Public_Void_Match_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "Canis.Match");
-            NativeMethodInfoPtr__ctor_Public_Void_SerializedEntity_Match_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "Canis.messages.SerializedEntity", "Canis.Match", "Canis.entities.Entity");
             NativeMethodInfoPtr_GetValidPlacements_Protected_Virtual_List_1_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetValidPlacements", "System.Collections.Generic.List<Canis.entities.Entity>");
             NativeMethodInfoPtr_GetPiecesToPlace_Protected_Virtual_Il2CppReferenceArray_1_Entity_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPiecesToPlace", "Canis.entities.Entity[]");
             NativeMethodInfoPtr_GetPrompt_Protected_Virtual_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPrompt", "System.String");
             NativeMethodInfoPtr_GetGameLogKey_Protected_Virtual_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetGameLogKey", "System.String");
-            NativeMethodInfoPtr_GetOffset_Protected_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetOffset", "System.Int32");
             NativeMethodInfoPtr_ResumeExecution_Public_Virtual_Int32_ResolutionStateData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ResumeExecution", "System.Int32", "tuber.canis.actions.ResolutionStateData");
             NativeMethodInfoPtr_BeginExecution_Public_Virtual_IEnumerable_1_Action_ResolutionStateData_Match_Context_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BeginExecution", "System.Collections.Generic.IEnumerable<Canis.actions.Action>", "tuber.canis.actions.ResolutionStateData", "Canis.Match", "Soldedex.context.Context");
         }
@@ -62,18 +53,6 @@ namespace tuber.canis.abilities.HirelingAbilities
         /// </summary>
         public SimpleWhenHiredAbility(IntPtr pointer) : base(pointer)
         {
-        }
-
-        public unsafe SimpleWhenHiredAbility(Match m) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimpleWhenHiredAbility>.NativeClassPtr))
-        {
-            void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(m) };
-            Invoke(NativeMethodInfoPtr__ctor_Public_Void_Match_0, args, false);
-        }
-
-        public unsafe SimpleWhenHiredAbility(SerializedEntity se, Match m, Entity parent) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimpleWhenHiredAbility>.NativeClassPtr))
-        {
-            void** args = stackalloc void*[3] { (void*)IL2CPP.Il2CppObjectBaseToPtr(se), (void*)IL2CPP.Il2CppObjectBaseToPtr(m), (void*)IL2CPP.Il2CppObjectBaseToPtr(parent) };
-            Invoke(NativeMethodInfoPtr__ctor_Public_Void_SerializedEntity_Match_Entity_0, args, false);
         }
 
         public virtual unsafe Il2CppSystem.Collections.Generic.List<Entity> GetValidPlacements()
@@ -94,14 +73,6 @@ namespace tuber.canis.abilities.HirelingAbilities
         public virtual unsafe string GetGameLogKey()
         {
             return IL2CPP.Il2CppStringToManaged(Invoke(NativeMethodInfoPtr_GetGameLogKey_Protected_Virtual_String_0, null, true));
-        }
-
-        /// <summary>
-        /// The native method returns a boxed int, which is unboxed and read.
-        /// </summary>
-        public unsafe int GetOffset()
-        {
-            return *(int*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_GetOffset_Protected_Int32_0, null, false));
         }
 
         public override unsafe int ResumeExecution(ResolutionStateData stateData)

@@ -10,6 +10,4 @@ namespace tuber.canis.actions.BattleActions;
 public class BattleDamageSequence : SequenceHelper
 {
     public BattleDamageSequence(IntPtr pointer) : base(pointer) { }
-
-    public BattleDamageSequence(params Action[] steps) : base(steps[0].match) { AddActions(steps); }
 }
