@@ -1,5 +1,5 @@
 // Stand-in for the game's runtime library collections (Il2CppSystem.Collections[.Generic/.ObjectModel/.Concurrent]),
-// each holding its items in a managed collection; the sequences and enumerators are also the System ones.
+// a List holding its items in a managed list; the sequences and enumerators are also the System ones.
 using System;
 using SCG = System.Collections.Generic;
 
