@@ -29,13 +29,13 @@ public partial class PopularBandDaylightAbility : TuberAbilityStateMachine
             var tileToMoveToPieces = tile2.pieces.ToArray();
             var tileToMoveTo = tile2;
             var changeDirAmount = -90;
-            while (tileToMoveToPieces.Length > 0)
+            while (tileToMoveToPieces.Length > 0 && changeDirAmount >= -360)
             {
                 var closestBoardTile = match.GetCardinalDirectionFrom(tileToMoveTo, changeDirAmount);
                 if (!closestBoardTile.isFullyEmpty())
                 {
                     // The probe always starts from tile2, because tileToMoveTo changes only once a
-                    // free tile is found. Each miss doubles the angle: -90, -180, -360, and so on.
+                    // free tile is found. Each miss doubles the angle: -90, -180, -360, then the search stops.
                     changeDirAmount *= 2;
                     tileToMoveToPieces = closestBoardTile.pieces.ToArray();
                 }
