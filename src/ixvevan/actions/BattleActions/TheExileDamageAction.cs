@@ -24,6 +24,7 @@ namespace ixvevan.actions.BattleActions
             List<Entity> unexhaustedItems = new List<Entity>();
             List<Entity> exhaustedViaDamage = new List<Entity>();
             List<Entity> removedViaDamage = new List<Entity>();
+            Dictionary<Entity, List<Entity>> originalItems = new Dictionary<Entity, List<Entity>>();
 
             TuberMatch tm = this._exile.GetMatch();
             TuberPlayArea box = tm._boardController;
@@ -42,6 +43,7 @@ namespace ixvevan.actions.BattleActions
                 }))
                 {
                     item.baseItemEffectiveness *= (1 - this._exile._appliedExhaust);
+                    originalItems[item] = item._items.ToList();
                     item._items.Clear();
                     item._items.Add(this._exile._theSky._windExhaust);
 
@@ -97,6 +99,8 @@ namespace ixvevan.actions.BattleActions
                 {
                     removedViaDamage.Add(exhaustedItem);
                 }
+
+                exhaustedItem._items.AddRange(originalItems[exhaustedItem]);
             }
         }
     }
