@@ -97,7 +97,7 @@ namespace ixvevan.actions.HirelingActions.LizardEnvoysActions
             // passed to it.
             if (_gameLogKey == null)
             {
-                return new GameLog(string.Format(ressult, System.Array.Empty<object>()), match);
+                return new GameLog(ressult, match);
             }
             return new GameLog(_gameLogKey, System.Array.Empty<object>());
         }
