@@ -21,7 +21,7 @@ namespace ixvevan.actions.HirelingActions.LizardEnvoysActions
         {
             // The player and undo IDs are resolved with a null second argument, and the game-log
             // key is passed through unchanged.
-            RecoverCard action = new RecoverCard(match.GetEntity(this.PlayerID, null), match.Get(this.CardChoiceIDs), match.GetEntity(this.UndoID, null),  this.GameLogKey);
+            RecoverCard action = new RecoverCard(match, match.GetEntity(this.PlayerID, null), match.Get(this.CardChoiceIDs), match.GetEntity(this.UndoID, null),  this.GameLogKey);
             return action;
         }
     }
