@@ -30,7 +30,7 @@ public class PlaceWarriorsAmongClearings : TuberAction
 
     public override IEnumerable<Canis.actions.Action> execute()
     {
-        if (_promptId is null)
+        if (string.IsNullOrEmpty(_promptId))
         {
             // A fresh id per prompt, so one prompt's answer is never matched to another.
             _promptId = Guid.NewGuid().ToString();
