@@ -44,15 +44,18 @@ public class UndoMovePieces : BrariTecdoAction
         //Otherwise, we have to do a bit more to restore the exit-eggs in "REACH" and the "BIRD" tile
         else
         {
-            // The dice total is captured once, before the loop, so every yielded action shifts
-            // pieces back by the same amount.
+            // The dice total is captured once, before the loop; one shift action is yielded,
+            // whatever the number of occupants.
             int openedEggs = node.state.CaptureDiceSum();
             PathSegment atSegment = node.state.RandomAssetPathMount();
             Suits color = atSegment.Suit;
 
+            bool shiftYielded = false;
             foreach (Entity en in source.allOccupants.Select(id => tm.entityRegistry[id]))
             {
                 en.MoveToPosition(source.ownedSegment, toNearestSnappableTile: true);
+                if (shiftYielded) continue;
+                shiftYielded = true;
                 yield return new Action(null, em =>
                 {
                     tm.ActionInvoke(null, em);
