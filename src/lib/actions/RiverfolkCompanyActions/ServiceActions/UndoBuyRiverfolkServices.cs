@@ -77,14 +77,6 @@ public class UndoBuyRiverfolkServices : BrariTecdoAction
 				var serviceInfo = corporateGrifter.GetComponent<ServiceInfo>(tuberEntity.data.id).cloneIfNotCloned();
 				tuberEntity.data.components[serviceInfo.id] = serviceInfo;
 			}
-			else
-			{
-				// Non-service cards go through HandleCardBought before their ServiceInfo is
-				// reattached, the same as service cards.
-				corporateGrifter.HandleCardBought(tuberEntity);
-				var serviceInfo = corporateGrifter.GetComponent<ServiceInfo>(tuberEntity.data.id).cloneIfNotCloned();
-				tuberEntity.data.components[serviceInfo.id] = serviceInfo;
-			}
 		}
 
 		buyer.ownedCards.Remove(corporateGrifter);
