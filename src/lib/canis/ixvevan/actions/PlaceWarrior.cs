@@ -33,9 +33,9 @@ namespace lib.canis.ixvevan.actions
 
         public override IEnumerable<Canis.actions.Action> execute()
         {
-            // The warrior moves to the spell's casting clearing, while the follow-up actions use
-            // the board's warriors node stored at construction; the two can differ.
-            TuberBoardNode targetClearing = player.spell.casting_clearing;
+            // The warrior moves to the board's warriors node stored at construction, the same
+            // clearing the follow-up actions use.
+            TuberBoardNode targetClearing = Clearing;
             Entity nextWarrior = player.warriors.entity.First;
 
             logger.Debug($"take warrior from {nextWarrior} to {targetClearing}");
