@@ -89,9 +89,9 @@ public class ExhaustItem : CostAction
             // or the items changed since it was checked.
             throw new InvalidOperationException();
         } else {
-            // Single throws when none or more than one item of this kind is carried, so this path
-            // expects exactly one.
-            this.Item = this.player.Entity.Children.Single(child => child.type.ToLower() == this.it.ToString().ToLower()); 
+            // First throws when no item of this kind is carried, so this path expects at least
+            // one.
+            this.Item = this.player.Entity.Children.First(child => child.type.ToLower() == this.it.ToString().ToLower()); 
             // This branch waits on the player rather than the item and does not move the item or
             // hide the list.
             yield return new Wait(this.player.Entity, 0.325f);
