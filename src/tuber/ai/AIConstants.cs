@@ -69,9 +69,9 @@ namespace tuber.ai
 
         static AIConstants()
         {
-            // Unlike the other classes, no runtime class init is called here, so static fields may
-            // still be unset when first read.
+            // The runtime class init is called here so static fields are set before first read.
             Il2CppClassPointerStore<AIConstants>.NativeClassPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.ai", "AIConstants");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AIConstants>.NativeClassPtr);
             NativeFieldInfoPtr_DefaultConstants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIConstants>.NativeClassPtr, "DefaultConstants");
             NativeFieldInfoPtr_loadedContants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIConstants>.NativeClassPtr, "loadedContants");
             NativeMethodInfoPtr_SetInstance_Public_Static_Void_Int32_AIConstantsRef_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AIConstants>.NativeClassPtr, 100666077);
