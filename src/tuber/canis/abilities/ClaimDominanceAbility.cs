@@ -96,10 +96,9 @@ namespace tuber.canis.abilities
             // Obtain the card associated with this ability
             var card = GetParentCardOrThrow<Entity>();
 
-            // Throws if the owner has no child carrying a TuberPlaymat property; only the first
-            // such playmat is searched.
-            var tp = card.GetOwner().GetChildren<Entity>(child => child.HasProperty<tuber.canis.entities.TuberPlaymat>())
-                .First().GetProperty<tuber.canis.entities.TuberPlaymat>();
+            // Dominance cards are created directly under the owner, so the owner's own children
+            // are searched.
+            var tp = card.GetOwner();
 
             // Matches by the parent card's own suit, not the suit picked in Action, and deletes
             // only the first match; when nothing matches, undo yields nothing.
