@@ -26,8 +26,8 @@ public partial class CorvidPlotAbility : TuberAbilityStateMachine
         // board as it was before the plot.
         this.SaveUndoPoint(stateData);
 
-        // Every clearing ID is used, so a clearing without a warrior would make GetWarrior below
-        // return nothing and fail at GetNameEnum.
+        // Every clearing ID is used; a clearing without a warrior is skipped in the removal loop
+        // below.
         var warriorIDs = match.GetAllClearingIDs();
         int buildingID = match.GetFrontBuilding(warriorInUse).GetBuildingNumber();
 
@@ -38,6 +38,10 @@ public partial class CorvidPlotAbility : TuberAbilityStateMachine
         foreach (var warriorID in warriorIDs)
         {
             Unit warrior = match.GetClearing(warriorID).GetWarrior();
+            if (warrior is null)
+            {
+                continue;
+            }
             yield return new RemoveWarriorAction(player.GetIndex(), warriorID, warrior.GetNameEnum());
 
             // A clearing with no building left costs the player one VP for the removed warrior;
@@ -83,10 +87,6 @@ public partial class CorvidPlotAbility : TuberAbilityStateMachine
 
             switch (building.GetBuildingCode())
             {
-                case BuildingCode.B1A:
-                case BuildingCode.B1B:
-                case BuildingCode.B1C:
-                case BuildingCode.B1D:
                 case BuildingCode.AX1:
                 case BuildingCode.DB1:
                 case BuildingCode.DB2:
@@ -113,6 +113,10 @@ public partial class CorvidPlotAbility : TuberAbilityStateMachine
                     // treats entries as building codes.
                     removed.Add(building.GetInstanceNumber());
                     break;
+                case BuildingCode.B1A:
+                case BuildingCode.B1B:
+                case BuildingCode.B1C:
+                case BuildingCode.B1D:
                 case BuildingCode.TP1:
                 case BuildingCode.TP2:
                 case BuildingCode.RP1:
@@ -127,8 +131,8 @@ public partial class CorvidPlotAbility : TuberAbilityStateMachine
                 case BuildingCode.COMP:
                 case BuildingCode.ORK:
                     {
-                        // Only B1A to B1D have a corresponding building, so every code in this
-                        // case currently takes the immediate removal path.
+                        // Only B1A to B1D have a corresponding building, so every other code in
+                        // this case takes the immediate removal path.
                         bool correspondingExists = GetCorrespondingBuilding(building) is not null;
 
                         bool canSkipImmediateRemoval;
