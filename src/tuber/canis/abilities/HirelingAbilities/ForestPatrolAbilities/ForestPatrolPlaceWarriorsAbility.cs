@@ -116,6 +116,7 @@ namespace tuber.canis.abilities.HirelingAbilities.ForestPatrolAbilities
 					// parent and state that undo needs to put the warrior back into the supply.
 					undoNode.Add(new MoveAction(this.m, 0, entity.Id, entity.Owner, entity.Parent.Changed, entity.Changed, Action.EventType.Move));
 					warriorsToMove.Add(entity);
+					searchZone.Remove(entity);
 					foreach (var action in this.m.d.BeginMapAction(player => this.m.d.PlaceEntity(entity, chosenBoardNode.Changed)))
 					{
 						yield return action;
