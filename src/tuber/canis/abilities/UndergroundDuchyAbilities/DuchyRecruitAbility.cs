@@ -57,11 +57,12 @@ public class DuchyRecruitAbility : TuberAbilityDefinition
             foreach (var neighbor in pathing.endNodes)
             {
                 // Each end node runs this favor transfer again, so a second node sees the favor
-                // and population left by the first. When favor exceeds the noble population, only
-                // the excess stays as favor and the population is set to the maximum.
-                if (player.bondFavor > player.noblePopulation)
+                // and population left by the first. When favor exceeds the room left below the
+                // maximum population, only the excess stays as favor and the population is set to the maximum.
+                var populationRoom = DuchyUnit.MAXIMUM_NOBLE_POPULATION - player.noblePopulation;
+                if (player.bondFavor > populationRoom)
                 {
-                    player.SetBondFavor(player.bondFavor - player.noblePopulation);
+                    player.SetBondFavor(player.bondFavor - populationRoom);
                     player.noblePopulation = DuchyUnit.MAXIMUM_NOBLE_POPULATION;
                 }
                 else
