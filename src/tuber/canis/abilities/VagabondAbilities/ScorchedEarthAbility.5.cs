@@ -29,7 +29,7 @@ public partial class ScorchedEarthAbility : TuberAbilityStateMachine
         
         void PatternCallback(EffectPatternEvent effectPatternEvent)
         {
-            if (clearing) return;
+            if (!clearing) return;
             collectedEvents.Add(effectPatternEvent);
         }
 
