@@ -185,10 +185,11 @@ namespace tuber.canis.actions.AutomatedAllianceActions
                 }
 				
 				//if clearing has more items then it's needed put it back on the root
-				if(clearing.items.Length > 0 &&
+				var surplusItems = clearing.items.Where(item => !ap.clearingBuildingsNeeded.Contains(item.originItem)).ToArray();
+				if(surplusItems.Length > 0 &&
 					!clearing.hasItems(ap.clearingBuildingsNeeded.Where(x => !clearing.containsItem(x)).ToArray()))
 				{
-					yield return new UnitMoveAction(this, clearing.items, tm.root);			
+					yield return new UnitMoveAction(this, surplusItems, tm.root);			
 				}
 								
 			} else
