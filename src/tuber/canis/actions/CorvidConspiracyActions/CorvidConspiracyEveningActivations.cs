@@ -87,7 +87,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
         public override SerializedAction MakeSerializedAction(Canis.Match match)
         {
             this.Passed = true;
-            return new SerializedCorvidConspiracyEveningActivations() { };
+            return new SerializedCorvidConspiracyEveningActivations() { Id = this.ccp.owner };
         }
 
         /// <summary>
