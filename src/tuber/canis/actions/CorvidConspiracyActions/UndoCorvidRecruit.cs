@@ -73,7 +73,7 @@ public class UndoCorvidRecruit : BrariTecdoAction
 				continue;
 			}
 
-			foreach (Entity warrior in warriorsToReturn)
+			foreach (Entity warrior in warriorsToReturn.Where(w => w.CardID == clearing.ID))
 			{
 				// First throws if no matching warrior group exists for a returned warrior.
 				clearing.Warriors.First(w =>
