@@ -48,6 +48,10 @@ public class CraftOneTime : TuberAction
         var actions = new Il2CppSystem.Collections.Generic.List<Action>();
         AudioManager.PlaySound("FoilCards/CardStamp/CardStamp_04");
         var selectedItem = player.player_store.remove_random_or_return_null(card);
+        if (selectedItem is null)
+        {
+            return actions.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Action>>();
+        }
         var itemArea = card.GetComponentInParent<TuberItemArea>();
         var maybeHundredsPlayer = player as LordOfTheHundredsPlayer;
         if (craftSeq is not null)
