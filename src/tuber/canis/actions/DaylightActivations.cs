@@ -140,7 +140,7 @@ public partial class DaylightActivations : Canis.actions.Action
 
     public override SerializedAction MakeSerializedAction(Match match)
     {
-        return new SerializedDaylightActivations((tm as TuberMatch)!);
+        return new SerializedDaylightActivations((tm as TuberMatch)!) { player = this.player, selectionPrompt = this.selectionPrompt };
     }
     public static DaylightActivations Deserialize(Match match, SerializedDaylightActivations serialized)
     {
