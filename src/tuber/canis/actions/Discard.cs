@@ -118,7 +118,7 @@ namespace tuber.canis.actions
             }
             else
             {
-                var move = Move.Create((TuberMatch)Match, this)
+                var move = Move.Create(tm, this)
                     .PlayerPerforms(sourcePlayer)
                     .From((Entity)Discarded)
                     .To(destination)
