@@ -44,8 +44,11 @@ namespace tuber.canis.actions
             {
                 yield break;
             }
-            // The top card is the last element of the list. An empty deck makes this index -1 and
-            // throws.
+            // The top card is the last element of the list. An empty deck ends the action here.
+            if (tp.deck.contains.Count == 0)
+            {
+                yield break;
+            }
             TuberPlayable cardToDraw = tp.deck.contains[tp.deck.contains.Count - 1];
             //2. show a player animation/text
             cardToDraw.flip();
