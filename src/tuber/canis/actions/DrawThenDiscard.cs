@@ -35,6 +35,10 @@ namespace tuber.canis.actions
                 // Each draw is followed by one discard choice, so hand size ends where it began
                 // when every round completes.
                 yield return TuberCard.ChooseACardFromHandForDiscard(Caster);
+                if (Substate == BackoutSubstate)
+                {
+                    yield break;
+                }
             }
 
             Substate = DoneSubstate;
