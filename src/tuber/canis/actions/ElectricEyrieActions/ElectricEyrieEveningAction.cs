@@ -13,7 +13,7 @@ namespace tuber.canis.actions.ElectricEyrieActions
     {
         public ElectricEyrieEveningAction(Match m) 
         {
-
+            this.match = m;
         }
 
         public override IEnumerable<Action> execute()
