@@ -34,7 +34,7 @@ public class EyrieDynastiesBirdsongAction : Action
         
         // Decree actions
         var decreeCards = player.cards.FindAllCards(
-                card => tp.hand!.Contains(card.id) || tp.decree!.deck!.cards!.Contains(card.id))
+                card => tp.decree!.deck!.cards!.Contains(card.id))
             .ToList();
 
         var decreeCardIDs = new List<EntityID>();
