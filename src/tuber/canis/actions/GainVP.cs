@@ -30,15 +30,15 @@ public class GainVP : Action
     public override IEnumerable<Action> execute()
     {
         var tm = match;
-        var player = (TuberPlayerEntity)source;
+        var player = (TuberPlayerEntity)this.entity;
         // A hireling with no matching marker counts as 0.
         var hirelingMarkers = player.hirelings.Sum(h => tm.getMarkerWhere(Marker.TYPE_HIRELING, m => m.state == h)?.tap ?? 0);
-        // Pushed before the score changes; the undo value is the negated amount.
-        var undoNode = match.undo.push(entity, description: $"Gain {amount} VP", type: player, alwaysCommit: true,
-            valuesObj: new { value = -amount });
         // Capped at 99, and negative hireling totals add nothing; e.g. 95 VP + 3 + 2 markers =
         // 100, stored as 99.
         var newVP = Math.Min(99, player.victoryPoints() + amount + Math.Max(0, hirelingMarkers));
+        // Pushed before the score changes; the undo value is the negated actual change.
+        var undoNode = match.undo.push(entity, description: $"Gain {amount} VP", type: player, alwaysCommit: true,
+            valuesObj: new { value = player.victoryPoints() - newVP });
         tm.setValue(this.entity, Values.VICTORY_POINTS, newVP);
         // The total is read after setValue, so it shows the new capped score.
         if (reportLog) tm.recordLog($"{(!string.IsNullOrEmpty(cause) ? $"{cause}: " : "")}{this.entity.name} earns {amount} VP (Total {player.victoryPoints()}).");
