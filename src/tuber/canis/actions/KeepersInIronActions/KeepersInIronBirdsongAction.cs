@@ -257,13 +257,13 @@ public class KeepersInIronBirdsongAction : TuberAction
     {
         base.HandleReturningAction(returningAction);
         TuberMatch match = base.match;
-        // The returning action is cast to TuberCard, so any other action type returned here
-        // throws.
-        TuberCard tuberCard = (TuberCard)returningAction;
+        // The returning action is read as a TuberCard. Any other action type returned here gives
+        // null and skips the undo branch.
+        TuberCard tuberCard = returningAction as TuberCard;
         // If no value is stored, num is null and the <= comparison is false, so the undo branch is
         // skipped.
         int? num = match.tempStorage.getInt(ModConstants.POINTS_TO_RELIC);
-        if (num <= 0 && tuberCard.name == null)
+        if (tuberCard != null && num <= 0 && tuberCard.name == null)
         {
             undoCardReplacementFromBirdsong(match);
             // Setting this flag makes the next non-forced prompt read "Undo last action:" instead
