@@ -51,15 +51,15 @@ namespace tuber.canis.actions.LizardCultActions
                 if (contains(node.prev.match.exclusions(node.prev.match.Cult), tn))
                     sequence.add(node.match.CheckFor(
                         new SetLocationForPlayerOrCult(player,node.prev.match.Cult.startingLocation,tn,false),node.prev.nextAction));
+            }
 
                 var exclusions = node.prev.match.exclusions(OtherEntity(player));
                 foreach (var grouping in exclusions.GroupBy(a => node.prev.match.pieceAt(a.id).allEntitiesOnSameLocation())
-                    .Where(g => !g.Key.Any(validOtherEntity)))
+                    .Where(g => g.Key.Any(validOtherEntity)))
                     sequence.add(node.match.CheckFor(
                         new SetLocationForPlayerOrCult(OtherEntity(player),
                             grouping.Key.Where(validOtherEntity).ToArray(),
                             grouping.Where(validOtherEntity).ToArray()),node.prev.nextAction));
-            }
 
             // All offered placements are combined into one action.
             yield return sequence.toAction();
