@@ -45,7 +45,7 @@ public class CheckHoardForDiscard : TuberAction
 
             Card card = itemsInHoard.FirstOrDefault() as Card;
 
-            new PlayCardAction(card, itemsInHoard.Select(e => e.id).ToList(),
+            yield return new PlayCardAction(card, itemsInHoard.Select(e => e.id).ToList(),
                 Zoom.DefaultZoom, int.MinValue,
                 null, player.id);
             
