@@ -56,7 +56,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
             // second pass swaps 6 for 7.
             Il2CppSystem.Collections.Generic.List<int> numbersToCheck = new Il2CppSystem.Collections.Generic.List<int>();
             numbersToCheck.Add(1);
-            player.ms.ForceActionAttribute<bool>(AttributeName.HAS_FORCED_FIRST, false);
+            tm.matchAttr.ForceActionAttribute<bool>(AttributeName.HAS_FORCED_FIRST, false);
             IAttribute<Nullable<int>> _num = player.ms.GetAttributeAbstract<Nullable<int>>(AttributeName.TURN);
             if (_num == null)
             {
@@ -136,9 +136,10 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
                         break;
                     }
                 }
-                // Each Random.RandomRangeInt call here draws independently, so the card looked up
-                // and the cid passed may come from different random picks.
-                yield return new ActivateCard(tm, (LordOfTheHundredsPlayer)tm.matchSettings.playmats[1], tm.app.matchSettings.localPlaymat.GetCard(tm.app.matchSettings.gensokyoDeck[UnityEngine.Random.RandomRangeInt(0, tm.app.matchSettings.gensokyoDeck.Count)].Clone("!setup").cid), tm.app.matchSettings.gensokyoDeck[UnityEngine.Random.RandomRangeInt(0, tm.app.matchSettings.gensokyoDeck.Count)].Clone("!setup").cid);
+                // One random pick from gensokyoDeck supplies both the card looked up and the cid
+                // passed.
+                var setupCard = tm.app.matchSettings.gensokyoDeck[UnityEngine.Random.RandomRangeInt(0, tm.app.matchSettings.gensokyoDeck.Count)].Clone("!setup");
+                yield return new ActivateCard(tm, (LordOfTheHundredsPlayer)tm.matchSettings.playmats[1], tm.app.matchSettings.localPlaymat.GetCard(setupCard.cid), setupCard.cid);
                 ((TuberPlaymat)tm.app.matchSettings.playmats[1]).AddCard(2, Canis.enums.Location.DECK);
                 foreach (TuberCard tc in ((TuberPlaymat)tm.app.matchSettings.playmats[1]).GetCard(Canis.enums.Location.HIDDEN))
                 {
@@ -269,7 +270,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
             {
                 // True only when HAS_FORCED_FIRST exists and is false. A missing attribute makes
                 // "!null" null, which is not equal to true, so the block is skipped.
-                if (!player.ms.GetAttributeAbstract<bool>(AttributeName.HAS_FORCED_FIRST)?.Get() == true)
+                if (!tm.matchAttr.GetAttributeAbstract<bool>(AttributeName.HAS_FORCED_FIRST)?.Get() == true)
                 {
                     var source = player.ms.GetAttributeAbstract<int>(AttributeName.HAS_SELECTED_FINAL_START);
                     var validNode = new List<int>();
