@@ -42,8 +42,10 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
             // the stronghold placement.
             undoAction.Do(node, 3);
             yield return undoAction.GetActionSerializable();
+            // Skipped when no stronghold matched, since stronghold and clearing stay null then.
+            if (stronghold == null || clearing == null)
+                yield break;
             var actionSerializable = new UndoHundredsBuildAction().GetActionSerializable() as UndoHundredsBuildActionSerializable;
-            // Reached even when no stronghold matched, leaving stronghold and clearing null.
             actionSerializable.EntityID = stronghold.ID;
             actionSerializable.NewPlacingPosID = clearing.ID;
             yield return actionSerializable;
