@@ -44,7 +44,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
                         // A BASE_MARQUISE choice skips the task-card check.
                         if (_ == BuildingTypes.BASE_MARQUISE) return;
                         // This runs as the preemptive step, so the check happens before
-                        // buildAction places anything.
+                        // the Build places anything.
                         if (Build.CompletesTask(match, player, location.suit, location.building.Free()))
                         {
                             Utils.LogInfo("BUILD COMPLETES TASK CARDS");
@@ -58,7 +58,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
                         Utils.LogInfo("BUILD NOT COMPLETE TASK CARDS");
                     }),
                     new SequenceAction(
-                        buildAction,
+                        new Build(location.coord, _, player, ability),
                         new CallbackAction(() => {
                             }
                         )
