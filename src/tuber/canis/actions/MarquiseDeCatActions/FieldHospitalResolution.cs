@@ -49,8 +49,8 @@ namespace tuber.canis.actions.MarquiseDeCatActions
             // removing a key while a foreach is active makes the next MoveNext throw.
             warriorDestinationCount.Remove(clearingID);
 
-            // Always returns null; the caller still passes it through useForwardUndoNode and
-            // yields it.
+            // Always returns null; the caller skips passing it through useForwardUndoNode and
+            // yielding it.
             return null;
         }
 
@@ -115,8 +115,8 @@ namespace tuber.canis.actions.MarquiseDeCatActions
                 {
 
                     // Writing warriorDestinationCount[destinationID] inside this foreach changes
-                    // the dictionary being enumerated, even when the key already exists.
-                    foreach (var entry in warriorDestinationCount)
+                    // the dictionary, so a copy of its entries is enumerated.
+                    foreach (var entry in warriorDestinationCount.ToList())
                     {
                         
                         // Takes the first entry of the first list in the first non-empty group;
@@ -142,14 +142,19 @@ namespace tuber.canis.actions.MarquiseDeCatActions
                             yield return action;
                         }
 
-                        warriorDestinationCount[destinationID] += warriorsToReturn;
+                        warriorDestinationCount.TryGetValue(destinationID, out int existingCount);
+                        warriorDestinationCount[destinationID] = existingCount + warriorsToReturn;
                     }
 
-                    // RemoveClearingElement removes the current key from this dictionary while it
-                    // is being enumerated.
-                    foreach (var entry in warriorDestinationCount)
+                    // RemoveClearingElement removes the current key from this dictionary, so a
+                    // copy of its entries is enumerated.
+                    foreach (var entry in warriorDestinationCount.ToList())
                     {
                         var action = RemoveClearingElement(mp, entry.Key, warriorDestinationCount, match);
+                        if (action == null)
+                        {
+                            continue;
+                        }
                         var (_, keepNode) = useForwardUndoNode(match, action, undoNode);
                         undoNode = keepNode;
 
@@ -240,6 +245,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
                         // coroutine step.
                         undoNode = finalKeepNode == null ? undoNode : finalKeepNode;
                         yield return undoNode.Undo(match);
+                        haveDiscarded = false;
                         continue;
                     }
                 }
