@@ -192,9 +192,9 @@ namespace tuber.canis.actions.MarquiseDeCatActions
                     yield return player.client.mechanics.move(new DefaultMoveBehavior(true, true), KeepBuilding(num.value), 0).subject(player.client)
                         .If(() =>
                         {
-                            // A warrior is built in clearing n only when startingTokenBuilding is
+                            // A warrior is built in clearing n only when startingToken is
                             // WARRIOR. Otherwise the move still runs and carries no build.
-                            return match.confObj.Get<StartingToken>("startingTokenBuilding") == StartingToken.WARRIOR;
+                            return match.confObj.Get<StartingToken>("startingToken") == StartingToken.WARRIOR;
                         }, new IfData(
                             new BuildTroopsBehavior(m => tuber.canis.parsing.StaticConfInterpretor.GetConfInterpretor(((TuberMatch)m).conf).GetDefinedValue<List<TroopDefinition>>("marquiseDeCatTroopDefinition").Where(a => a as WarriorDefinition != null).ToList<TroopDefinition>(), n)
                         ));
@@ -327,7 +327,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
                     yield return player.client.mechanics.move(new DefaultMoveBehavior(true, true), KeepBuilding(num.value), 0).subject(player.client)
                         .If(() =>
                         {
-                            return match.confObj.Get<StartingToken>("startingTokenBuilding") == StartingToken.WARRIOR;
+                            return match.confObj.Get<StartingToken>("startingToken") == StartingToken.WARRIOR;
                         }, new IfData(
                             new BuildTroopsBehavior(m => tuber.canis.parsing.StaticConfInterpretor.GetConfInterpretor(((TuberMatch)m).conf).GetDefinedValue<List<TroopDefinition>>("marquiseDeCatTroopDefinition").Where(a => a as WarriorDefinition != null).ToList<TroopDefinition>(), 3)
                         ));
