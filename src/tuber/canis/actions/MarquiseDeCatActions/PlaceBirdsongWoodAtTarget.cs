@@ -101,6 +101,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
             
             // specify action - PlaceBirdsongWood
             SequenceHelper sequence = new SequenceHelper(m);
+            bool removedBirdsongWood = false;
             // The undo is taken from the chosen sawmill's effect before anything is yielded, so it
             // refers to that sawmill even if the effect changes later.
             UndoNode<TuberMatch> birdsongWoodUndo = m.getEntity<TuberBoardNode>(chosenSawmill.id).catBirdsongWoodEffect.undo;
@@ -170,7 +171,8 @@ namespace tuber.canis.actions.MarquiseDeCatActions
                                             // Each pawn change is followed by addEntity on the
                                             // match.
                                             tm.addEntity(node);
-                                            if (node.hasAtLeastNPawns(PawnType.BirdsongWoodToken, 1))
+                                            removedBirdsongWood = node.hasAtLeastNPawns(PawnType.BirdsongWoodToken, 1);
+                                            if (removedBirdsongWood)
                                             {
                                                 node.PickUp(PawnType.BirdsongWoodToken);
                                                 tm.addEntity(node);
@@ -178,12 +180,15 @@ namespace tuber.canis.actions.MarquiseDeCatActions
                                         },
                                         (tm, node) =>
                                         {
-                                            // The undo always drops both a WoodToken and a
-                                            // BirdsongWoodToken.
+                                            // The undo drops a WoodToken, and a BirdsongWoodToken
+                                            // only if activation removed one.
                                             node.DropOnto(PawnType.WoodToken);
                                             tm.addEntity(node);
-                                            node.DropOnto(PawnType.BirdsongWoodToken);
-                                            tm.addEntity(node);
+                                            if (removedBirdsongWood)
+                                            {
+                                                node.DropOnto(PawnType.BirdsongWoodToken);
+                                                tm.addEntity(node);
+                                            }
                                         }
                                     )
                             )
