@@ -26,8 +26,7 @@ public class PlaceNextWoodAtTarget : Canis.actions.Action
         if (destination == null)
             yield break;
 
-        // The first Marquise sawmill with wood is the default source; null if none qualifies, and
-        // later casts then fail.
+        // The first Marquise sawmill with wood is the default source; null if none qualifies.
         Entity sawmill = m.map.FirstOrDefault(x =>
             x != null &&
             x is Clearing &&
@@ -38,7 +37,7 @@ public class PlaceNextWoodAtTarget : Canis.actions.Action
 
         // With Sappers, an adjacent sawmill that still has wood replaces the default source; only
         // the first such one is used.
-        if (mp.playerTraits.Contains(TraitCard.Sappers))
+        if (sawmill != null && mp.playerTraits.Contains(TraitCard.Sappers))
         {
             var adjacentSawmills = sawmill.adjecentTo((Clearing)destination, m.map, m);
             foreach (Entity location in adjacentSawmills)
@@ -64,7 +63,7 @@ public class PlaceNextWoodAtTarget : Canis.actions.Action
 
         // Checked after the wood piece is tapped and recorded, so the undo action reverts a move
         // that has already been queued rather than blocking it.
-        if (((Clearing)sawmill).getWood(tm) == 0)
+        if (sawmill == null || ((Clearing)sawmill).getWood(tm) == 0)
         {
             yield return new NoWoodUndoAction(tm, "Not enough wood at sawmill.");
         }
