@@ -62,10 +62,12 @@ public class HasSpareFund : CostAction
 
 
     /// <summary>
-    /// Also counts cashReserves and every faction, ignoring ofFaction, so it can pass where execute
-    /// covers less.
+    /// Counts only the funds execute can draw: each matching faction once, without cashReserves.
     /// </summary>
     public override bool CanBePaid(Context context) 
-        => player.cashReserves
-        + player.controlledCharacters.Select(x => x.mainFaction.availableFunds).Sum() >= amount;
+        => player.controlledCharacters
+        .Select(x => x.mainFaction)
+        .Distinct()
+        .Where(f => f.availableFunds > 0 && (!ofFaction.HasValue || ofFaction.Value == f.faction))
+        .Select(f => f.availableFunds).Sum() >= amount;
 }
