@@ -20,11 +20,11 @@ public class RunAbilityWithTrait : Action {
         var sequence = new SequenceHelper(this);
         foreach(var ability in abilities) {
             var ab = ability.definition<AbilityDefinition>();
-            // The trigger is fired only when both trigger and effect are set; otherwise the effect
-            // runs directly.
+            // The trigger is fired only when both trigger and effect are set; otherwise the effect,
+            // if any, runs directly.
             if(ab.trigger != null && ab.effect != null) {
                 sequence.add(ability.fire()); // if there is a trigger use it
-            } else {
+            } else if(ab.effect != null) {
                 sequence.add(ab.effect.run(ability));
             }
         }
