@@ -216,6 +216,13 @@ namespace tuber.canis.actions
             return action;
         }
 
+        static RunActionOnLandmarkExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("ixvevan.dll", "tuber.canis.actions", "RunActionOnLandmarkExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            RunActionOnLandmarkExtensions.NativeMethodInfoPtr_ForLandmarkType_Public_Static_Action_Action_Il2CppStructArray_1_Landmarks_PlayerEntity_ActionUndoID_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ForLandmarkType", "Canis.actions.Action", "Canis.actions.Action", "ixvevan.data.Landmarks[]", "Canis.entities.PlayerEntity", "Canis.utils.ids.ActionUndoID");
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_ForLandmarkType_Public_Static_Action_Action_Il2CppStructArray_1_Landmarks_PlayerEntity_ActionUndoID_0;
     }
 }
