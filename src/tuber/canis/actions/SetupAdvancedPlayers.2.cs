@@ -52,7 +52,7 @@ namespace tuber.canis.actions
 				yield return match.StartCoroutine(action.blockingExecution());
 			}
 
-			var refreshRelationshipsHelper = SequenceHelper.CreateFromSequenceList(targets.post);
+			var refreshRelationshipsHelper = SequenceHelper.CreateFromSequenceList(picker.post);
 			refreshRelationshipsHelper.RefreshTags = true;
 			refreshRelationshipsHelper.RefreshRelationships = true;
 			refreshRelationshipsHelper.RefreshMasterRelationships = true;
