@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Canis;
 using Canis.actions;
+using Action = Canis.actions.Action;
 using Canis.attributes;
 using tuber.canis.attributes;
 using tuber.canis.entities;
@@ -38,7 +39,7 @@ public class SetupPlayers : Action {
 
     public override IEnumerable<Action> execute() {
         var setupOrderedPlayersInGame = GameEntityService.Shared.Client_GetAllLocalOrderedPlayers();
-        var firstPlayer = setupOrderedPlayersInGame![0] as TuberPlayerEntity;
+        var firstPlayer = setupOrderedPlayersInGame![0].Item1 as TuberPlayerEntity;
 
         // In any custom AI mode only the first player gets a faction and is moved on; the other
         // players get no faction setup here, and no playmat is marked as enemy AI.
