@@ -44,7 +44,7 @@ public class UndoDuchyReturnRevealed: BrariTecdoAction {
 			string combatKey = DuchySerializationUtils.CombatKeyGenerator(Player.UndergroundDuchy);
 			string intentKey = DuchySerializationUtils.IntentKeyGenerator(Player.UndergroundDuchy);
 
-			string duchySerialized = JsonWriter.Serialize(udp!.Duc());
+			string duchySerialized = udp == null ? null : JsonWriter.Serialize(udp.Duc());
 			// Both logs are read under their keys before those keys are removed below.
 			string combatLogSerialized = JsonWriter.Serialize(DuchySerializationUtils.CombatLogKeyLoggableCore(DuchySerializationUtils.CombatLogDeserialize(combatLog.ValueGet(combatKey).loggable), Player.UndergroundDuchy));
 			string intentLogSerialized = JsonWriter.Serialize(DuchySerializationUtils.CombatLogKeyLoggableCore(DuchySerializationUtils.IntentLogDeserialize(intentLog.ValueGet(intentKey).loggable), Player.UndergroundDuchy));
@@ -56,8 +56,10 @@ public class UndoDuchyReturnRevealed: BrariTecdoAction {
 			if (intentLog.ValueContains(intentKey)) intentLog.ValueRemove(intentKey);
 			intentLog.ValueAdd(intentKey, intentLogSerialized);
 
-			if (CanisStateManager.GetPlayerState().ValueContains(duchyKey)) CanisStateManager.GetPlayerState()!.ValueRemove(duchyKey);
-			CanisStateManager.GetPlayerState()!.ValueAdd(duchyKey, duchySerialized);
+			if (udp != null) {
+				if (CanisStateManager.GetPlayerState().ValueContains(duchyKey)) CanisStateManager.GetPlayerState()!.ValueRemove(duchyKey);
+				CanisStateManager.GetPlayerState()!.ValueAdd(duchyKey, duchySerialized);
+			}
 		}
 		catch (System.Exception e) {
 			// The suffix marks this undo step as the error's source.
