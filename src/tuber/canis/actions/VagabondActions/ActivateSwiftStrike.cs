@@ -56,7 +56,7 @@ namespace tuber.canis.actions.VagabondActions
 
             // Peek is only reached when the stack is non-empty; an empty combat stack means no
             // counter-strike and the target-selection path runs instead.
-            var attack = Match.CombatInfoStack.Count != 0 && IsValidAttackingRonin(Match.CombatInfoStack.Peek());
+            var attack = Match.CombatInfoStack.Count != 0 && IsValidDefendingRonin(Match.CombatInfoStack.Peek());
 
             if (!attack)
             {
@@ -87,7 +87,7 @@ namespace tuber.canis.actions.VagabondActions
                 var attackingFaction = Match.Factions.GetFactionByCharacter(Match.CombatInfoStack.Peek().Attacker);
                 var dfRonin = Match.Factions.Opposing(attackingFaction).Children.FirstOrDefault(child => child.VoidTrapSet);
                 // First never returns null here; it throws if no modification belongs to dfRonin,
-                // so this branch relies on IsValidAttackingRonin having passed for the same top
+                // so this branch relies on IsValidDefendingRonin having passed for the same top
                 // entry.
                 var dm = Match.CombatInfoStack.Peek().DamageModifications.First(dm => dm.Character == dfRonin);
                 dm.addDamageAction = new Action(Match, new DealDamageAction(Match, Match.CombatInfoStack.Peek().Attacker, dfRonin, Match.CombatInfoStack.Peek().Damage));
