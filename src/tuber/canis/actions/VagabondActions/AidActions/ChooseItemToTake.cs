@@ -89,8 +89,10 @@ namespace tuber.canis.actions.VagabondActions.AidActions
                     yield return item;
                 }
 
-                if (cards!=0)
+                if (--cards!=0)
                     ent = Canis.Term.RequestEntitySelection("Pick an item:", true, match, style);
+                else
+                    ent = null;
             }
         }
         public override void HandleReturningAction(Action returningAction)
