@@ -31,14 +31,14 @@ public class CompleteQuestActionTwo : Action {
 			
 			//VP: 100% if improvised quest, 50% if normal quest
 			if(isImprovise){
-				// Improvised quests take the full value; the sign is negative because adjustVP
+				// Improvised quests take the full value; adjustVP
 				// receives the change to apply.
-				this.Player.adjustVP(-VPForQuest);
+				this.Player.adjustVP(VPForQuest);
 			}
 			else{
 				// Normal quests take half, rounded up: VPForQuest 3 gives Ceiling(1.5) = 2,
 				// VPForQuest 4 gives 2.
-				this.Player.adjustVP(-Convert.ToInt32(Math.Ceiling(VPForQuest * 0.5)));
+				this.Player.adjustVP(Convert.ToInt32(Math.Ceiling(VPForQuest * 0.5)));
 			}
 
 			//if plot twist, register it with the player; it will not register normally
