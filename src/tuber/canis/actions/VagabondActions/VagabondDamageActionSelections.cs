@@ -113,6 +113,7 @@ public class VagabondDamageActionSelections : Action
 
                        if (hasAlliedWarriors)
                        {
+                           List<string> idsToHide = new List<string>();
                            for (int i = 0; i < tm.getPlayers().Count; i++)
                            {
                                TuberPlayer tplayer = (TuberPlayer) tm.getPlayers()[i];
@@ -121,10 +122,7 @@ public class VagabondDamageActionSelections : Action
                                    // For each other player, the piece whose ID matches that
                                    // player's first role is left out of the warrior pieces
                                    // offered.
-                                   string idToHide = tplayer.getPlaymat().getRolesOfPlayer(tm, tplayer)[0].getID().idString;
-                                   picker.addPlaymatPieces(player.getPlaymat(), p =>
-                                       !p.getID().idString.Equals(idToHide) &&
-                                       p.pieceType == PieceTypes.WARRIOR);
+                                   idsToHide.Add(tplayer.getPlaymat().getRolesOfPlayer(tm, tplayer)[0].getID().idString);
                                }
                                else
                                {
@@ -135,6 +133,12 @@ public class VagabondDamageActionSelections : Action
                                        picker.addHiddenOptions(tplayer.getPlaymat().getRolesOfPlayer(tm, tplayer)[j]);
                                    }
                                }
+                           }
+                           if (idsToHide.Count > 0)
+                           {
+                               picker.addPlaymatPieces(player.getPlaymat(), p =>
+                                   !idsToHide.Contains(p.getID().idString) &&
+                                   p.pieceType == PieceTypes.WARRIOR);
                            }
                        }
 
@@ -158,7 +162,9 @@ public class VagabondDamageActionSelections : Action
                        
                        yield return picker;
                        
-                       subState = VagabondDamageActionSelections.PostPromptPlayer;
+                       subState = hasAlliedWarriors
+                           ? VagabondDamageActionSelections.PromptPlayer
+                           : VagabondDamageActionSelections.PostPromptPlayer;
                        break;
                    case 1:
                        // Only a picker response adds to the list. A response from a picker owned
@@ -201,6 +207,7 @@ public class VagabondDamageActionSelections : Action
                            picker2.setPromptMessage("Select more warriors to sacrifice.");
                            picker2.setAllowSkip(false);
                            yield return picker2;
+                           entsToRemove.Add(tm.idControllers[picker2.getResponse().respondingEntityID].getEntity(tm));
 
                            // Returning to StartState rebuilds the prompt with the now larger list.
                            subState = VagabondDamageActionSelections.StartState;
