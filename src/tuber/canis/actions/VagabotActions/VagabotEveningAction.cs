@@ -29,8 +29,8 @@ public class VagabotEveningAction : Action
     public override IEnumerable<Action> execute()
     {
         TuberMatch tm = (TuberMatch)m;
-        // This is shared by every item and never reset, so each item's tier search starts where
-        // the previous item's search stopped.
+        // This is reset for every item, so each item's tier search starts from the match
+        // difficulty.
         RootbotDifficulty playerDifficulty = tm.constants.playerDifficulty;
 
         List<Entity> allItems = new List<Entity>
@@ -77,6 +77,7 @@ public class VagabotEveningAction : Action
         foreach (Entity item in allItems)
         {
             bool addedNew = false;
+            playerDifficulty = tm.constants.playerDifficulty;
             // Check for an item to replace
             Entity tierUpItem = null;
             
