@@ -95,6 +95,7 @@ namespace tuber.canis.actions.VagabotActions
             }
             else
             {
+                var originalPath = player.path;
                 // Walks every first step below diceRoll - 1; with a diceRoll of 1 or less the loop
                 // body never runs.
                 for(int i =0; i < player.diceRoll-1; i++)
@@ -121,11 +122,11 @@ namespace tuber.canis.actions.VagabotActions
                                 if (myList != null && myList.Contains(currentQuest))
                                 {
                                     Log.info("FOUND IT!!!");
-                                    // Builds the new path on a copy of player.path; each Insert at
+                                    // Builds the new path on a copy of the original player.path; each Insert at
                                     // 0 pushes earlier ones back, so the final order is the start
                                     // node if present, then first, a, the last found node, then
                                     // the old path.
-                                    var path = new List<TuberBoardNode>(player.path);
+                                    var path = new List<TuberBoardNode>(originalPath);
                                     path.Insert(0,  myList.Last() as TuberBoardNode ?? throw new Exception("wtf"));
                                     path.Insert(0,  a as TuberBoardNode ?? throw new Exception("wtf"));
                                     path.Insert(0,  first as TuberBoardNode ?? throw new Exception("wtf"));
