@@ -85,9 +85,9 @@ namespace tuber.canis.actions.WoodlandAllianceActions
             var officersToRemove = (double) officersOnBase;
             
             // Remove officers from the base
-            foreach (var stack in player.GetInfluenceZone().GetStacks())
+            foreach (var stack in player.GetInfluenceZone().GetStacks().ToList())
             {
-                foreach (var token in stack)
+                foreach (var token in stack.ToList())
                 {
                     var tokenEntity = (TuberPlayable)tm.GetEntity(token.id);
                     if(tokenEntity.OfficerStatus.GetStatus() != OfficerController.Status.ON_OFFICE)
