@@ -62,7 +62,11 @@ namespace tuber.canis.actions.WoodlandAllianceActions
 
                     // Waits up to 45 seconds for the human's choice; on timeout OnSkip picks a
                     // random valid ability so the loop can end.
-                    yield return WaitUntil(() => SelectedAbility != null, 45f, OnSkip(match));
+                    yield return WaitUntil(() => SelectedAbility != null, 45f, this);
+                    if (SelectedAbility == null)
+                    {
+                        OnSkip(match);
+                    }
                 }
                 else
                 {
