@@ -63,9 +63,9 @@ public class LizardEnvoysRecoverCardEvaluator : AISelectionEvaluator
 			&& !c.isDisposedNullSafe;
 		})).ToList_();
 		
-		if (toRecover.Count_() > 0)
+		if (toRecover.Count_() > 0 && buttonsWithIndex.ToList_().Count_() > 0)
 		{
-			// First() throws if no button is a Recovery action, even when matching cards exist;
+			// At least one button is a Recovery action here;
 			// the slot is the button's position in the full button list.
 			var slotNo = buttonsWithIndex.First().Item2;
 			// The first matching card is taken, with no further ranking among candidates.
@@ -75,7 +75,7 @@ public class LizardEnvoysRecoverCardEvaluator : AISelectionEvaluator
 		}
 		else
 		{
-			// No matching card means this evaluator offers no choice.
+			// No matching card or Recovery button means this evaluator offers no choice.
 			return null;
 		}
 	}
