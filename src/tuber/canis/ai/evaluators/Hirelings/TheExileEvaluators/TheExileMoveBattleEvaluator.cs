@@ -22,7 +22,7 @@ namespace tuber.canis.ai.evaluators.Hirelings.TheExileEvaluators
 			// A defeated target scores 0 and a seen one 1; an unseen one scores 2 plus one per
 			// reachable home-region neighbor, e.g. three such neighbors give 5.
 			return target.HP == 0 ? 0 :
-				hireling.HasSeen(player, player.Map.CurrentDreamArea) ? 1 : 2 + currentForestNeighbors.Count(cn => hireling.HomeRegion.IsInHomeRegion(cn) && player.IsAccessible(cn));
+				hireling.HasSeen(player, currentForest) ? 1 : 2 + currentForestNeighbors.Count(cn => hireling.HomeRegion.IsInHomeRegion(cn) && player.IsAccessible(cn));
 		}
 
 		/// <summary>
