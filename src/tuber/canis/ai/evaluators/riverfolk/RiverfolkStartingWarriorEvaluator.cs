@@ -189,9 +189,9 @@ namespace tuber.canis.ai.evaluators.riverfolk
             context = DynamicConsiderations<TuberAIChoice>(context,
                 ctx => ctx.targetNode.GetTileCard() != null && ctx.targetNode.GetTileCard().cardValue == ctx.card.cardValue, -100,
                 ctx => neighbours.Count > 0 && (ctx.targetNode.GetTileCard() == null || ctx.targetNode.GetTileCard().cardValue != ctx.card.cardValue) &&
-                                                  neighbours.Contains((ctx.targetNode.GetTileCard() as Il2CppSystem.Object)?.TryCast<TuberBoardNode>()), 500,
+                                                  neighbours.Contains(tm.boardNodesMap.GetEntityById(ctx.targetNode.entityId)?.TryCast<TuberBoardNode>()), 500,
                 ctx => neighbours.Count > 0 && (ctx.targetNode.GetTileCard() == null || ctx.targetNode.GetTileCard().cardValue != ctx.card.cardValue) &&
-                                                  !neighbours.Contains((ctx.targetNode.GetTileCard() as Il2CppSystem.Object)?.TryCast<TuberBoardNode>()), -500,
+                                                  !neighbours.Contains(tm.boardNodesMap.GetEntityById(ctx.targetNode.entityId)?.TryCast<TuberBoardNode>()), -500,
                 ctx => (ctx.card.cardValue % 3) == 0, 800,
                 ctx => (ctx.card.cardValue % 3) == 1, 500,
                 ctx => (ctx.card.cardValue % 3) == 2, 300,
