@@ -10,15 +10,18 @@ public class DuchyTunnelRemoveEvaluator : AISelectionEvaluator
 	{
 		UndergroundKingdomEntity entity = context.Entity.Occupant.Cast<UndergroundKingdomEntity>();
 		UndergroundDuchyAIProfile aiProfile = entity.UndergroundDuchyAIProfile;
-		// Enumerable.Max throws InvalidOperationException if no rival's top tunnel spend passes
-		// the 2.1x check, including when there are no other tribes, so the method fails rather
-		// than returning null.
-		int highestSpend = Enumerable.Max<Entity>(Enumerable.Where<Entity>(Enumerable.Select<TribeEntity, Entity>(entity.OtherUndergroundKingdomTribesInLocation, (TribeEntity tribe) => tribe.GetHighestTreasurySpendForBuilding(StructureType.Tunnel)), (Entity ent) => CanBeatHighestTotalInSpend(entity, ent, 2.1f, aiProfile)), (Entity ent) =>
+		// If no rival's top tunnel spend passes the 2.1x check, including when there are no
+		// other tribes, the method returns null.
+		int? highestSpend = Enumerable.Max<Entity>(Enumerable.Where<Entity>(Enumerable.Select<TribeEntity, Entity>(entity.OtherUndergroundKingdomTribesInLocation, (TribeEntity tribe) => tribe.GetHighestTreasurySpendForBuilding(StructureType.Tunnel)), (Entity ent) => CanBeatHighestTotalInSpend(entity, ent, 2.1f, aiProfile)), (Entity ent) =>
 		{
 			int spend = default(int);
 			// A spend entry with no amber in treasury scores -1, keeping it below any real amount.
-			return (!ent.GetAmountInTreasury<AmberToken>(ref spend)) ? (-1) : spend;
+			return (!ent.GetAmountInTreasury<AmberToken>(ref spend)) ? (-1) : (int?)spend;
 		});
+		if (highestSpend == null)
+		{
+			return null;
+		}
 		Entity val = Enumerable.FirstOrDefault<Entity>(Enumerable.Where<Entity>(Enumerable.Select<TribeEntity, Entity>(entity.OtherUndergroundKingdomTribesInLocation, (TribeEntity tribe) => tribe.GetHighestTreasurySpendForBuilding(StructureType.Tunnel)), (Entity ent) =>
 		{
 			int spend = default(int);
@@ -28,7 +31,7 @@ public class DuchyTunnelRemoveEvaluator : AISelectionEvaluator
 			}
 			// Unlike the filter above, each candidate is judged against highestSpend itself,
 			// without the 2.1 multiplier.
-			ActivityType activityType = aiProfile.JudgeOwnActivityType(ent.Occupant, StructureType.Tunnel, highestSpend);
+			ActivityType activityType = aiProfile.JudgeOwnActivityType(ent.Occupant, StructureType.Tunnel, highestSpend.Value);
 			return activityType == ActivityType.Favorable;
 		}));
 		// Only the first observable tribe in the location is checked for a species match with the
