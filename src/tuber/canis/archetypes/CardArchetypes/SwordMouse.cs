@@ -18,10 +18,8 @@ namespace tuber.canis.archetypes.CardArchetypes
         /// <summary>
         /// Constructor for new instances created from managed code.
         /// </summary>
-        public SwordMouse() : base(System.IntPtr.Zero)
+        public SwordMouse() : base(ClassInjector.DerivedConstructorPointer<SwordMouse>())
         {
-            _ = ClassInjector.DerivedConstructorPointer<SwordMouse>();
-
             ClassInjector.DerivedConstructorBody(this);
         }
 
