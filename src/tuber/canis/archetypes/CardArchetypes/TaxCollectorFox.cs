@@ -16,13 +16,11 @@ namespace tuber.canis.archetypes.CardArchetypes
         public TaxCollectorFox(System.IntPtr pointer) : base(pointer) { }
 
         /// <summary>
-        /// Managed creation path: the base receives a zero pointer and the injector then builds and
-        /// binds the native object.
+        /// Managed creation path: the injector builds the native object, the base receives its
+        /// pointer and the body then binds it.
         /// </summary>
-        public TaxCollectorFox() : base(System.IntPtr.Zero)
+        public TaxCollectorFox() : base(ClassInjector.DerivedConstructorPointer<TaxCollectorFox>())
         {
-            _ = ClassInjector.DerivedConstructorPointer<TaxCollectorFox>();
-
             ClassInjector.DerivedConstructorBody(this);
         }
 
