@@ -15,12 +15,8 @@ namespace tuber.canis.archetypes.CardArchetypes
 
         public TravelGearFox(System.IntPtr pointer) : base(pointer) { }
 
-        public TravelGearFox() : base(System.IntPtr.Zero)
+        public TravelGearFox() : base(ClassInjector.DerivedConstructorPointer<TravelGearFox>())
         {
-            // Ensures the injected constructor exists so the next call can construct the native
-            // object.
-            _ = ClassInjector.DerivedConstructorPointer<TravelGearFox>();
-
             ClassInjector.DerivedConstructorBody(this);
         }
 
