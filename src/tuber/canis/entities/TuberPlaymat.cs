@@ -337,10 +337,10 @@ namespace tuber.canis.entities
             // Nullable arguments are passed as a pointer to their unboxed value data, as the
             // runtime expects for value-type parameters. Reference arguments in the other slots
             // are passed as plain object pointers.
-            ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)abilityType));
+            ptr[2] = abilityType == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<AbilityTypes>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)abilityType));
             // The fourth argument slot follows the same value-type rule as the third, so its order
             // must match the native parameter list.
-            ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)cardTrait));
+            ptr[3] = cardTrait == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<CardTrait>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)cardTrait));
             // The result is a native enumerable. It may be lazy, so it can reflect later changes
             // until it is iterated.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TuberPlaymat.NativeMethodInfoPtr_GetAllPublicAbilities_Public_IEnumerable_1_TuberAbilityDefinition_TuberPlayerEntity_Context_Nullable_1_AbilityTypes_Nullable_1_CardTrait_0, value, (void**)ptr, out exc);
