@@ -187,9 +187,10 @@ public abstract partial class AntiLeaderUtils : Il2CppSystem.Object
 	{
 		static __c()
 		{
-			// Unlike the outer class, this static constructor does not set the class pointer or
-			// run the native class initializer before the lookups, so these resolve against
-			// whatever pointer is already stored.
+			// As in the outer class, the class pointer is stored and the native class initializer
+			// runs before the lookups, so these resolve against the nested class.
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AntiLeaderUtils>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
 			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
 			NativeFieldInfoPtr___9__1_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__1_5");
 			NativeFieldInfoPtr___9__1_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__1_2");
