@@ -140,15 +140,16 @@ namespace tuber.canis.entities.ai {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // There are two slots here: the first holds the unboxed march orders, the second the
-            // closure object.
+            // unboxed closure.
             void** ptrPtr = stackalloc void*[2];
             *ptrPtr = (void*)(IL2CPP.
             il2cpp_object_unbox(IL2CPP.
             Il2CppObjectBaseToPtrNotNull(confirmedMarch)));
-            // The closure goes across as its object pointer, and the ref on the parameter is not
-            // copied back, so the closure must not be null.
+            // The closure goes across as a pointer to its unboxed data, and the ref on the parameter
+            // is not copied back, so the closure must not be null.
             ptrPtr[1] = (void*)(IL2CPP.
-            Il2CppObjectBaseToPtrNotNull(closure));
+            il2cpp_object_unbox(IL2CPP.
+            Il2CppObjectBaseToPtrNotNull(closure)));
             IntPtr retPtr = IL2CPP.il2cpp_runtime_invoke(MarquiseDeCatAIProfile.NativeMethodInfoPtr_Method_Private_Boolean_MarchOrders_byref___c__DisplayClass42_0_0, IL2CPP.
             Il2CppObjectBaseToPtrNotNull(this), ptrPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
