@@ -52,14 +52,14 @@ public abstract class HasSpareAttackForTargetAfterMove
         Suits targetSuitCost = URPGAttackLibrary.getAttackCost(targetPlayer.attacks[0])[0];
         Suits targetSuitAbilityCost = URPGAbilityLibrary.getAbilityCostSuits(targetPlayer.ability.abilityNameID);
         
-        spareAttackAmountSuit |= ~targetSuitCost;
-        spareAttackAmountSuit |= ~targetSuitAbilityCost;
+        spareAttackAmountSuit &= ~targetSuitCost;
+        spareAttackAmountSuit &= ~targetSuitAbilityCost;
 
         // Get difference
         List<Suits> spareAttackAmountSuitList = URPGAbilityLibrary.getAbilityCostListFromAbilites(spareAttackAmountSuit);
 
         // Check if the player has enough attack extra points by suit type to attack the target
-        if (spareAttackAmountSuitList.Count > 0)
+        if (spareAttackAmountSuitList.Count == 0)
             return false;
         
         // All good!
