@@ -30,7 +30,7 @@ namespace tuber.soldedex.ai.evaluators.marquise
             // One less than the number of kept ids; with no kept ids this is -1.
             int minRubleCount = player.faction.HandKeepEntityIds.Count - 1;
             int RubleCount(Entity ent) =>
-                (ent.Family is not Family.RUSE and Family.Sympathy) || ent.BoardCardComp.Suit is Suits.BIRD
+                (ent.Family is not (Family.RUSE or Family.Sympathy)) || ent.BoardCardComp.Suit is Suits.BIRD
                     ? 1
                     : ent.BoardCardComp.BoardCard.FamilyTags.Any(tag => tag.EnumValue is FamilyTag.RUSE or FamilyTag.SYMPATHY)
                         ? ent.BoardCardComp.BoardCard.Craftable ? 2 : 1
