@@ -72,11 +72,9 @@ namespace tuber.soldedex.entities.PlayableClasses {
         /// enumeration builds new actions for three damage per selected player.
         /// </summary>
         public static IEnumerable<Action> ReconnectDamageThreeActions(TuberMatch tm, IHasBoardPieces source) {
-            // Only entities of type SquareArea are kept, and each is then cast to
-            // IVagabondPlayerProperties; an entity that passes the filter but lacks the interface
-            // throws at the cast.
+            // Only player entities that implement IVagabondPlayerProperties are kept.
             var damagePlayers =
-                tm.currentBoardNode.playerEntities.Where(p => p.type == EntityType.SquareArea).Cast<IVagabondPlayerProperties>().ToArray();
+                tm.currentBoardNode.playerEntities.Select(p => p.TryCast<IVagabondPlayerProperties>()).Where(p => p != null).ToArray();
 
             foreach(IVagabondPlayerProperties p in damagePlayers) {
                 yield return new DamageKingsAction(source, 3, p.vagabond);
