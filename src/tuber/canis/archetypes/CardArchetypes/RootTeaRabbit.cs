@@ -18,12 +18,9 @@ namespace tuber.canis.archetypes.CardArchetypes
 
         public RootTeaRabbit(System.IntPtr pointer) : base(pointer) { }
 
-        public RootTeaRabbit() : base(System.IntPtr.Zero)
+        public RootTeaRabbit() : base(ClassInjector.DerivedConstructorPointer<RootTeaRabbit>())
         {
-            _ = ClassInjector.DerivedConstructorPointer<RootTeaRabbit>();
-
-            // Runs the managed constructor body for a new native object; the pointer call
-            // beforehand ensures the injected constructor exists.
+            // Runs the managed constructor body for the new native object that the base received.
             ClassInjector.DerivedConstructorBody(this);
         }
 

@@ -20,10 +20,8 @@ namespace tuber.canis.archetypes.CardArchetypes
         /// </summary>
         public RoyalClaimBird(System.IntPtr pointer) : base(pointer) { }
 
-        public RoyalClaimBird() : base(System.IntPtr.Zero)
+        public RoyalClaimBird() : base(ClassInjector.DerivedConstructorPointer<RoyalClaimBird>())
         {
-            _ = ClassInjector.DerivedConstructorPointer<RoyalClaimBird>();
-
             ClassInjector.DerivedConstructorBody(this);
         }
 

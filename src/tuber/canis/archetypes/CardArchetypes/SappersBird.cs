@@ -16,13 +16,10 @@ namespace tuber.canis.archetypes.CardArchetypes
         public SappersBird(System.IntPtr pointer) : base(pointer) { }
 
         /// <summary>
-        /// Passing a zero pointer makes the base create no wrapper, so the derived constructor
-        /// calls below allocate the native object.
+        /// The injector allocates the native object and the base receives its pointer.
         /// </summary>
-        public SappersBird() : base(System.IntPtr.Zero)
+        public SappersBird() : base(ClassInjector.DerivedConstructorPointer<SappersBird>())
         {
-            _ = ClassInjector.DerivedConstructorPointer<SappersBird>();
-
             ClassInjector.DerivedConstructorBody(this);
         }
 

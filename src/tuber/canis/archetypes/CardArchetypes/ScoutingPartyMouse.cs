@@ -19,10 +19,8 @@ namespace tuber.canis.archetypes.CardArchetypes
         /// </summary>
         public ScoutingPartyMouse(System.IntPtr pointer) : base(pointer) { }
 
-        public ScoutingPartyMouse() : base(System.IntPtr.Zero)
+        public ScoutingPartyMouse() : base(ClassInjector.DerivedConstructorPointer<ScoutingPartyMouse>())
         {
-            _ = ClassInjector.DerivedConstructorPointer<ScoutingPartyMouse>();
-
             ClassInjector.DerivedConstructorBody(this);
         }
 

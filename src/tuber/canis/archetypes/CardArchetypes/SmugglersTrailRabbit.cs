@@ -18,12 +18,8 @@ namespace tuber.canis.archetypes.CardArchetypes
         /// </summary>
         public SmugglersTrailRabbit(System.IntPtr pointer) : base(pointer) { }
 
-        public SmugglersTrailRabbit() : base(System.IntPtr.Zero)
+        public SmugglersTrailRabbit() : base(ClassInjector.DerivedConstructorPointer<SmugglersTrailRabbit>())
         {
-            // Discarding the result keeps only the side effect of making the injected constructor
-            // available before the body runs.
-            _ = ClassInjector.DerivedConstructorPointer<SmugglersTrailRabbit>();
-
             ClassInjector.DerivedConstructorBody(this);
         }
 

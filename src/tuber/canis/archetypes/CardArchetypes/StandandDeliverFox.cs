@@ -17,10 +17,8 @@ namespace tuber.canis.archetypes.CardArchetypes
 
         public StandandDeliverFox(System.IntPtr pointer) : base(pointer) { }
 
-        public StandandDeliverFox() : base(System.IntPtr.Zero)
+        public StandandDeliverFox() : base(ClassInjector.DerivedConstructorPointer<StandandDeliverFox>())
         {
-            _ = ClassInjector.DerivedConstructorPointer<StandandDeliverFox>();
-
             ClassInjector.DerivedConstructorBody(this);
         }
 
