@@ -102,12 +102,10 @@ namespace tuber.canis.actions
 			// prompt is the full type name, which the native side receives as is.
 			ptr[2] = IL2CPP.ManagedStringToIl2Cpp(selectionPrompt);
 			// Each nullable is unboxed from its native object and passed as a pointer to the
-			// value. Il2CppObjectBaseToPtrNotNull throws on a null wrapper, so the default null
-			// for altMinTurnLocation or altMaxTurnLocation fails here even though the signature
-			// allows it. Callers must pass a constructed Il2CppSystem.Nullable<int>, which may
-			// itself hold no value.
-			ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(altMinTurnLocation));
-			ptr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(altMaxTurnLocation));
+			// value. The default null for altMinTurnLocation or altMaxTurnLocation is passed as a
+			// new Il2CppSystem.Nullable<int> that holds no value.
+			ptr[3] = altMinTurnLocation == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(altMinTurnLocation));
+			ptr[4] = altMaxTurnLocation == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(altMaxTurnLocation));
 			// The native constructor runs against the object the chained this(...) call already
 			// allocated, so this wrapper and the native object are one instance from here on. A
 			// managed exception raised on the next line leaves that allocated object

@@ -180,7 +180,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(m);
             // A value-type argument is passed by address. The boxed Nullable is unboxed to a
             // pointer to its data.
-            intPtr2[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionTo));
+            intPtr2[2] = transitionTo == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionTo));
             IL2CPP.il2cpp_runtime_invoke(PlacePlotAction.NativeMethodInfoPtr__ctor_Public_Void_TuberBoardNode_Match_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -197,7 +197,7 @@ namespace tuber.canis.actions.CorvidConspiracyActions
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(m);
             intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(parentUndo);
             // The unboxed Nullable goes in the last slot, matching the native signature's order.
-            intPtr2[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionTo));
+            intPtr2[3] = transitionTo == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionTo));
             IL2CPP.il2cpp_runtime_invoke(PlacePlotAction.NativeMethodInfoPtr__ctor_Public_Void_TuberBoardNode_Match_UndoNode_1_TuberMatch_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -72,7 +72,7 @@ public class PlaceWaystationAction : Action
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parentUndo);
 		// The native constructor takes the nullable by value, so the boxed wrapper is unboxed and
 		// a pointer to its raw storage is passed in the fourth slot.
-		ptr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionTo));
+		ptr[3] = (void*)(transitionTo == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionTo)));
 		IL2CPP.il2cpp_runtime_invoke(PlaceWaystationAction.NativeMethodInfoPtr__ctor_Public_Void_TuberBoardNode_Match_UndoNode_1_TuberMatch_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -266,8 +266,8 @@ namespace tuber.canis.entities.PlayableClasses
             // The argument array lives on the stack and holds exactly one slot per native
             // parameter, in declaration order: added suit, then subtracted suit.
             IntPtr* objPtrArray = stackalloc IntPtr[2];
-            objPtrArray[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) addedSuit));
-            objPtrArray[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) subtractedSuit));
+            objPtrArray[0] = addedSuit == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ixvevan.data.Suits>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) addedSuit));
+            objPtrArray[1] = subtractedSuit == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ixvevan.data.Suits>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) subtractedSuit));
             IntPtr zero;
             var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaxUsableSwayCards_Public_Int32_Nullable_1_Suits_Nullable_1_Suits_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objPtrArray, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);

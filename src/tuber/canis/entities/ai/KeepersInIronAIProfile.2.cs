@@ -91,7 +91,7 @@ public partial class KeepersInIronAIProfile : AIProfile
 		IntPtr* args = stackalloc IntPtr[3];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(card);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(clearing);
-		args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(baseScore));
+		args[2] = baseScore == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(baseScore));
 		IntPtr exc = IntPtr.Zero;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(KeepersInIronAIProfile.NativeMethodInfoPtr_GetRecruitScore_Public_AIIntSummer_TuberPlayable_TuberBoardNode_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -110,7 +110,7 @@ public partial class KeepersInIronAIProfile : AIProfile
 		IntPtr* args = stackalloc IntPtr[3];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(card);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(recruitClearings);
-		args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(baseScore));
+		args[2] = baseScore == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(baseScore));
 		IntPtr exc = IntPtr.Zero;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(KeepersInIronAIProfile.NativeMethodInfoPtr_GetRecruitScore_Public_AIIntSummer_TuberPlayable_List_1_TuberBoardNode_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

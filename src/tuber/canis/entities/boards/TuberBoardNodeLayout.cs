@@ -352,7 +352,7 @@ public class TuberBoardNodeLayout : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(match),
-			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(overrideSuit))
+			overrideSuit == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Suits>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(overrideSuit))
 		};
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToUnconnectedBoardNode_Public_TuberBoardNode_TuberMatch_Nullable_1_Suits_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

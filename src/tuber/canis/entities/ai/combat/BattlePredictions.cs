@@ -176,17 +176,17 @@ public struct BattlePredictions
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(attackingEnt);
 		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(defendingEnt);
 		// Each nullable is boxed to a native object and unboxed so the slot points at the raw
-		// Nullable value, as the runtime expects for value-type arguments; these calls need a
-		// non-null wrapper object.
-		intPtr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(attackerWarriorsOverride));
-		intPtr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(attackerTokensOverride));
-		intPtr[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(attackerExtraHitsOverride));
-		intPtr[6] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(attackerIgnoredHitsOverride));
-		intPtr[7] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(borrowedWarriorsOverride));
-		intPtr[8] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(defenderWarriorsOverride));
-		intPtr[9] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(defenderTokensOverride));
-		intPtr[10] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(defenderExtraHitsOverride));
-		intPtr[11] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(defenderIgnoredHitsOverride));
+		// Nullable value, as the runtime expects for value-type arguments; a null override is
+		// passed as a new Nullable that holds no value.
+		intPtr[3] = attackerWarriorsOverride == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(attackerWarriorsOverride));
+		intPtr[4] = attackerTokensOverride == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(attackerTokensOverride));
+		intPtr[5] = attackerExtraHitsOverride == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(attackerExtraHitsOverride));
+		intPtr[6] = attackerIgnoredHitsOverride == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(attackerIgnoredHitsOverride));
+		intPtr[7] = borrowedWarriorsOverride == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(borrowedWarriorsOverride));
+		intPtr[8] = defenderWarriorsOverride == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(defenderWarriorsOverride));
+		intPtr[9] = defenderTokensOverride == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(defenderTokensOverride));
+		intPtr[10] = defenderExtraHitsOverride == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(defenderExtraHitsOverride));
+		intPtr[11] = defenderIgnoredHitsOverride == null ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(defenderIgnoredHitsOverride));
 		IntPtr exc = default(IntPtr);
 		// A static method, so the instance pointer is zero.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PredictBattle_Public_Static_BattlePredictions_TuberBoardNode_IHasBoardPieces_IHasBoardPieces_Nullable_1_Int32_Nullable_1_Int32_Nullable_1_Int32_Nullable_1_Int32_Nullable_1_Int32_Nullable_1_Int32_Nullable_1_Int32_Nullable_1_Int32_Nullable_1_Int32_0, IntPtr.Zero, (void**)intPtr, out exc);
