@@ -71,7 +71,7 @@ namespace ixvevan.actions.BattleActions
 
                 // This is the same list as _items, not a copy, so the checks below see it after
                 // windExhaust is removed.
-                List<Entity> itemsListYeah = exhaustedItem._items;
+                List<Entity> itemsList = exhaustedItem._items;
 
                 // This undoes the multiplication above only while _appliedExhaust stays below 1.
                 // At 1 the effectiveness becomes zero and this divides by zero. For example, with
@@ -90,12 +90,12 @@ namespace ixvevan.actions.BattleActions
                 // damage just dealt.
                 TuberApp.app.currentGame.updateCheckers();
 
-                if (!itemsListYeah.Contains(this._exile._theSky._windExhaust) && itemsListYeah.Contains(Registry.GetItem(2494)))
+                if (!itemsList.Contains(this._exile._theSky._windExhaust) && itemsList.Contains(Registry.GetItem(2494)))
                 {
                     exhaustedViaDamage.Add(exhaustedItem);
                 }
 
-                if (!itemsListYeah.Contains(this._exile._theSky._windExhaust) && exhaustedItem.isThisReallyDead())
+                if (!itemsList.Contains(this._exile._theSky._windExhaust) && exhaustedItem.isThisReallyDead())
                 {
                     removedViaDamage.Add(exhaustedItem);
                 }

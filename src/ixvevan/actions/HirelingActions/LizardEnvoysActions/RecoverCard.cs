@@ -75,14 +75,14 @@ namespace ixvevan.actions.HirelingActions.LizardEnvoysActions
         private GameLog BuildGameLog(TuberPlayable chosenCard)
         {
             string message = "{0} recovered.";
-            string ressult = string.Empty;
+            string result = string.Empty;
             if (chosenCard == null)
             {
-                ressult = string.Format(message, _player.name);
+                result = string.Format(message, _player.name);
             }
             else
             {
-                ressult = string.Format(message, GameLog.MakeClickableEntity(match.GetLocalPlayer(), chosenCard.id.value, chosenCard.width));
+                result = string.Format(message, GameLog.MakeClickableEntity(match.GetLocalPlayer(), chosenCard.id.value, chosenCard.width));
                 // Matching is by cardId, so a copy of the chosen card counts; only the first match
                 // leaves the choice list before the chosen card joins the deck.
                 var searchResult = Il2CppSystem.Linq.Enumerable.FirstOrDefault(_cardChoices.Cast<Il2CppSystem.Collections.Generic.IEnumerable<TuberPlayable>>(), (Il2CppSystem.Func<TuberPlayable, bool>)new System.Func<TuberPlayable, bool>(tc => tc.cardId == chosenCard.cardId));
@@ -97,7 +97,7 @@ namespace ixvevan.actions.HirelingActions.LizardEnvoysActions
             // passed to it.
             if (_gameLogKey == null)
             {
-                return new GameLog(ressult, match);
+                return new GameLog(result, match);
             }
             return new GameLog(_gameLogKey, System.Array.Empty<object>());
         }

@@ -82,11 +82,11 @@ public class EyrieDynastiesBirdsongAction : Action
         // Resolve any Resolve at the end of Birdsong abilities:
         while (tm.resolveAtEndOfBirdsong.Count > 0)
         {
-            var funny = tm.resolveAtEndOfBirdsong.First();
+            var resolveAtEnd = tm.resolveAtEndOfBirdsong.First();
             // The entry is removed before its function runs, and the loop re-checks the count, so
             // effects queued while one resolves also run before Birdsong ends.
             tm.resolveAtEndOfBirdsong.RemoveAt(0);
-            foreach (var eda in funny())
+            foreach (var eda in resolveAtEnd())
             {
                 yield return eda;
             }
