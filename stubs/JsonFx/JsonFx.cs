@@ -1,4 +1,4 @@
-// Stand-in for the JsonFx serializer types the files name (JsonFx.Json, JsonFx.Serialization); json is written with Newtonsoft.Json.
+// Stand-in for the JsonFx serializer types the files name (JsonFx.Json, JsonFx.Serialization): the proxies hold Token and ICycleDetector as game objects, and JsonWriter stays empty for the files that import JsonFx.Json.
 using System;
 
 namespace JsonFx.Json
