@@ -45,10 +45,7 @@ public partial class VagabondQuestAbility : TuberAbilityStateMachine
                 
                 match.ExecuteActionUpdate(gs);
 
-                // Float division: a playerCount of zero gives infinity rather than throwing.
-                float originalMagnitude = (BASE_SPRINT_METER + VAGABOND_HELIUM_INCREASED_SPRINT) / match.playerCount;
-                float percentChange = meterRange * percent;
-                float pointChange = percentChange;
+                float pointChange = meterRange * percent;
 
                 // The notice goes to the responsible player, who may not be the player whose meter
                 // changed.
