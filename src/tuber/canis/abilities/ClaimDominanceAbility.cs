@@ -98,11 +98,11 @@ namespace tuber.canis.abilities
 
             // Dominance cards are created directly under the owner, so the owner's own children
             // are searched.
-            var tp = card.GetOwner();
+            var owner = card.GetOwner();
 
             // Matches by the parent card's own suit, not the suit picked in Action, and deletes
             // only the first match; when nothing matches, undo yields nothing.
-            if (tp.GetChildren<Entity>(vc => vc.IsDominanceCounter()
+            if (owner.GetChildren<Entity>(vc => vc.IsDominanceCounter()
                                              && vc.GetProperty<DominanceCard>().CardSuit == card
                                                  .GetProperty<DominanceCard>().CardSuit).TryFirst(
                 out var dominanceCard))

@@ -53,13 +53,13 @@ namespace tuber.canis.actions.LizardCultActions
                         new SetLocationForPlayerOrCult(player,node.prev.match.Cult.startingLocation,tn,false),node.prev.nextAction));
             }
 
-                var exclusions = node.prev.match.exclusions(OtherEntity(player));
-                foreach (var grouping in exclusions.GroupBy(a => node.prev.match.pieceAt(a.id).allEntitiesOnSameLocation())
-                    .Where(g => g.Key.Any(validOtherEntity)))
-                    sequence.add(node.match.CheckFor(
-                        new SetLocationForPlayerOrCult(OtherEntity(player),
-                            grouping.Key.Where(validOtherEntity).ToArray(),
-                            grouping.Where(validOtherEntity).ToArray()),node.prev.nextAction));
+            var exclusions = node.prev.match.exclusions(OtherEntity(player));
+            foreach (var grouping in exclusions.GroupBy(a => node.prev.match.pieceAt(a.id).allEntitiesOnSameLocation())
+                .Where(g => g.Key.Any(validOtherEntity)))
+                sequence.add(node.match.CheckFor(
+                    new SetLocationForPlayerOrCult(OtherEntity(player),
+                        grouping.Key.Where(validOtherEntity).ToArray(),
+                        grouping.Where(validOtherEntity).ToArray()),node.prev.nextAction));
 
             // All offered placements are combined into one action.
             yield return sequence.toAction();

@@ -31,8 +31,7 @@ public class CompleteQuestActionTwo : Action {
 			
 			//VP: 100% if improvised quest, 50% if normal quest
 			if(isImprovise){
-				// Improvised quests take the full value; adjustVP
-				// receives the change to apply.
+				// Improvised quests take the full value; adjustVP receives the change to apply.
 				this.Player.adjustVP(VPForQuest);
 			}
 			else{
