@@ -118,11 +118,12 @@ namespace ixvevan.actions.LandmarkActions.LegendaryForgeActions {
 
 			var possibles = new List<TuberBoardNode>();
             match.boardData.nodes.ForEach((System.Action<TuberBoardNode>)(n => {
-                // A space qualifies when it has no landmark, is not a prison tile, and matches the
-                // piece's own node on whether it holds energy-bearing entities. The piece's
-                // adjacency and ignoreAdjacency are not consulted here.
+                // A space qualifies when it has no landmark, is not a prison tile, neighbours the
+                // piece's own node unless ignoreAdjacency is set, and matches that node on whether
+                // it holds energy-bearing entities.
                 if (n.GetLandmark() == null
                     && n.GetTile().Value != TileTypes.PRISON
+                    && (ignoreAdjacency || node.Neighbors.Contains(n))
                     && node.HasEntitiesWithComponents<EnergyComponent>() == n.HasEntitiesWithComponents<EnergyComponent>()) possibles.Add(n);
             }));
 
