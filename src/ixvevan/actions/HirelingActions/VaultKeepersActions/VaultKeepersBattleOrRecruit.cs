@@ -57,12 +57,12 @@ public class VaultKeepersBattleOrRecruit
     }
 
     /// <summary>
-    /// Rebuilds with no starting state, so the step restarts from the base default rather than a
-    /// saved stage.
+    /// Rebuilds at the saved state, so the step resumes at the stage it was saved in.
     /// </summary>
     public static VaultKeepersBattleOrRecruit Deserialize
         (Match match, SerializedVaultKeepersBattleOrRecruit serialized)
     {
-        return new VaultKeepersBattleOrRecruit(match as TuberMatch, (VaultKeepersHireling)serialized.vaultKeepers);
+        return new VaultKeepersBattleOrRecruit(match as TuberMatch, (VaultKeepersHireling)serialized.vaultKeepers,
+            serialized.CurrentState is { HasValue: true } state ? state.Value : null);
     }
 }
