@@ -21,6 +21,7 @@ namespace tuber.canis.abilities
     {
         public static string ABILITY_NAME;
         public static AbilityID AbilityID;
+        private Suits claimedSuit;
 
         public ClaimDominanceAbility(Match match) : base(match)
         {
@@ -65,6 +66,7 @@ namespace tuber.canis.abilities
             
             // Create the new dominance card
             var cardSuit = picker.Targets.First().GetProperty<DominanceCard>().CardSuit;
+            claimedSuit = cardSuit;
             // Assumes the picker holds at least one target after input resumes; First() throws on
             // an empty selection, and a target without a DominanceCard property throws when its
             // suit is read.
@@ -100,11 +102,10 @@ namespace tuber.canis.abilities
             // are searched.
             var owner = card.GetOwner();
 
-            // Matches by the parent card's own suit, not the suit picked in Action, and deletes
-            // only the first match; when nothing matches, undo yields nothing.
+            // Matches by the suit picked in Action and deletes only the first match; when nothing
+            // matches, undo yields nothing.
             if (owner.GetChildren<Entity>(vc => vc.IsDominanceCounter()
-                                             && vc.GetProperty<DominanceCard>().CardSuit == card
-                                                 .GetProperty<DominanceCard>().CardSuit).TryFirst(
+                                             && vc.GetProperty<DominanceCard>().CardSuit == claimedSuit).TryFirst(
                 out var dominanceCard))
             {
                 yield return dominanceCard.Delete();
