@@ -27,9 +27,9 @@ namespace tuber.canis.abilities.HirelingAbilities.HighwayBanditsAbilities;
 /// </summary>
 public class HighwayBanditsDaylightAbility : TuberAbilityStateMachine
 {
-    public static string ABILITY_NAME;
+    public static string ABILITY_NAME = "Highway Bandits Daylight";
 
-    public static AbilityID AbilityID;
+    public static AbilityID AbilityID = new AbilityID(ABILITY_NAME);
 
     public override AbilityID GetAbilityID()
     {
