@@ -158,8 +158,8 @@ namespace tuber.canis.abilities.LordOfTheHundredsAbilities
         {
             EntityListTargetInformation elti = null;
             // An entry is kept only when its first target information of exactly type
-            // EntityListTargetInformation leaves out CurrentWarriorClearing. Entries with no such
-            // information are dropped, and so are entries whose list holds that clearing.
+            // EntityListTargetInformation holds CurrentWarriorClearing. Entries with no such
+            // information are dropped, and so are entries whose list leaves out that clearing.
             Func<KeyValuePair<EntityID, Il2CppReferenceArray<TargetInformation>>, bool> pred = delegate (KeyValuePair<EntityID, Il2CppReferenceArray<TargetInformation>> kvp)
             {
                 //we look for entity list target information to see if we placed a piece in the clearing. If so, then we only allow for selecting that section of hte map
@@ -172,7 +172,7 @@ namespace tuber.canis.abilities.LordOfTheHundredsAbilities
                         elti = ((EntityListTargetInformation)ti);
                         // Only the first matching item decides the outcome; any later list items
                         // in the same entry are never checked.
-                        if (elti.entityIDs.Contains(CurrentWarriorClearing))
+                        if (!elti.entityIDs.Contains(CurrentWarriorClearing))
                         {
                             return false;
                         }
