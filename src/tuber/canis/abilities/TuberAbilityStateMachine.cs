@@ -54,8 +54,10 @@ namespace tuber.canis.abilities{
                 } else if(stateData.CurrentState==TuberAbilityStateMachine.CompletedExecutionState){
                     stateData.actingEntity.FunctionalStatus = FunctionalStatus.Idle;
                     // Setting the state to int.MaxValue-1 marks the finish so the unit is set to
-                    // idle only once; IsComplete overrides are expected to stop the loop here.
+                    // idle only once; the loop goes straight back to IsComplete, whose overrides
+                    // are expected to stop it here.
                     stateData.CurrentState = int.MaxValue-1;
+                    continue;
                 } else {
                     // An unbound state that is not the completed state ends the loop and leaves
                     // the state unchanged.
