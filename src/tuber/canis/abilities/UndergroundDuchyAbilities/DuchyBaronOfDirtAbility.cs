@@ -70,6 +70,8 @@ public class DuchyBaronOfDirtAbility : TuberAbilityDefinition
             yield return new DirtBaronActivateActionSingle(match, (TuberDefinition)market2.def);
             undoNode.marketsToActivate.Add((DirtMerchantDefinition)market2.def);
         }
+        // The filled node is handed to the match as the step that takes the activations back.
+        yield return (Action)undoNode;
 
         // The lock, the ability use and the log come after all activations, so they happen once
         // even when no market was closed.
