@@ -21,7 +21,7 @@ public class EyrieSetupLeaderEvaluator(IntPtr pointer) : AISelectionEvaluator(po
             return base.Evaluate(context);
 
         var leaderArch = choice.ArchetypeChoice.ChosenArchetypes.ToArray(false).FirstOrDefault(a =>
-            context.Source.Attributes.Contains(new SerializableAttributes(ArchetypeCustomChoiceRequired.LEADER)));
+            a.Attributes.Contains(new SerializableAttributes(ArchetypeCustomChoiceRequired.LEADER)));
         
         if(leaderArch == null)
             return base.Evaluate(context);
