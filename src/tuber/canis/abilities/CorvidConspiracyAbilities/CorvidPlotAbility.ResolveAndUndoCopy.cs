@@ -109,9 +109,8 @@ public partial class CorvidPlotAbility : TuberAbilityStateMachine
                     (
                         new OneShotAction<Unit>(_ => stateData.CleanupActions.Push(new AddBuildingAction(player.GetIndex(), buildingClearingID, building.GetBuildingCode())))
                     );
-                    // Recorded by instance number; Undo reads its own stored "removed" set and
-                    // treats entries as building codes.
-                    removed.Add(building.GetInstanceNumber());
+                    // Recorded by building code, as Undo reads its stored "removed" set.
+                    removed.Add((int)building.GetBuildingCode());
                     break;
                 case BuildingCode.B1A:
                 case BuildingCode.B1B:
