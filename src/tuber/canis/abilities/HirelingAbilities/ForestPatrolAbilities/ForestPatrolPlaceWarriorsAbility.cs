@@ -269,8 +269,11 @@ namespace tuber.canis.abilities.HirelingAbilities.ForestPatrolAbilities
 					this.m.u.dialogManager.debug(cc.Key.name1.Value + ": " + cc.Value);
 				}
 				
-				// The lowest total is chosen. First throws when there is no entry, which happens
-				// when no valid clearing or no player exists.
+				// With no entry, when no valid clearing or no player exists, the choice is declined.
+				if (closestClearingsCount.Count == 0){
+					return null;
+				}
+				// The lowest total is chosen.
 				var wn = closestClearingsCount.OrderBy(e => e.Value).First();
 					
 				TuberBoardNode tb = (TuberBoardNode)wn.Key;
