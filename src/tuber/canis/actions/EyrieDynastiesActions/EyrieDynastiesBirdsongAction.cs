@@ -41,10 +41,10 @@ public class EyrieDynastiesBirdsongAction : Action
         var uniqueCards = decreeCards.GroupBy(g => ((EyrieDynastiesPlayingCardData) g.data.cardData).decreeType)
             .Where(g => g.Any())
             .OrderBy(g => g.Key)
-            .Select(g => g.Select(e => e.ToString()).ToList())
+            .Select(g => g.ToList())
             .ToList();
         
-        foreach (var t in decreeCards)
+        foreach (var t in uniqueCards.SelectMany(g => g))
         {
             decreeCardIDs.Add(t.id);
         }
@@ -56,8 +56,8 @@ public class EyrieDynastiesBirdsongAction : Action
         // Resolve each decree card
         foreach (var cardID in decreeCardIDs)
         {
-            // Decrees resolve in the order FindAllCards returned them, one card at a time, with
-            // each card's actions fully yielded before the next.
+            // Decrees resolve in decree-type order, one card at a time, with each card's actions
+            // fully yielded before the next.
             foreach (var eda in ((EyrieDynastiesPlayingCardData) tm.GetEntityWithID(cardID).cardData!).decreeFunction.Invoke(tm))
             {
                 yield return eda;
