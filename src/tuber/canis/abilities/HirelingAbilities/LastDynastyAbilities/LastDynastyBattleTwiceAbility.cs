@@ -68,11 +68,11 @@ public class LastDynastyBattleTwiceAbility : TuberAbilityStateMachine
     }
 
     /// <summary>
-    /// Resuming always restarts from the second-battle step, never from the duel step.
+    /// Resuming at the duel step ends the ability; any earlier step resumes at the second battle.
     /// </summary>
     public override int ResumeExecution(ResolutionStateData stateData)
     {
-        return InitiateSecondBattleState;
+        return stateData.CurrentState == ExhaustAbilitiesState ? CompletedExecutionState : InitiateSecondBattleState;
     }
     
     public override IEnumerable<Action> BeginExecution(ResolutionStateData stateData, Match match, Context context)
