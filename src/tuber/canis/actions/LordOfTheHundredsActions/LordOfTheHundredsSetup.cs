@@ -57,12 +57,12 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
             Il2CppSystem.Collections.Generic.List<int> numbersToCheck = new Il2CppSystem.Collections.Generic.List<int>();
             numbersToCheck.Add(1);
             tm.matchAttr.ForceActionAttribute<bool>(AttributeName.HAS_FORCED_FIRST, false);
-            IAttribute<Nullable<int>> _num = player.ms.GetAttributeAbstract<Nullable<int>>(AttributeName.TURN);
+            IAttribute<int> _num = player.ms.GetAttributeAbstract<int>(AttributeName.TURN);
             if (_num == null)
             {
                 // Forces TURN to 4 and then clears it, so the next pass through execute takes the
                 // "== 4" branch.
-                _num = (IAttribute<Nullable<int>>)(IAttribute<int>)(player.ms.ForceActionAttribute<int>(AttributeName.TURN, 4)?.Clear());
+                _num = (IAttribute<int>)(player.ms.ForceActionAttribute<int>(AttributeName.TURN, 4)?.Clear());
                 foreach (TuberPlaymat tp in tm.app.matchSettings.playmats)
                 {
                     tp.GetAttributeAbstract<Nullable<int>>(AttributeName.MANA)?.Set(1);
@@ -83,7 +83,7 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
 
                 // From here TURN is read from the match attributes rather than the player's,
                 // starting at 0.
-                _num = (IAttribute<Nullable<int>>)(IAttribute<int>)(tm.matchAttr.ForceActionAttribute<int>(AttributeName.TURN, 0)?.Clear());
+                _num = (IAttribute<int>)(tm.matchAttr.ForceActionAttribute<int>(AttributeName.TURN, 0)?.Clear());
 
                 numbersToCheck.Remove(1);
                 numbersToCheck.Add(8);
