@@ -90,7 +90,7 @@ public class CompleteQuestActionTwo : Action {
 		// an existing native object.
 		var player = new CompleteQuestActionTwo(IntPtr.Zero) {
 			Quest = (TuberEntity)match.getEntity(Quest),
-			Player = (VagabondPlayer)match.PlayerTwo.PlayerClass,
+			Player = (VagabondPlayer)match.getEntity(Player),
 			VPForQuest = VPForQuest,
 			isImprovise = isImprovise
 		};
