@@ -29,11 +29,11 @@ namespace tuber.canis.actions.LordOfTheHundredsActions
         }
 
         /// <summary>
-        /// The rebuilt action has no player set.
+        /// The rebuilt action keeps the stored choice but has no player set.
         /// </summary>
         public static LootingChoiceAction Deserialize(Match match, SerializedLootingChoiceAction serialized)
         {
-            return new LootingChoiceAction(match, null);
+            return new LootingChoiceAction(match, null) { LootingChoice = serialized.lootingChoice };
         }
     }
 }
