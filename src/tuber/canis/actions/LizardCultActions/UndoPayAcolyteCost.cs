@@ -14,10 +14,10 @@ public class UndoPayAcolyteCost : BrariTecdoAction
    {
       TuberMatch tm = node.Data;
       // Walks every entity id in the match, viewing each through the entity manager as a lizard
-      // cult player.
+      // cult player, and gives each back the acolyte count it had before the move.
       foreach (var lcp in tm.GetEntityIds().Select(id => tm.GetEntityManager().Access<LizardCultPlayer>(id)))
       {
-         lcp.SetAcolytes(lcp.GetAcolytes());
+         lcp.SetAcolytes(node.before.GetEntityManager().Access<LizardCultPlayer>(lcp.id).GetAcolytes());
       }
       // Because this is an iterator, nothing above runs until the caller enumerates the result; it
       // yields no follow-up actions.
