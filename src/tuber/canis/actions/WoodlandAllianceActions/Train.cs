@@ -72,10 +72,10 @@ public class Train : Action
                 movedOfficer = tm.findEntity(card, player);
 
                 var discardAct = new DiscardCard(triggeringEntity, player.discardPile, card);
-                var pickupAct = new AddCard(triggeringEntity, movedOfficer);
+                var pickupAct = new Draw(player.hand, m);
 
                 // The same action objects go into the draw list and the undo node, in
-                // discard-then-add order, one pair per card.
+                // discard-then-draw order, one pair per card.
                 drawActionList.Add(discardAct);
                 drawActionList.Add(pickupAct);
                 undoNode.addAction(discardAct);
