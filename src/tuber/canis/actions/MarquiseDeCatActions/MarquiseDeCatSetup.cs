@@ -376,7 +376,7 @@ namespace tuber.canis.actions.MarquiseDeCatActions
                         ));
                 }
 
-                // Two TREE switches place two sawmills in one action. Otherwise each slot with no
+                // Two TREE switches place two sawmills in one action. Otherwise each slot with one
                 // TREE gets one sawmill of its own.
                 if (match.confObj.GetSwitches("startingItems1").Where(a => a == StartingItem.TREE).ToList().Count == 2)
                 {
@@ -394,15 +394,15 @@ namespace tuber.canis.actions.MarquiseDeCatActions
                         .If(() =>
                         {
                             // Counts of exactly one TREE in startingItems1 fall into this else
-                            // branch and place nothing for slot 1.
-                            return match.confObj.GetSwitches("startingItems1").Where(a => a == StartingItem.TREE).ToList().Count == 0;
+                            // branch and place one sawmill for slot 1.
+                            return match.confObj.GetSwitches("startingItems1").Where(a => a == StartingItem.TREE).ToList().Count == 1;
                         }, new IfData(
                             new BuildBuildingBehavior(m => tuber.canis.parsing.StaticConfInterpretor.GetConfInterpretor(((TuberMatch)m).conf).GetDefinedValue<List<IPieceDefinition>>("marquiseDeCatBuildingDefinition").Where(a => a as SawmillDefinition != null).ToList<IPieceDefinition>())
                         ));
                     yield return player.client.mechanics.move(new DefaultMoveBehavior(true, true), KeepBuilding(num.value), 0).subject(player.client)
                         .If(() =>
                         {
-                            return match.confObj.GetSwitches("startingItems2").Where(a => a == StartingItem.TREE).ToList().Count == 0;
+                            return match.confObj.GetSwitches("startingItems2").Where(a => a == StartingItem.TREE).ToList().Count == 1;
                         }, new IfData(
                             new BuildBuildingBehavior(m => tuber.canis.parsing.StaticConfInterpretor.GetConfInterpretor(((TuberMatch)m).conf).GetDefinedValue<List<IPieceDefinition>>("marquiseDeCatBuildingDefinition").Where(a => a as SawmillDefinition != null).ToList<IPieceDefinition>())
                         ));
