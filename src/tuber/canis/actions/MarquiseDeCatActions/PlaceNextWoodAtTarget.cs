@@ -51,10 +51,10 @@ public class PlaceNextWoodAtTarget : Canis.actions.Action
             }
         }
 
-        // Takes the first wood piece on the map, not one tied to the chosen sawmill.
+        // Takes the first wood piece held by the chosen sawmill.
         var nextWood = m.map.FirstOrDefault(x =>
             x != null &&
-            x is Wood);
+            x is Wood && x.parent == sawmill);
 
         yield return new TapSelectableAction(nextWood);
 
