@@ -36,5 +36,14 @@ public class DeferredFieldHospitalChoice : Action
     }
 
     public override Canis.actions.serialized.SerializedAction MakeSerializedAction(Match match)
-    => new SerializedAttackAction(match);
+    => new SerializedDeferredFieldHospitalChoice();
+}
+
+/// <summary>
+/// The serialized form of DeferredFieldHospitalChoice. The action holds nothing of its own (it reads the
+/// match's args when it runs), so a replaying peer rebuilds it from the match alone.
+/// </summary>
+public class SerializedDeferredFieldHospitalChoice : Canis.actions.serialized.SerializedAction
+{
+    public override Action GenAction(Match match) => new DeferredFieldHospitalChoice(match);
 }
