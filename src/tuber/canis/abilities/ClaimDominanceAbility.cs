@@ -19,8 +19,8 @@ namespace tuber.canis.abilities
     
     public class ClaimDominanceAbility : TuberAbilityDefinition
     {
-        public static string ABILITY_NAME;
-        public static AbilityID AbilityID;
+        public static string ABILITY_NAME = "Claim Dominance";
+        public static AbilityID AbilityID = new AbilityID(ABILITY_NAME);
         private Suits claimedSuit;
 
         public ClaimDominanceAbility(Match match) : base(match)

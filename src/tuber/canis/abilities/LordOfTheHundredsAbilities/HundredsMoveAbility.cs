@@ -22,7 +22,7 @@ namespace tuber.canis.abilities.LordOfTheHundredsAbilities
     {
         public static String ABILITY_NAME = "Move Ability";
 
-        public static AbilityID AbilityID;
+        public static AbilityID AbilityID = new AbilityID(ABILITY_NAME);
 
         public const int PostSuccessfulMoveState = 1;
 

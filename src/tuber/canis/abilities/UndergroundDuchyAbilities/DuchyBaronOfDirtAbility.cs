@@ -18,8 +18,8 @@ namespace tuber.canis.abilities.UndergroundDuchyAbilities;
 
 public class DuchyBaronOfDirtAbility : TuberAbilityDefinition
 {
-    public static string ABILITY_NAME;
-    public static AbilityID AbilityID;
+    public static string ABILITY_NAME = "Duchy Baron of Dirt";
+    public static AbilityID AbilityID = new AbilityID(ABILITY_NAME);
 
     public override AbilityID GetAbilityID()
     {

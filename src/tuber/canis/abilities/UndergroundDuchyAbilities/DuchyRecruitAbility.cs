@@ -22,8 +22,8 @@ public class DuchyRecruitAbility : TuberAbilityDefinition
     public DuchyRecruitAbility(SerializedEntity se, Match m, Entity parent) : base(se, m, parent)
     {
     }
-    public static string ABILITY_NAME;
-    public static AbilityID AbilityID;
+    public static string ABILITY_NAME = "Duchy Recruit";
+    public static AbilityID AbilityID = new AbilityID(ABILITY_NAME);
 
     public override AbilityID GetAbilityID() => AbilityID;
 

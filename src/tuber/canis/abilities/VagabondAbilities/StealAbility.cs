@@ -23,8 +23,8 @@ namespace tuber.canis.abilities.VagabondAbilities
 {
     public class StealAbility : TuberAbilityDefinition
     {
-        public static string ABILITY_NAME;
-        public static AbilityID AbilityID;
+        public static string ABILITY_NAME = "Steal";
+        public static AbilityID AbilityID = new AbilityID(ABILITY_NAME);
         public StealAbility(Match match)
         {
         }

@@ -16,10 +16,7 @@ namespace tuber.canis.abilities.HirelingAbilities.VaultKeepersAbilities {
     public class VaultKeepersWhenHiredAbility : SimpleWhenHiredAbility
     {
         public static string ABILITY_NAME = "Vault Keepers";
-        /// <summary>
-        /// Left unassigned here; GetAbilityID returns whatever is stored in it.
-        /// </summary>
-        public static AbilityID AbilityID; 
+        public static AbilityID AbilityID = new AbilityID(ABILITY_NAME);
         
         public VaultKeepersWhenHiredAbility(Match m) : base(m)
         {
