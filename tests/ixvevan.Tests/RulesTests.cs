@@ -9,6 +9,11 @@ using Canis.entities;
 using tuber.canis;
 using Canis.json.events;
 using Canis.selectionfilters;
+using Il2CppInterop.Runtime;
+using Soldedex.context;
+using tuber.canis.abilities;
+using tuber.canis.actions;
+using tuber.canis.actions.LordOfTheHundredsActions;
 using Xunit;
 
 public class RulesTests
@@ -75,5 +80,36 @@ public class RulesTests
         Assert.Equal(new[] { "ambush" }, chosen.Select(a => a.name));
         Assert.Equal("sabotage", unit.SelectSingleAbility(new Func<AbilityDefinition, bool>(a => a.name == "sabotage")).name);
         Assert.Null(unit.SelectSingleAbility(new Func<AbilityDefinition, bool>(a => a.name == "warrior")));
+    }
+
+    class FinishingMachine : TuberAbilityStateMachine
+    {
+        public int resumes;
+        public FinishingMachine() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TuberAbilityStateMachine>.NativeClassPtr)) { }
+        public override bool IsComplete(ResolutionStateData stateData) => stateData.CurrentState == int.MaxValue - 1;
+        public override int ResumeExecution(ResolutionStateData stateData) { resumes++; return 5; }
+        public override IEnumerable<Canis.actions.Action> BeginExecution(ResolutionStateData stateData, Canis.Match match, Context context) { yield break; }
+    }
+
+    [Fact]
+    public void AStateMachineAtItsCompletedStateStopsThereWithoutResuming()
+    {
+        var machine = new FinishingMachine();
+        var stateData = new ResolutionStateData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResolutionStateData>.NativeClassPtr));
+        stateData.CurrentState = TuberAbilityStateMachine.CompletedExecutionState;
+        stateData.actingEntity = new Entity();
+
+        Assert.Null(machine.RunStateMachine(stateData, null, null));
+        Assert.Equal(int.MaxValue - 1, stateData.CurrentState);
+        Assert.Equal(0, machine.resumes);
+    }
+
+    [Fact]
+    public void AStoredLootingChoiceComesBackAsStored()
+    {
+        var serialized = new SerializedLootingChoiceAction(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializedLootingChoiceAction>.NativeClassPtr));
+        serialized.lootingChoice = true;
+
+        Assert.True(LootingChoiceAction.Deserialize(null, serialized).LootingChoice);
     }
 }
