@@ -53,8 +53,17 @@ namespace tuber.canis.actions.MarquiseDeCatActions
         }
 
         public override SerializedAction MakeSerializedAction(Match match) {
-            return new FieldHospitalAtKeepChoice((TuberMatch)match);
+            return new SerializedFieldHospitalAtKeepChoice();
         }
+    }
+
+    /// <summary>
+    /// The serialized form of FieldHospitalAtKeepChoice. The action holds nothing of its own (it reads the
+    /// match when it runs), so a replaying peer rebuilds it from the match alone.
+    /// </summary>
+    public class SerializedFieldHospitalAtKeepChoice : SerializedAction
+    {
+        public override Action GenAction(Match match) => new FieldHospitalAtKeepChoice(match);
     }
 
 }
